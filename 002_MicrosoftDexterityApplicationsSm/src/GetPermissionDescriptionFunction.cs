@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
+    /// <summary>
+    /// Defines the Dynamics.Global.GetPermissionDescription wrapper function.
+    /// </summary>
+    public class GetPermissionDescriptionFunction : FunctionBase {
+
+        /// <summary>
+        /// Created lazily on first read of _Instance, so every caller shares one wrapper and one
+        /// set of hooks.
+        /// </summary>
+        private static GetPermissionDescriptionFunction instance = null;
+
+        private Dictionary<string, string> userProperties = null;
+
+        private string documentation = null;
+
+        /// <summary>
+        /// Occurs before the original function runs.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                base.AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Occurs after the original function runs.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                base.AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Private so the only way to get this wrapper is through _Instance.
+        /// </summary>
+        private GetPermissionDescriptionFunction() {
+        }
+
+        /// <summary>
+        /// Gets the underlying script.
+        /// </summary>
+        protected override Script WrappedScript {
+            get {
+                // Looked up by name on every call; the name must match the function in the
+                // dictionary exactly.
+                return root.Dictionary.Functions["GetPermissionDescription"];
+            }
+        }
+
+        /// <summary>
+        /// Gets the singleton instance of this function.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static GetPermissionDescriptionFunction _Instance {
+            get {
+                // The null check has no lock, so two threads reading this together could each
+                // build an instance.
+                if (instance == null) {
+                    instance = new GetPermissionDescriptionFunction();
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Gets a dictionary of all user defined properties.
+        /// </summary>
+        /// <remarks>
+        /// This property is particularly useful from inside an IMBC.
+        /// It can be used to store state information about this function.
+        /// </remarks>
+        public Dictionary<string, string> UserProperties {
+            get {
+                // Created on first read, so this never returns null and the same dictionary lasts
+                // as long as the singleton.
+                if (userProperties == null) {
+                    Dictionary<string, string> value = new Dictionary<string, string>();
+                    userProperties = value;
+                }
+                return userProperties;
+            }
+        }
+
+        /// <summary>
+        /// Gets a description of this function.
+        /// </summary>
+        public string Documentation {
+            get {
+                if (documentation == null) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+
+        /// <summary>
+        /// Firest the invoke.
+        /// </summary>
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+            // The cast holds because handlers only come in through the two typed events.
+            InvokeEventHandler h = (InvokeEventHandler)handler;
+            h(this, new InvokeEventArgs(args, returnValue));
+        }
+
+        /// <summary>
+        /// Invokes this function.
+        /// </summary>
+        /// <param name="IiPermissionId">An Integer.</param>
+        public string Invoke(FieldReadOnly<short> IiPermissionId) {
+            Argument[] arguments = new Argument[2];
+            // Slot 0 carries the return value and slot 1 the permission id; the script expects
+            // this order.
+            Field<string> RsPermissionDescription = (string)null;
+            arguments[0] = PrimitiveToArgument(RsPermissionDescription);
+            arguments[1] = PrimitiveToArgument(IiPermissionId);
+            WrappedScript.Invoke(arguments);
+            // An anchored field already holds the script's result; only a detached one needs the
+            // value copied back.
+            if (!RsPermissionDescription.IsAnchored) {
+                RsPermissionDescription.Value = (string)arguments[0].Value;
+            }
+            return RsPermissionDescription;
+        }
+
+        /// <summary>
+        /// Provides data for the Invoke event.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs {
+            private string _RsPermissionDescription;
+            private short _IiPermissionId;
+            /// <summary>
+            /// For internal use only.
+            /// </summary>
+            internal InvokeEventArgs(Argument[] args, Argument returnValue)
+                : base(args, returnValue) {
+                // Event args see arguments without the return slot, so args[0] is the permission
+                // id that Invoke placed in slot 1.
+                _RsPermissionDescription = (string)Convert.ChangeType(returnValue.Value, typeof(string));
+                _IiPermissionId = (short)Convert.ChangeType(args[0].Value, typeof(short));
+            }
+            /// <summary>
+            /// Gets or sets the RsPermissionDescription value for this invocation.
+            /// </summary>
+            /// <value>The RsPermissionDescription value.</value>
+            /// <returns>A String.</returns>
+            public virtual string result {
+                get { return _RsPermissionDescription; }
+                set {
+                    _RsPermissionDescription = value;
+                    // Writing through to the shared return argument lets a handler replace the
+                    // description Invoke returns.
+                    _returnValue.Value = value;
+                }
+            }
+            /// <summary>
+            /// Gets the IiPermissionId value for this invocation.
+            /// </summary>
+            /// <value>The IiPermissionId value.</value>
+            /// <returns>An Integer.</returns>
+            public virtual short inParam1 {
+                get { return _IiPermissionId; }
+            }
+        }
+        
+        /// <summary>
+        /// Defines the Invoke callback signature.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

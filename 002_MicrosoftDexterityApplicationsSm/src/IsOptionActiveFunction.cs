@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+    /// <summary>
+    /// This class provides early bindings for the IsOptionActive function.
+    /// </summary>
+    public class IsOptionActiveFunction : FunctionBase
+    {
+        /// <summary>
+        /// Private so the only instance is the one handed out by _Instance.
+        /// </summary>
+        private IsOptionActiveFunction() { }
+
+        /// <summary>
+        /// The script that is wrapped by this function.
+        /// </summary>
+        protected override Script WrappedScript
+        {
+            get
+            {
+                // The lookup is by exact script name on every access, so the name must match the
+                // script in the extension's dictionary.
+                return root.Dictionary.Functions["IsOptionActive"];
+            }
+        }
+
+        private static IsOptionActiveFunction instance = null;
+
+        /// <summary>
+        /// The singleton instance of this function class.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static IsOptionActiveFunction _Instance
+        {
+            get
+            {
+                // Created on first access and then reused, so handlers attached through any
+                // reference land on the same object.
+                if (instance == null)
+                {
+                    instance = new IsOptionActiveFunction();
+                }
+                return instance;
+            }
+        }
+                
+        private Dictionary<System.String , System.String > userProperties;
+
+        /// <summary>
+        /// User defined properties for this function
+        /// </summary>
+        public Dictionary<System.String , System.String > UserProperties
+        {
+            get
+            {
+                // Created on first read, so callers never see null and can add entries straight
+                // away.
+                if (this.userProperties == null)
+                {
+                    Dictionary<System.String , System.String  > __local = new Dictionary<System.String , System.String  >();
+                    this.userProperties = __local;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        private string documentation;
+
+        /// <summary>
+        /// The documentation for the IsOptionActive function.
+        /// </summary>
+        public string Documentation
+        {
+            get
+            {
+                // An empty documentation string is stored and returned rather than null.
+                if (this.documentation == null)
+                {
+                    this.documentation = @"";
+                }
+                return this.documentation;
+            }
+        }
+
+        /// <summary>
+        /// The delegate that needs to be attached to the AfterInvoke event.
+        /// </summary>
+        /// <param name="sender">The IsOptionActiveFunction object that generated this event.</param>
+        /// <param name="e">The event state.</param>
+        public delegate void InvokeEventHandler( object sender, InvokeEventArgs e );
+
+        /// <summary>
+        /// Occurs before the script is invoked
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                // Handlers added here run before the script itself.
+                AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Occurs after the script has been invoked
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                // Handlers added here run once the script has finished.
+                AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Invokes the function.
+        /// </summary>
+        /// <param name="returnValue">Return - BOOLEAN</param>
+        /// <param name="SlbOption">Input - INTEGER</param>
+        /// <returns>Return - BOOLEAN</returns>
+        public bool Invoke(FieldReadOnly< short > SlbOption)
+        {
+            // Slot 0 is the return value and slot 1 is SlbOption; the script reads arguments by
+            // position, so this order must not change.
+            Argument[] __args = new Argument[2];
+            Field< bool > returnValue = (Field< bool >) false;
+            __args[0] = PrimitiveToArgument( returnValue );
+            __args[1] = PrimitiveToArgument( SlbOption );
+            WrappedScript.Invoke(__args);
+            // When the field is anchored, the invoke call is left to update it, so the value is
+            // copied back only for an unanchored field.
+            if (!returnValue.IsAnchored)
+            {
+                returnValue.Value = (bool) __args[0].Value;
+            }
+            return returnValue;
+        }
+
+        /// <summary>
+        /// The event argument for the InvokeAfterOriginal and InvokeBefore events.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+            private bool _BIsActive;
+            private short _SlbOption;
+
+            internal InvokeEventArgs(Argument[] args, Argument returnValue)
+                : base(args, returnValue)
+            {
+                this._BIsActive = (bool)System.Convert.ChangeType(returnValue.Value, typeof(bool));
+                // Here args holds only the inputs, so SlbOption is at index 0, one less than its
+                // index 1 in Invoke.
+                this._SlbOption = (short)System.Convert.ChangeType(args[0].Value, typeof(short));
+            }
+
+            /// <summary> Return</summary>
+            public virtual bool result
+            {
+                get
+                {
+                    return this._BIsActive;
+                }
+                set
+                {
+                    this._BIsActive = value;
+                    // The value is also written to the underlying argument, so a handler's change
+                    // reaches the caller.
+                    this._returnValue.Value = value;
+                }
+            }
+            /// <summary> Input</summary>
+            public virtual short inParam1
+            {
+                get
+                {
+                    return this._SlbOption;
+                }
+
+            }
+        }
+    
+        /// <summary>
+        /// Handles the invoke event by converting the arguments into strongly typed arguments and then
+        /// calling the provided handler.
+        /// </summary> 
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
+        {            
+            // The cast holds because the events above only accept InvokeEventHandler delegates.
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+
+    }
+}

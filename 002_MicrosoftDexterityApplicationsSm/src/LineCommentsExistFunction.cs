@@ -1,0 +1,224 @@
+using System;
+using System.Collections.Generic;
+
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
+
+    /// <summary>
+    /// Wraps the dictionary function LineCommentsExist so add-in code can call it and hook it
+    /// before or after its body.
+    /// </summary>
+    public class LineCommentsExistFunction : FunctionBase
+    {
+
+        /// <summary>
+        /// Holds the single shared wrapper. It is created on the first read of _Instance and reused
+        /// after that.
+        /// </summary>
+        private static LineCommentsExistFunction instance;
+        
+        private Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        /// <summary>
+        /// Occurs when the Invoke function is called, before the main body of the function is executed.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                // Registers the handler to run before the dictionary body.
+                base.AddEventHandler(value, AttachType.Before);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when the Invoke function is called, after the main body of the function is executed, but before the return value is sent back to the caller.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                // Registers the handler to run after the dictionary body, while the result can
+                // still be replaced.
+                base.AddEventHandler(value, AttachType.After);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// The constructor is private, so _Instance is the only way to obtain this wrapper.
+        /// </summary>
+        private LineCommentsExistFunction()
+        {
+        }
+        
+        protected override Script WrappedScript
+        {
+            get
+            {
+                // The lookup is by dictionary name and must match the function's name exactly.
+                return root.Dictionary.Functions["LineCommentsExist"];
+            }
+        }
+        
+        [System.CLSCompliantAttribute(false)]
+        public static LineCommentsExistFunction _Instance
+        {
+            get
+            {
+                if ((instance == null))
+                {
+                    instance = new LineCommentsExistFunction();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the collection of user properties associated with the function. 
+        /// </summary>
+        /// <value>
+        /// A <see cref="T:Dictionary"/>  containing the user properties that are associated with the function.
+        /// </value>
+        /// <remarks>
+        /// This collection is typically used to store user-defined data about the bridge function.
+        /// </remarks>
+        public Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                // The dictionary is created on first access, so this property never returns null.
+                if ((userProperties == null))
+                {
+                    Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
+                    userProperties = tempUserProperties;
+                }
+                return userProperties;
+            }
+        }
+        /// <summary>
+        /// Gets the bridge function documentation.
+        /// </summary>
+        /// <value>
+        /// A string that contains the bridge function documentation.
+        /// </value>
+        public string Documentation
+        {
+            get
+            {
+                // This property returns an empty string instead of null.
+                if ((documentation == null))
+                {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+        {
+            // The stored Delegate is cast back to this function's handler type so the handler
+            // receives the typed event args.
+            LineCommentsExistFunction.InvokeEventHandler eventDelegate = ((LineCommentsExistFunction.InvokeEventHandler)(handler));
+            eventDelegate(this, new LineCommentsExistFunction.InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        /// Invokes the Invoke function.
+        /// </summary>
+        /// <param name="ItSqlScript">
+        /// A Dexterity String (System.String).
+        /// </param>
+        /// <returns>
+        /// The value returned is of type Boolean (System.Boolean).
+        /// </returns>
+        public bool Invoke(FieldReadOnly<string> ItSqlScript)
+        {
+            // There are two slots: the return value in slot 0 and the SQL script text in slot 1.
+            Argument[] args = new Argument[2];
+            Field<bool> returnValue = false;
+            args[0] = PrimitiveToArgument(returnValue);
+            args[1] = PrimitiveToArgument<string>(ItSqlScript);
+            WrappedScript.Invoke(args, InvokeOptions.Default);
+            // The result is copied back only when the return field is not anchored.
+            if ((returnValue.IsAnchored != true))
+            {
+                returnValue.Value = ((bool)(args[0].Value));
+            }
+            return returnValue;
+        }
+        
+        /// <summary>
+        /// Supplies data to handlers of <see cref="InvokeBeforeOriginal"/> and <see cref="InvokeAfterOriginal"/>.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+            
+            private System.Boolean _RbCommentsExist;
+            private System.String _ItSqlScript;
+            
+            internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                    base(args, returnValue)
+            {
+                // The return value is passed separately, so args[0] here is the script text.
+                this._RbCommentsExist = ((System.Boolean)(System.Convert.ChangeType(returnValue.Value, typeof(System.Boolean))));
+                this._ItSqlScript = ((System.String)(System.Convert.ChangeType(args[0].Value, typeof(System.String))));
+            }
+            
+            /// <summary>
+            /// Gets or sets the returned value.
+            /// </summary>
+            /// <returns>
+            /// A Boolean (System.Boolean).
+            /// </returns>
+            /// <remarks>
+            /// 
+            ///                         This is the same field as the <see cref="P:result" /> property.
+            ///                     
+            /// </remarks>
+            public virtual bool result
+            {
+                get
+                {
+                    return this._RbCommentsExist;
+                }
+                set
+                {
+                    // Setting this also writes through to the return argument, so the caller sees
+                    // the replaced value.
+                    this._RbCommentsExist = value;
+                    _returnValue.Value = value;
+                }
+            }
+            
+            /// <summary>
+            /// Gets the value of the input parameter <i>ItSqlScript</i>.
+            /// </summary>
+            /// <returns>
+            /// A String (System.String).
+            /// </returns>
+            public virtual string inParam1
+            {
+                get
+                {
+                    return this._ItSqlScript;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Represents the delegate that is used to handle the Invoke event.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, LineCommentsExistFunction.InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+	public partial class NlbActionsForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable
+	{
+	}
+}

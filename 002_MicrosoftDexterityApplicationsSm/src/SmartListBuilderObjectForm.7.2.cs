@@ -1,0 +1,165 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Runtime.InteropServices;
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+    public partial class SmartListBuilderObjectForm : FormProxy, IDisposable
+    {
+        public partial class SetTableRangeProcedure : ProcedureBase
+        {
+            private static SetTableRangeProcedure instance;
+            /// <summary>
+            /// Arguments passed to handlers: table, list id and table number in slots 0 to 2.
+            /// </summary>
+            public class InvokeEventArgs : ProcedureEventArgs
+            {
+                private SlbTablesTable _SlbTables;
+                private string _IsSmartlistId;
+                private short _IiTableNumber;
+                internal InvokeEventArgs(Argument[] args) :
+                    base(args)
+                {
+                    // Wraps the received table reference so the handler works on the caller's
+                    // table.
+                    this._SlbTables = SlbTablesTable._Instance.Clone(((TableReferenceValue)args[0].Value));
+                    this._IsSmartlistId = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+                    // Converted to short, not int; a value above 32767 or below -32768 makes
+                    // ChangeType throw an OverflowException.
+                    this._IiTableNumber = ((short)(System.Convert.ChangeType(args[2].Value, typeof(short))));
+                }
+
+                public virtual SlbTablesTable inoutParam1
+                {
+                    get
+                    {
+                        return _SlbTables;
+                    }
+                }
+                public virtual string inParam2
+                {
+                    get
+                    {
+                        return _IsSmartlistId;
+                    }
+                }
+                /// <summary>
+                /// Named optional because the caller may leave it out of Invoke.
+                /// </summary>
+                public virtual short inOptionalParam3
+                {
+                    get
+                    {
+                        return _IiTableNumber;
+                    }
+                }
+            }
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+            /// <summary>
+            /// Add an event handler that will be invoked before the original
+            /// implementation of this procedure.
+            /// </summary>
+            public event InvokeEventHandler InvokeBeforeOriginal
+            {
+                add
+                {
+                    // Pre handlers run before the procedure's own code.
+                    this.AddEventHandler(value, AttachType.Pre);
+                }
+                remove
+                {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            /// <summary>
+            /// Add an event handler that will be invoked after the original
+            /// implementation of this procedure.
+            /// </summary>
+            public event InvokeEventHandler InvokeAfterOriginal
+            {
+                add
+                {
+                    // Post handlers run after the procedure's own code.
+                    this.AddEventHandler(value, AttachType.Post);
+                }
+                remove
+                {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            /// <summary>
+            /// Private so the only instance comes from _Instance.
+            /// </summary>
+            private SetTableRangeProcedure()
+                : base()
+            {
+            }
+
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    // Looked up by name on each read; a name mismatch fails only at run time.
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Procedures["SetTableRange"];
+                }
+            }
+            [CLSCompliant(false)]
+            public static SetTableRangeProcedure _Instance
+            {
+                get
+                {
+                    // Lazy singleton with no lock; concurrent first reads may build more than one
+                    // instance.
+                    if (((object)(SetTableRangeProcedure.instance) == null))
+                    {
+                        SetTableRangeProcedure.instance = new SetTableRangeProcedure();
+                    }
+                    return SetTableRangeProcedure.instance;
+                }
+            }
+            private System.Collections.Generic.Dictionary<string, string> userProperties;
+            public System.Collections.Generic.Dictionary<string, string> UserProperties
+            {
+                get
+                {
+                    if (this.userProperties == null)
+                    {
+                        System.Collections.Generic.Dictionary<string, string> loc1 = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = loc1;
+                    }
+                    return this.userProperties;
+                }
+            }
+            private string documentation;
+            public string Documentation
+            {
+                get
+                {
+                    if (this.documentation == null)
+                    {
+                        this.documentation = "";
+                    }
+                    return this.documentation;
+                }
+            }
+
+            protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+            {
+                InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+                eventHandler(this, new InvokeEventArgs(args));
+            }
+            /// <summary>
+            /// When the table number is left out, the default FieldReadOnly value still fills slot
+            /// 2, so the procedure always gets three arguments.
+            /// </summary>
+            public void Invoke(SlbTablesTable SlbTables, FieldReadOnly<string> IsSmartlistId, [Optional]FieldReadOnly<short> IiTableNumber)
+            {
+                Argument[] args = new Argument[3];
+                args[0] = SlbTables.ToArgument();
+                args[1] = this.PrimitiveToArgument(IsSmartlistId);
+                args[2] = this.PrimitiveToArgument(IiTableNumber);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+            }
+        }
+    }
+}

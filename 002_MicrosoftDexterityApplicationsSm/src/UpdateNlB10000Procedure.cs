@@ -1,0 +1,125 @@
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dexterity.Bridge;
+
+    /// <summary>
+    /// Typed wrapper around the host procedure UpdateNLB10000; it takes no parameters.
+    /// </summary>
+    public class UpdateNlB10000Procedure : ProcedureBase
+    {
+        /// <summary>
+        /// Handlers added here run before the host procedure body; removal is the same for both
+        /// events.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.After);
+            }
+
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Lazily created and not synchronized; concurrent first access could build two instances.
+        /// </summary>
+        static UpdateNlB10000Procedure instance;
+        
+        private UpdateNlB10000Procedure()
+        {
+        }
+
+        protected override Script WrappedScript
+        {
+            get
+            {
+                // The name must match the host dictionary entry exactly.
+                return root.Dictionary.Procedures["UpdateNLB10000"];
+            }
+        }
+
+        [CLSCompliantAttribute(false)]
+        public static UpdateNlB10000Procedure _Instance
+        {
+            get
+            {
+                if ((instance == null))
+                {
+                    instance = new UpdateNlB10000Procedure();
+                }
+                return instance;
+            }
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args)
+            {
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        Dictionary<string, string> userProperties;
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                if ((userProperties == null))
+                {
+                    // Created on first read so the property never returns null.
+                    System.Collections.Generic.Dictionary<string, string> localUserProperties = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = localUserProperties;
+                }
+                return userProperties;
+            }
+        }
+        string documentation;
+        
+        public string Documentation
+        {
+            get
+            {
+                if ((documentation == null))
+                {
+                    // Nothing else assigns this field, so this always returns an empty string.
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler h = ((InvokeEventHandler)(handler));
+            h(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke()
+        {
+            // No parameters, so the argument array is empty.
+            Argument[] args = new Argument[0];
+            WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+    }
+}

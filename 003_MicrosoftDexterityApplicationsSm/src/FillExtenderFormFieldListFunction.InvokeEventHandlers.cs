@@ -1,0 +1,38 @@
+namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    ///Functions:SmartView:FillExtenderFormFieldList ()
+    ///</summary>
+    public partial class FillExtenderFormFieldListFunction {
+
+        /// <summary>
+        ///  Handler for SmartView:FillExtenderFormFieldList
+        ///</summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+              // Attaches the handler to run before the script's own code.
+              AddEventHandler( value, AttachType.Before);
+             }
+             remove {
+                // Removal is the same for both events; the attach type is not passed in.
+                RemoveEventHandler(value);
+             } 
+        }
+
+        /// <summary>
+        ///  Handler for SmartView:FillExtenderFormFieldList
+        ///</summary>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+              // Attaches the handler to run after the script's own code, where it can replace the
+              // count.
+              AddEventHandler( value, AttachType.After);
+             }
+             remove {
+                RemoveEventHandler(value);
+             } 
+        }
+    }
+}

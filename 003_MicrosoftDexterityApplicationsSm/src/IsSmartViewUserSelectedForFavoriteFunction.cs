@@ -1,0 +1,146 @@
+namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
+    
+    
+    /// <summary>
+    /// Wraps the dictionary function IsSmartViewUserSelectedForFavorite, which takes a favorite
+    /// number and a user string and answers with a boolean.
+    /// </summary>
+    public class IsSmartViewUserSelectedForFavoriteFunction : Microsoft.Dexterity.Bridge.FunctionBase {
+        
+        private static IsSmartViewUserSelectedForFavoriteFunction instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private IsSmartViewUserSelectedForFavoriteFunction() { }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return this.root.Dictionary.Functions["IsSmartViewUserSelectedForFavorite"];
+            }
+        }
+        
+        /// <summary>
+        /// The singleton is created lazily and without locking, so concurrent first calls can each
+        /// build an instance.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static IsSmartViewUserSelectedForFavoriteFunction _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new IsSmartViewUserSelectedForFavoriteFunction();
+                }
+                return instance;
+            }
+        }
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if (this.userProperties == null) {
+                    System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = value;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                if (this.documentation == null) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
+            InvokeEventHandler castedHandler = ((InvokeEventHandler)(handler));
+            castedHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        /// The result is in slot 0, the favorite number in slot 1 and the user in slot 2, matching
+        /// the script's parameter order.
+        /// </summary>
+        public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> IlFavoriteNumber, Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsUser) {
+            Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
+            // The result defaults to false when the script does not assign it.
+            Microsoft.Dexterity.Bridge.Field<bool> _RbSelected_ = false;
+            arguments[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(_RbSelected_)));
+            arguments[1] = this.PrimitiveToArgument(IlFavoriteNumber);
+            arguments[2] = this.PrimitiveToArgument(IsUser);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            // The result comes back from the argument array unless the field is anchored and so
+            // already bound by the bridge.
+            if ((_RbSelected_.IsAnchored == false)) {
+                _RbSelected_.Value = ((bool)(arguments[0].Value));
+            }
+            return ((bool)(_RbSelected_));
+        }
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
+            
+            private bool _RbSelected;
+            
+            private int _IlFavoriteNumber;
+            
+            private string _IsUser;
+            
+            /// <summary>
+            /// Handler arguments drop the result slot, so args[0] is the favorite number and
+            /// args[1] is the user.
+            /// </summary>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                    base(args, returnValue) {
+                _RbSelected = ((bool)(System.Convert.ChangeType(returnValue.Value, typeof(bool))));
+                _IlFavoriteNumber = ((int)(System.Convert.ChangeType(args[0].Value, typeof(int))));
+                _IsUser = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+            }
+            
+            public virtual bool result {
+                get {
+                    return this._RbSelected;
+                }
+                // Writing result also writes the return argument, so a handler can replace the
+                // value Invoke returns.
+                set {
+                    this._RbSelected = value;
+                    this._returnValue.Value = value;
+                }
+            }
+            
+            public virtual int inParam1 {
+                get {
+                    return this._IlFavoriteNumber;
+                }
+            }
+            
+            public virtual string inParam2 {
+                get {
+                    return this._IsUser;
+                }
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,120 @@
+namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
+    using System;
+    using System.Collections.Generic;
+    using Dex = Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    /// Wraps the host procedure OpenSmartView, which takes one integer favorite number.
+    /// </summary>
+    public class OpenSmartViewProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static OpenSmartViewProcedure instance;
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                // Resolved by name each time, and the name must match the procedure in the host
+                // dictionary exactly.
+                return root.Dictionary.Procedures["OpenSmartView"];
+            }
+        }
+
+        [CLSCompliant(false)]
+        public static OpenSmartViewProcedure _Instance {
+            get {
+                // Lazy creation without a lock, so the single instance relies on all calls coming
+                // from one thread.
+                if ((instance == null)) {
+                    instance = new OpenSmartViewProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                base.AddEventHandler(value, AttachType.Before);
+            }
+            remove {
+                base.RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private OpenSmartViewProcedure() {
+        }
+        
+        private Dictionary<string, string> userProperties;
+        
+        public Dictionary<string, string> UserProperties {
+            get {
+                // Created on first read, so callers always get a usable dictionary.
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> temp1 = new Dictionary<string, string>();
+                    this.userProperties = temp1;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        private string documentation;
+        
+        public string Documentation {
+            get {
+                // Never assigned elsewhere here, so this always returns an empty string.
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// The field's current value is what gets passed at the time of the call.
+        /// </summary>
+        public void Invoke(FieldReadOnly<int> IlFavoriteNumber) {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
+            // Position 0 must stay in step with the args[0] read in InvokeEventArgs.
+            args[0] = this.PrimitiveToArgument<int>(IlFavoriteNumber)
+                        ;
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            private int _IlFavoriteNumber;
+            
+            /// <summary>
+            /// Takes the positional name inParam1 rather than the parameter's name.
+            /// </summary>
+            public virtual int inParam1 {
+                get {
+                    return this._IlFavoriteNumber;
+                }
+            }
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+                // Convert.ChangeType throws if the host hands back a value that cannot become an
+                // int.
+                this._IlFavoriteNumber = ((int)(System.Convert.ChangeType(args[0].Value, typeof(int))));
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

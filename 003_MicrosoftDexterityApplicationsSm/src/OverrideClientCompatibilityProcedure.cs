@@ -1,0 +1,102 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
+	/// <summary>
+	/// Wraps the parameterless Override_Client_Compatibility procedure so add-ins can call or hook
+	/// it.
+	/// </summary>
+	public class OverrideClientCompatibilityProcedure : ProcedureBase {
+		private static OverrideClientCompatibilityProcedure instance;
+		private Dictionary<string, string> userProperties;
+		private string documentation;
+
+		/// <summary>
+		/// Handlers added here run before the script, so they see the state before compatibility is
+		/// switched.
+		/// </summary>
+		public event InvokeEventHandler InvokeBeforeOriginal {
+			add {
+				base.AddEventHandler(value, AttachType.BeforeOriginal);
+			}
+			remove {
+				base.RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal {
+			add {
+				base.AddEventHandler(value, AttachType.AfterOriginal);
+			}
+			remove {
+				base.RemoveEventHandler(value);
+			}
+		}
+
+		/// <summary>
+		/// The private constructor keeps _Instance as the only way to get this wrapper.
+		/// </summary>
+		private OverrideClientCompatibilityProcedure() {
+		}
+
+		protected override Script WrappedScript {
+			get {
+				return root.Dictionary.Procedures["Override_Client_Compatibility"];
+			}
+		}
+
+		/// <summary>
+		/// The instance is created lazily on first access and reused for every later call.
+		/// </summary>
+		[CLSCompliant(false)]
+		public static OverrideClientCompatibilityProcedure _Instance {
+			get {
+				if (instance == null) {
+					instance = new OverrideClientCompatibilityProcedure();
+				}
+				return instance;
+			}
+		}
+
+		public Dictionary<string, string> UserProperties {
+			get {
+				if (userProperties == null) {
+					userProperties = new Dictionary<string, string>();
+				}
+				return userProperties;
+			}
+		}
+
+		public string Documentation {
+			get {
+				if (documentation == null) {
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+			((InvokeEventHandler)handler).Invoke(this, new InvokeEventArgs(args));
+		}
+
+		/// <summary>
+		/// The script takes no parameters, so an empty argument stack is passed rather than null.
+		/// </summary>
+		public void Invoke() {
+			Argument[] argStack = new Argument[0];
+			WrappedScript.Invoke(argStack, InvokeOptions.None);
+		}
+
+		/// <summary>
+		/// With no parameters, the event arguments carry only what the base class keeps.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs {
+			internal InvokeEventArgs(Argument[] args) : base(args) {
+			}
+		}
+
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+	}
+}
