@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 __args[0] = PrimitiveToArgument<String>(IsSmartlistId);
                 __args[1] = PrimitiveToArgument<Int16>(IiTableNumber);
 
-                WrappedScript.Invoke(__args, InvokeOptions.Synchronous);
+                WrappedScript.Invoke(__args, InvokeOptions.None);
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public class InvokeEventArgs : ProcedureEventArgs

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	/// <summary>
 	/// Form: Microsoft.Dexterity.Applications.SmartListBuilderDictionary.SmartListBuilderObject
@@ -21,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					PrimitiveToArgument(IsKey),
 					Table.ToArgument(SlbKeyValuesTemp),
 					Table.ToArgument(SlbTableTypesTemp)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				internal InvokeEventArgs(Argument[] args) : 
@@ -213,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					PrimitiveToArgument(OiTableNumber),
 					PrimitiveToArgument(OiFieldNumber),
 					PrimitiveToArgument(SmartlistId)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Anchored fields are not overwritten from the argument array; only unanchored
 				// fields get the script's result copied back.
 				if ((OiFieldNumber.IsAnchored == false)) {
@@ -368,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					PrimitiveToArgument(IiField2),
 					PrimitiveToArgument(IiExtenderType),
 					PrimitiveToArgument(IsExtenderId)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 		}
 		
@@ -452,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			public void Invoke(FieldReadOnly<string> IsSmartlistId) {
 				Argument[] arguments = new Argument[] {PrimitiveToArgument(IsSmartlistId)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 		}
 		
@@ -536,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			public void Invoke(FieldReadOnly<string> IsSmartlistId) {
 				Argument[] arguments = new Argument[] {PrimitiveToArgument(IsSmartlistId)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 		}
 		
@@ -660,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					PrimitiveToArgument(SmartlistNumber),
 					PrimitiveToArgument(Prodid),
 					PrimitiveToArgument(SeriesNumber)};
-				WrappedScript.Invoke(arguments, 0);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Write-back runs from the last output to the first. Each field is updated
 				// independently, and anchored fields are skipped.
 				if ((SeriesNumber.IsAnchored == false)) {

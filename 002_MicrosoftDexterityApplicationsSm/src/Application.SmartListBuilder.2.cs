@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script has finished.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = base.PrimitiveToArgument<System.Int16>(NListDictId);
                 args[1] = base.PrimitiveToArgument<System.Int16>(NListId);
                 // Default invoke options are used; nothing about how the call runs is customised.
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script has finished.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // parameters.
                 args[0] = base.PrimitiveToArgument<System.Int16>(NListDictId);
                 args[1] = base.PrimitiveToArgument<System.Int16>(NListId);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // parameters.
                 args[0] = base.PrimitiveToArgument<System.Int16>(NListDictId);
                 args[1] = base.PrimitiveToArgument<System.Int16>(NListId);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // parameters.
                 args[0] = base.PrimitiveToArgument<System.Int16>(NListDictId);
                 args[1] = base.PrimitiveToArgument<System.Int16>(NListId);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // than null.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
                 // Default invoke options are used for the parameterless call.
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // back from the same slots as inParam1 and inParam2.
                 args[0] = base.PrimitiveToArgument<System.Int16>(IiGroup);
                 args[1] = base.PrimitiveToArgument<System.Int16>(IiAction);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Before handlers can change the path through inoutParam2 before the procedure
                     // uses it.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // After handlers run once the procedure has finished, and can still change the
                     // returned path through inoutParam2.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -970,7 +970,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = base.PrimitiveToArgument<string>(IsKeyValue);
                 args[1] = base.PrimitiveToArgument<string>(XmlFilePath);
                 // Default invoke options. The path comes back through args[1].
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The copied-back value is written only when the field is not anchored. An
                 // anchored field keeps its own value and ignores what the procedure left in
                 // args[1]. Drop this check and anchored fields would be overwritten as well.
@@ -1066,7 +1066,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run before the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1079,7 +1079,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Handlers added here run after the procedure's own script.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1156,7 +1156,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = base.PrimitiveToArgument<System.Int16>(IColIndex);
                 args[2] = base.PrimitiveToArgument<string>(SColName);
                 // Default invoke options. The column name comes back through args[2].
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Same rule as for the XML path: the column name from args[2] is copied back only
                 // into a field that is not anchored. An anchored SColName keeps its own value
                 // after the call.

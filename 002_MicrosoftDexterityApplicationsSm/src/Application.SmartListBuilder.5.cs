@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // its output into args[0].
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored field is already bound to the script's storage, so the result is
                 // copied back from args[0] only when the field is not anchored.
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!ptrRtSql.IsAnchored)
                     ptrRtSql.Value = (global::System.String)args[0].Value;
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
                 // After this call, args[0] holds the script's SQL output.
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!ptrRtSql.IsAnchored)
                     ptrRtSql.Value = (global::System.String)args[0].Value;
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // The value is copied back from the argument only when the field is not bound to
                 // script storage.
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // args[0] carries the output written by the script.
                 if (!ptrRtSql.IsAnchored)
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
                 // The script fills args[0] with its SQL.
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!ptrRtSql.IsAnchored)
                     ptrRtSql.Value = (global::System.String)args[0].Value;
@@ -987,7 +987,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
                 // The SQL output lands in args[0].
-                WrappedScript.Invoke(args, 0);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!ptrRtSql.IsAnchored)
                     ptrRtSql.Value = (global::System.String)args[0].Value;

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             // When the database is omitted, the default field is passed, and the host treats the
             // check as not limited to one database.
             args[3] = this.PrimitiveToArgument<string>(ISDatabase);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a host field that the call has already updated, so the
             // value is copied from the argument only for a free-standing field.
             if ((OFUserInRole.IsAnchored == false)) {

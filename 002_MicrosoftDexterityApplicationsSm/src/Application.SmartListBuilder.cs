@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> returnValue = ((string)(null));
                 args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(IiSummaryMethod);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored return field already reflects the script's value, so copying args[0]
                 // would be redundant. Only unanchored fields are written back from the argument
                 // array.
@@ -159,9 +159,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The table goes by reference as a table argument rather than as a primitive, so
                 // the script works on the caller's table buffer.
                 args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbCalculationsTemp);
-                // InvokeOptions.Normal runs the script along with any attached before and after
+                // InvokeOptions.None runs the script along with any attached before and after
                 // handlers.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(args[0].Value));
                 }
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> returnValue = ((string)(null));
                 args[0] = PrimitiveToArgument(returnValue);
                 args[1] = PrimitiveToArgument(IiTableNumber);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(args[0].Value));
                 }
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The columns table goes by reference, so rows the script reads or changes are the
                 // caller's rows.
                 args[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbColumnsTemp);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(args[0].Value));
                 }
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[1] = PrimitiveToArgument(IsReportId);
                 args[2] = PrimitiveToArgument(IiReportType);
                 args[3] = PrimitiveToArgument(IsViewName);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(args[0].Value));
                 }
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = PrimitiveToArgument(returnValue);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbWorksheetsTemp);
                 args[2] = PrimitiveToArgument(IbCreateSummaryPage);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(args[0].Value));
                 }

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<short> _result = (short)default(short);
                 _Arguments[0] = this.PrimitiveToArgument(_result);
                 _Arguments[1] = this.PrimitiveToArgument(IsDrillDownId);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 // An anchored field is bound to a live value that the bridge updates itself. Only
                 // an unanchored local needs the returned value copied back from slot 0 by hand.
                 // Skipping this copy would return the initial 0.
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _Arguments[0] = this.PrimitiveToArgument(_result);
                 _Arguments[1] = this.PrimitiveToArgument(IsDrillDownId);
                 _Arguments[2] = this.PrimitiveToArgument(IiParameterNumber);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 // As above, copy back only when the field is not anchored. Otherwise the bridge
                 // has already updated it.
                 if (!_result.IsAnchored) { _result.Value = (string)_Arguments[0].Value; }
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _Arguments[0] = this.PrimitiveToArgument(_result);
                 _Arguments[1] = this.PrimitiveToArgument(IiDateMethod);
                 _Arguments[2] = this.PrimitiveToArgument(IdSearchDate);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 if (!_result.IsAnchored) { _result.Value = (string)_Arguments[0].Value; }
                 return (string)_result;
             }
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _Arguments[4] = this.PrimitiveToArgument(IbToSearch);
                 _Arguments[5] = this.PrimitiveToArgument(IiProductId);
                 _Arguments[6] = this.PrimitiveToArgument(IiSmartlistId);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 if (!_result.IsAnchored) { _result.Value = (string)_Arguments[0].Value; }
                 return (string)_result;
             }
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<bool> _result = (bool)false;
                 _Arguments[0] = this.PrimitiveToArgument(_result);
                 _Arguments[1] = this.PrimitiveToArgument(IsDrillDownId);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 if (!_result.IsAnchored) { _result.Value = (bool)_Arguments[0].Value; }
                 return (bool)_result;
             }
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<string> _result = (string)default(string);
                 _Arguments[0] = this.PrimitiveToArgument(_result);
                 _Arguments[1] = this.PrimitiveToArgument(IsString);
-                WrappedScript.Invoke(_Arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(_Arguments, InvokeOptions.None);
                 if (!_result.IsAnchored) { _result.Value = (string)_Arguments[0].Value; }
                 return (string)_result;
             }

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["ChangeListNameInSecurity"];
+				return root.Dictionary.Procedures["ChangeListNameInSecurity"];
 			}
 		}
 		

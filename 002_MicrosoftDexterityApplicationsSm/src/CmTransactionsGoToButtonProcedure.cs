@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["CM_Transactions_GoTo_Button"];
+				return root.Dictionary.Procedures["CM_Transactions_GoTo_Button"];
 			}
 		}
 		

@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			get
 			{
 				// Resolved by name on each access; the name must match the dictionary procedure.
-				return this.root.Dictionary.Procedures["CreateToolbarForUser"];
+				return root.Dictionary.Procedures["CreateToolbarForUser"];
 			}
 		}
 		

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -86,6 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
             }
         }
+#if DUPLICATE_COPY // built copy: Application.SmartListBuilderDictionary.cs (FormFunctions)
         public partial class FormFunctions
         {
             /// <summary>
@@ -107,5 +107,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
             }
         }
+#endif
     }
 }

@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // The script is looked up by form and function name on every access. Renaming
                     // either name in the dictionary breaks every Invoke and every handler
                     // attachment.
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetActionTypeDescription"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetActionTypeDescription"];
                 }
             }
             #endregion
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetComparisonName"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetComparisonName"];
                 }
             }
             #endregion
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetDrillDownName"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetDrillDownName"];
                 }
             }
             #endregion
@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextActionNumber"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextActionNumber"];
                 }
             }
             #endregion
@@ -999,7 +999,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextFormNumber"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextFormNumber"];
                 }
             }
             #endregion
@@ -1192,7 +1192,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextParameterNumber"];
+                    return root.Dictionary.Forms["DDB_Drill_Down_Builder"].Functions["GetNextParameterNumber"];
                 }
             }
             #endregion

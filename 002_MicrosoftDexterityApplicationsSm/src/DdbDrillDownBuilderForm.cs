@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // access; the names must match the dictionary exactly, including the "(L) "
                     // prefix and spacing. The cast fixes the .NET type the field is read as, so a
                     // dictionary field of another type makes this cast throw.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Time"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Time"]));
                 }
             }
             
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // new AccountNumberCompositeWithEvents on every read, so two reads give two
                     // separate wrapper objects over the same field. Keep a single instance if
                     // handlers or state must stay attached to it.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Account"]));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Account"]));
                 }
             }
             
@@ -38,21 +38,21 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // This field has the same dictionary name as the "(L) To Search List" on the
                     // background window, but it is looked up under "Add Search Definition", so the
                     // two properties reach different fields that can hold different values.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search List"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search List"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Save Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Cancel Button"]));
                 }
             }
             
@@ -62,14 +62,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // "Lookup Buttons[1]" and "Lookup Buttons[2]" are elements of one array field
                     // in the dictionary, addressed by their bracketed names; the indices in the
                     // property names follow the dictionary names, starting at 1.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Lookup Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Lookup Buttons[1]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Lookup Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Lookup Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Lookup Buttons[2]"]));
                 }
             }
             
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Boolean flag held in the window; FieldWithEvents lets add-in code both read
                     // it and subscribe to its change events.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Init Window"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Init Window"]));
                 }
             }
             
@@ -87,14 +87,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Display Existing Record is declared on both this window and "Linked Forms";
                     // each property addresses its own window's field.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Display Existing Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Save Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Save Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Save Record"]));
                 }
             }
             
@@ -103,42 +103,42 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Field Number, SmartList Number and Product ID are read as short, so values
                     // outside -32768 to 32767 cannot be represented through these properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Field Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Field Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("SmartList Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> SmartListNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["SmartList Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["SmartList Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Product ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ProductId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Product ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Product ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Search Field Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalSearchFieldNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Field Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Field Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Search Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalSearchNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) To Search Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalToSearchNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Number"]));
                 }
             }
             
@@ -148,14 +148,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The account index fields are read as int, while the search number fields are
                     // read as short; the generic argument must match the dictionary field's
                     // storage size or the cast fails.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Account Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) Search Account Index"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) To Search Account Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> LocalToSearchAccountIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Account Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["(L) To Search Account Index"]));
                 }
             }
             
@@ -165,14 +165,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Drill Down ID appears on both this window and "Linked Forms"; each property
                     // reads the field in its own window, so a value set in one is not seen through
                     // the other.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Drill Down ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["Drill Down ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Search Definition"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -181,12 +181,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public class BackgroundWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             /// <summary>
-            /// Binds to the "background" window through the static _currentSession, so that session
-            /// must be set before this constructor runs; the window is resolved once here, while
-            /// each field getter below looks its field up again on every call.
+            /// Binds to the "background" window through root.Dictionary; the window is resolved
+            /// once here, while each field getter below looks its field up again on every call.
             /// </summary>
             protected internal BackgroundWindow() : 
-                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DdbDrillDownBuilderForm._currentSession.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["background"]))) {
+                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["background"]))) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Search List")]
@@ -195,14 +194,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The search list pair is also declared on the background window; the property
                     // names match those in AddSearchDefinitionWindow, but the window lookup keeps
                     // them separate.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["background"].Fields["(L) Search List"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["background"].Fields["(L) Search List"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) To Search List")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalToSearchList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["background"].Fields["(L) To Search List"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["background"].Fields["(L) To Search List"]));
                 }
             }
         }
@@ -211,17 +210,16 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public class LinkedFormsWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             /// <summary>
-            /// Resolves "Linked Forms" through the static _currentSession at construction time;
-            /// creating this proxy before a session exists cannot reach the form's dictionary.
+            /// Resolves "Linked Forms" through root.Dictionary at construction time.
             /// </summary>
             protected internal LinkedFormsWindow() : 
-                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DdbDrillDownBuilderForm._currentSession.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["Linked Forms"]))) {
+                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["Linked Forms"]))) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Add Button")]
             public Microsoft.Dexterity.Bridge.PushButton AddButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Add Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Add Button"]));
                 }
             }
             
@@ -231,35 +229,35 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // "(L) Edit Button" exists on both "Linked Forms" and "Add Linked Form"; these
                     // properties refer to two different buttons, and events hooked on one do not
                     // fire for the other.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["(L) Edit Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["(L) Edit Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Remove Button")]
             public Microsoft.Dexterity.Bridge.PushButton RemoveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Remove Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Remove Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["OK Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Display Existing Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Drill Down ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DrillDownId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Drill Down ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Linked Forms"].Fields["Drill Down ID"]));
                 }
             }
         }
@@ -268,11 +266,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public partial class AddLinkedFormWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             /// <summary>
-            /// Resolves "Add Linked Form" through the static _currentSession at construction time,
+            /// Resolves "Add Linked Form" through root.Dictionary at construction time,
             /// in the same way as the other window proxies on this form.
             /// </summary>
             protected internal AddLinkedFormWindow() : 
-                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DdbDrillDownBuilderForm._currentSession.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["Add Linked Form"]))) {
+                    base(((Microsoft.Dexterity.Bridge.Window)(((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["DDB_Drill_Down_Builder"])).Windows["Add Linked Form"]))) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Product DDL")]
@@ -281,35 +279,35 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Product, series and form drop-downs are single-select lists whose items are
                     // identified by short values; the selection is an item value, not display
                     // text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Product DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Product DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Series DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SeriesDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Series DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Series DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Form DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> FormDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Form DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Form DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Edit Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalEditButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["(L) Edit Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["(L) Edit Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Clear Button"]));
                 }
             }
             
@@ -318,14 +316,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The shortcut modifier and key are separate single-select lists, so a full
                     // shortcut is formed only by reading both.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Shortcut Modifier"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Shortcut Modifier"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Shortcut Key")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ShortcutKey {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Shortcut Key"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Shortcut Key"]));
                 }
             }
             
@@ -334,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Save Button here belongs to "Add Linked Form"; the Save Button on "Add
                     // Search Definition" is a separate field with its own events.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["DDB_Drill_Down_Builder"].Windows["Add Linked Form"].Fields["Save Button"]));
                 }
             }
         }

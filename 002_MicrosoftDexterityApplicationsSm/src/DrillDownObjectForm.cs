@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The output field is passed as read-only only to build the argument. The value
                 // comes back through args[1] after the call.
                 args[1] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OiParameterCount)));
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is already bound to a dictionary field, so the script's write
                 // reaches it directly. Only unanchored fields need the value copied back.
                 if ((OiParameterCount.IsAnchored == false)) {
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(IsDrillDownId);
                 args[1] = PrimitiveToArgument(IiParameterNumber);
                 args[2] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(OsParameterName)));
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Copied back only when unanchored, as in the count procedure.
                 if ((OsParameterName.IsAnchored == false)) {
                     OsParameterName.Value = ((string)(args[2].Value));
@@ -658,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[8] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IsParameter8)));
                 args[9] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IsParameter9)));
                 args[10] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(IsParameter10)));
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Each parameter is copied back on its own, so the descending order has no effect
                 // on the result. Anchored fields are skipped because the script already wrote to
                 // them.
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[9] = PrimitiveToArgument(IsParameterValue9);
                 args[10] = PrimitiveToArgument(IsParameterValue10);
                 // No output is read here. Any effect of the script happens inside the host.
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1181,7 +1181,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsDrillDownId);
                 args[1] = Table.ToArgument(DdbParametersValuesTemp);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1296,7 +1296,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDowns);
                 args[1] = Table.ToArgument(DdbParametersValuesTemp);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1405,7 +1405,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDowns);
                 args[1] = Table.ToArgument(DdbParametersValuesTemp);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1514,7 +1514,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDowns);
                 args[1] = Table.ToArgument(DdbParametersValuesTemp);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1624,7 +1624,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<short> IiCommandTag) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(IiCommandTag);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1730,7 +1730,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = PrimitiveToArgument(IsDrillDownId);
                 args[2] = PrimitiveToArgument(IsParameterValue);
                 args[3] = PrimitiveToArgument(IiParameterNumber);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1860,7 +1860,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDownActions);
                 args[1] = PrimitiveToArgument(IsDrillDownId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1975,7 +1975,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = Table.ToArgument(DdbDrillDownFormParameters);
                 args[1] = PrimitiveToArgument(IsDrillDownId);
                 args[2] = PrimitiveToArgument(IiFormNumber);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -2096,7 +2096,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDownForms);
                 args[1] = PrimitiveToArgument(IsDrillDownId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -2205,7 +2205,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Table.ToArgument(DdbDrillDownParameters);
                 args[1] = PrimitiveToArgument(IsDrillDownId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -2426,7 +2426,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> result = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)));
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result field is local and never anchored, so the value from slot 0 is always
                 // copied back.
                 if ((result.IsAnchored == false)) {
@@ -2545,7 +2545,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite LAccountNumber = ((Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberComposite)(default(Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData)));
                 args[0] = LAccountNumber.ToArgument();
                 args[1] = PrimitiveToArgument(IlAccountIndex);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((LAccountNumber.IsAnchored == false)) {
                     // The composite result comes back as a component value collection and is
                     // loaded with FromResult, not by assigning Value.
@@ -2664,7 +2664,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(result)));
                 args[1] = PrimitiveToArgument(IsActionId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -2782,7 +2782,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<short> result = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(result)));
                 args[1] = PrimitiveToArgument(IsActionId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(args[0].Value));
                 }
@@ -2901,7 +2901,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(result)));
                 args[1] = PrimitiveToArgument(IsActionId);
                 args[2] = PrimitiveToArgument(IiParameterNumber);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -3028,7 +3028,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<string> result = ((Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(result)));
                 args[1] = PrimitiveToArgument(IsActionId);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -3147,7 +3147,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(result)));
                 args[1] = PrimitiveToArgument(IiModifier);
                 args[2] = PrimitiveToArgument(IiKey);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -3276,7 +3276,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(result)));
                 args[1] = PrimitiveToArgument(IiKey);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(args[0].Value));
                 }
@@ -3394,7 +3394,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<int> result = ((Microsoft.Dexterity.Bridge.Field<int>)(0));
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(result)));
                 args[1] = PrimitiveToArgument(IiModifier);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((int)(args[0].Value));
                 }
@@ -3515,7 +3515,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // in slot 2.
                 args[1] = Table.ToArgument(DdbDrillDownForms);
                 args[2] = PrimitiveToArgument(IiParameterNumber);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -3641,7 +3641,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // A zero-length argument array is passed. The hook arguments carry no named
                 // values.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : FunctionEventArgs {
@@ -3734,7 +3734,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(result)));
                 args[1] = PrimitiveToArgument(IsFieldValue);
                 args[2] = PrimitiveToArgument(ItField);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(args[0].Value));
                 }
@@ -3871,7 +3871,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[4] = Table.ToArgument(DdbParametersValuesTemp);
                 args[5] = PrimitiveToArgument(IbRunScript);
                 args[6] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(OtCheckField)));
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The check field is copied back independently of the result. An anchored check
                 // field is left for the script to have written directly.
                 if ((OtCheckField.IsAnchored == false)) {
@@ -4062,7 +4062,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(result)));
                 args[1] = PrimitiveToArgument(IiProduct);
                 args[2] = PrimitiveToArgument(IsField);
-                WrappedScript.Invoke(args, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(args[0].Value));
                 }

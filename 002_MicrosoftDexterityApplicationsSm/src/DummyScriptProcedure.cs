@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				// Looked up by name on every access, so the name must match the dictionary
 				// procedure exactly.
-				return this.root.Dictionary.Procedures["Dummy_Script"];
+				return root.Dictionary.Procedures["Dummy_Script"];
 			}
 		}
 		

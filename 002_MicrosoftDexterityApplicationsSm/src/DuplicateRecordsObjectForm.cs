@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = PrimitiveToArgument(rtCode);
                 args[1] = PrimitiveToArgument(IsFieldName);
                 args[2] = PrimitiveToArgument(IsLocalVarName);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An unanchored field is a local copy that the script cannot update, so its value
                 // is read back from slot 0 after the call.
                 if ((rtCode.IsAnchored == false)) {
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = PrimitiveToArgument(rtCode);
                 args[1] = PrimitiveToArgument(IsLocalVar);
                 args[2] = PrimitiveToArgument(IsFieldName);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The code is read back from slot 0 only when the result field is not anchored to
                 // a live value.
                 if ((rtCode.IsAnchored == false)) {

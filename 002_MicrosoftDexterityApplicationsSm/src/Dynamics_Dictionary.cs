@@ -55,9 +55,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       get {
         if (this.wrappedTable == null) {
           if (this.formName == null) {
-            this.wrappedTable = DictRoot.Dictionary.Tables["SLB_Tracking_History"];
+            this.wrappedTable = root.Dictionary.Tables["SLB_Tracking_History"];
           } else {
-            this.wrappedTable = DictRoot.Dictionary.Forms[formName].Tables["SLB_Tracking_History"];
+            this.wrappedTable = root.Dictionary.Forms[formName].Tables["SLB_Tracking_History"];
           }
         }
         return this.wrappedTable;
@@ -208,9 +208,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       get {
         if (this.wrappedTable == null) {
           if (this.formName == null) {
-            this.wrappedTable = DictRoot.Dictionary.Tables["GL_Account_MSTR"];
+            this.wrappedTable = root.Dictionary.Tables["GL_Account_MSTR"];
           } else {
-            this.wrappedTable = DictRoot.Dictionary.Forms[formName].Tables["GL_Account_MSTR"];
+            this.wrappedTable = root.Dictionary.Forms[formName].Tables["GL_Account_MSTR"];
           }
         }
         return this.wrappedTable;
@@ -519,9 +519,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       get {
         if (this.wrappedTable == null) {
           if (this.formName == null) {
-            this.wrappedTable = DictRoot.Dictionary.Tables["sopBulkConfirmExceptionTemp"];
+            this.wrappedTable = root.Dictionary.Tables["sopBulkConfirmExceptionTemp"];
           } else {
-            this.wrappedTable = DictRoot.Dictionary.Forms[formName].Tables["sopBulkConfirmExceptionTemp"];
+            this.wrappedTable = root.Dictionary.Forms[formName].Tables["sopBulkConfirmExceptionTemp"];
           }
         }
         return this.wrappedTable;

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Function_Text"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Function_Text"];
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Name-based lookup: renaming the form or function in the dictionary breaks
                     // every call through this class.
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Matched_Field_Usage_Warning"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Matched_Field_Usage_Warning"];
                 }
             }
             
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Looked up on each access, so a missing form or function shows up only when
                     // the script is first used.
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Additional_Table_Number"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Additional_Table_Number"];
                 }
             }
             
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The column number is an int here, not a short, unlike the table and field
                     // numbers.
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Column_Number"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Column_Number"];
                 }
             }
             
@@ -822,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Like the column number, the drill-down number comes back as an int.
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Drill_Down_Number"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Drill_Down_Number"];
                 }
             }
             
@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Name-based lookup of the Get_Next_Field_Number script on this form.
-                    return this.root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Field_Number"];
+                    return root.Dictionary.Forms[@"ERB_Report_Builder"].Functions[@"Get_Next_Field_Number"];
                 }
             }
             

@@ -956,6 +956,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
         
         public partial class CreateFolderNetFunction : FunctionBase {
             
+#if DUPLICATE_COPY // built copy: ErbPublishReportForm.10.cs
             /// <summary>
             /// Held statically, so one wrapper and one set of handlers serve the whole add-in.
             /// </summary>
@@ -964,6 +965,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             private System.Collections.Generic.Dictionary<string, string> userProperties = null;
 
             private string documentation = null;
+#endif
 
             /// <summary>
             /// Runs before the CreateFolderNet script.

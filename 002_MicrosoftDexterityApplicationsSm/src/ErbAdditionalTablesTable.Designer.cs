@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables[@"ERB_Additional_Tables"];
+						this.wrappedTable = root.Dictionary.Tables[@"ERB_Additional_Tables"];
 					}
 					else {
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)(this.root.Dictionary.Forms[this.formName])).Tables[@"ERB_Additional_Tables"];
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms[this.formName])).Tables[@"ERB_Additional_Tables"];
 					}
 				}
 				return this.wrappedTable;

@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // An empty array matches the procedure's empty parameter list; passing any slots
                 // would not fit the script.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>

@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The procedure takes no parameters, so an empty argument array is passed rather
                 // than null. Wait makes the call return only after the defaults have loaded.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             
             /// <summary>
             /// Arguments are packed in the order the Dexterity procedure declares them: role first,
-            /// then permission. Swapping them sends the flag as the role. InvokeOptions.Wait blocks
+            /// then permission. Swapping them sends the flag as the role. InvokeOptions.None blocks
             /// until the script finishes, so the save is done when this returns.
             /// </summary>
             public void Invoke(FieldReadOnly<System.String> IsRole, FieldReadOnly<System.Boolean> IbPermission)
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsRole);
                 args[1] = PrimitiveToArgument(IbPermission);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Wait);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

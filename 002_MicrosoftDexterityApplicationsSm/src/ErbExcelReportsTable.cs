@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
-using DictionaryId = Microsoft.Dexterity.Bridge.RuntimeApplication.DictionaryIds;
-using FormId = Microsoft.Dexterity.Bridge.RuntimeApplication.DictionaryIds.SmartListBuilder_FormIds;
-using ReportId = Microsoft.Dexterity.Bridge.RuntimeApplication.DictionaryIds.SmartListBuilder_ReportIds;
-using TableId = Microsoft.Dexterity.Bridge.RuntimeApplication.DictionaryIds.SmartListBuilder_TableIds;
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
    /// <summary>ERB_Excel_Reports Table.</summary>
    public class ErbExcelReportsTable : TableProxy {

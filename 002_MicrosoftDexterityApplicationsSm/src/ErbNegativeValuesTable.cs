@@ -48,13 +48,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Negative_Values"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Negative_Values"];
                     }
                     else
                     {
                         // Throws or fails at lookup time if the form does not own a table with
                         // this name; nothing here checks that.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Negative_Values"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Negative_Values"];
                     }
                 }
                 return this.wrappedTable;

@@ -46,13 +46,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Permissions"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Permissions"];
                     }
                     else
                     {
                         // A form-scoped instance reads the form's table, which can differ from the
                         // global one of the same name.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Permissions"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Permissions"];
                     }
                 }
                 return this.wrappedTable;

@@ -46,13 +46,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Pivot_Table_Fields"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Pivot_Table_Fields"];
                     }
                     else
                     {
                         // Form-level tables are looked up by name at first access, so a missing
                         // form fails on first field read, not at construction.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Pivot_Table_Fields"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Pivot_Table_Fields"];
                     }
                 }
                 return this.wrappedTable;

@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// This is a typed wrapper over the Create_Folder_Net script of the ERB_Publish_Report
         /// window. Only one instance exists per process, reached through _Instance.
         /// </summary>
-        public class CreateFolderNetFunction : FunctionBase {
+        public partial class CreateFolderNetFunction : FunctionBase {
             static CreateFolderNetFunction instance;
             protected override Script WrappedScript {
                 // The script is looked up by name every time this property is read, so a renamed

@@ -14,42 +14,42 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) Publish Type")]
             public FieldWithEvents<short> LocalPublishType {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) Publish Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) Publish Type"]));
                 }
             }
             
             [OriginalNameAttribute("Excel Report Type")]
             public SingleSelectList<short> ExcelReportType {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["Excel Report Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["Excel Report Type"]));
                 }
             }
             
             [OriginalNameAttribute("Display Total Line")]
             public FieldWithEvents<bool> DisplayTotalLine {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["Display Total Line"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["Display Total Line"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Data Connection Label")]
             public FieldWithEvents<string> LocalDataConnectionLabel {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) Data Connection Label"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) Data Connection Label"]));
                 }
             }
             
             [OriginalNameAttribute("(L) ERBCompanyTableRefName")]
             public FieldWithEvents<string> LocalErbCompanyTableRefName {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) ERBCompanyTableRefName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) ERBCompanyTableRefName"]));
                 }
             }
             
             [OriginalNameAttribute("(L) PushButton27")]
             public PushButton LocalPushButton27 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) PushButton27"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Publish Report"].Fields["(L) PushButton27"]));
                 }
             }
         }
@@ -71,70 +71,70 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Mark All")]
             public PushButton MarkAll {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Mark All"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Mark All"]));
                 }
             }
             
             [OriginalNameAttribute("Mark None")]
             public PushButton MarkNone {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Mark None"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Mark None"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Default Permissions")]
             public PushButton LocalDefaultPermissions {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["(L) Default Permissions"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["(L) Default Permissions"]));
                 }
             }
             
             [OriginalNameAttribute("Excel Report ID")]
             public FieldWithEvents<string> ExcelReportId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Excel Report ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Excel Report ID"]));
                 }
             }
             
             [OriginalNameAttribute("Dummy Note Show Hide")]
             public FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Permissions"].Fields["Display Existing Record"]));
                 }
             }
         }
@@ -156,28 +156,28 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("Excel Report ID")]
             public FieldWithEvents<string> ExcelReportId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Excel Report ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["ERB_Publish_Report"].Windows["Companies"].Fields["Excel Report ID"]));
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["CreateConsolidatedExcelXMLs"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["CreateConsolidatedExcelXMLs"];
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[7] = this.PrimitiveToArgument<string>(ItSql);
                 arguments[8] = this.PrimitiveToArgument<bool>(IbCreateSummaryPage);
                 arguments[9] = this.PrimitiveToArgument<bool>(IbDisplayTotals);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.NoResult);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["CreateDataConnection"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["CreateDataConnection"];
                 }
             }
             
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[6] = this.PrimitiveToArgument<short>(IiPublishMethod);
                 arguments[7] = this.PrimitiveToArgument<string>(IsSeries);
                 arguments[8] = this.PrimitiveToArgument<string>(OsDataConnectionFile);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.NoResult);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The script fills arguments[8] in place; copying it back is skipped when the
                 // field is anchored, since an anchored field is bound to a live form field rather
                 // than being a standalone value, so the caller's value only changes for unanchored

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["GetDefaultProductSeries"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["GetDefaultProductSeries"];
                 }
             }
             
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 add {
                     // PreEvent handlers run before the original script and receive the arguments
                     // it will use.
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal does not take an attach type, so the same method works for handlers
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 add {
                     // PostEvent handlers run after the original script and see the values it
                     // produced.
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Runs the script synchronously with default options. Any handlers registered
                 // through the before and after events are fired by the base class around this
                 // call, using the same arguments array.
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy results back only into fields that are not anchored. An anchored field is
                 // tied to a live Dexterity field, so it already reflects what the script wrote,
                 // and assigning it again here would be redundant.
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["Open"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["Open"];
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 arguments[0] = this.PrimitiveToArgument(IiReportType);
                 arguments[1] = this.PrimitiveToArgument(IsReportId);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["Publish"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["Publish"];
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.PublishProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.PublishProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[3] = this.PrimitiveToArgument(IsDataSource);
                 arguments[4] = this.PrimitiveToArgument(IiPublishMethod);
                 arguments[5] = this.PrimitiveToArgument(IsSeries);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SavePermission"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SavePermission"];
                 }
             }
             
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SavePermissionProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SavePermissionProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[1] = this.PrimitiveToArgument(IsReportId);
                 arguments[2] = this.PrimitiveToArgument(IsRole);
                 arguments[3] = this.PrimitiveToArgument(IbPermission);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SavePublishOptions"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SavePublishOptions"];
                 }
             }
             
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SavePublishOptionsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SavePublishOptionsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[6] = this.PrimitiveToArgument(IsDataConnectionFilename);
                 arguments[7] = this.PrimitiveToArgument(IsExcelReportLocation);
                 arguments[8] = this.PrimitiveToArgument(IsExcelReportFilename);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -802,7 +802,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SetPermissionRange"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SetPermissionRange"];
                 }
             }
             
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SetPermissionRangeProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -827,7 +827,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.SetPermissionRangeProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PostEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -866,7 +866,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[0] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(ErbPermissions);
                 arguments[1] = this.PrimitiveToArgument(IiReportType);
                 arguments[2] = this.PrimitiveToArgument(IsReportId);
-                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -919,7 +919,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             public event ErbPublishReportForm.OpenCompaniesWindowProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.PreEvent);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);

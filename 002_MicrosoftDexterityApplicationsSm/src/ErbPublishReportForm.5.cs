@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["OpenCompaniesWindow"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["OpenCompaniesWindow"];
                 }
             }
             
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SetSingleReportDestinationToCurrentCompany"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Procedures["SetSingleReportDestinationToCurrentCompany"];
                 }
             }
             
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempCalcsTable"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempCalcsTable"];
                 }
             }
             
@@ -557,7 +557,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempColumnsTable"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempColumnsTable"];
                 }
             }
             
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempWorksheetsTable"];
+                    return root.Dictionary.Forms["ERB_Publish_Report"].Functions["BuildTempWorksheetsTable"];
                 }
             }
             

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The script runs synchronously here, and any handlers attached through
                 // InvokeBeforeOriginal or InvokeAfterOriginal fire around it, so they can see or
                 // change the result before it is read back below.
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to the Dexterity value and tracks the script's output
                 // itself. Only a detached local needs its value copied back from the argument
                 // slot.
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Microsoft.Dexterity.Bridge.Field<string> RsDqString = ((string)(null));
                 args[0] = this.PrimitiveToArgument(RsDqString);
                 args[1] = this.PrimitiveToArgument(IsString);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RsDqString.IsAnchored == false)) {
                     RsDqString.Value = ((string)(args[0].Value));
                 }
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> RbLocationExists = false;
                 args[0] = this.PrimitiveToArgument(RbLocationExists);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RbLocationExists.IsAnchored == false)) {
                     RbLocationExists.Value = ((bool)(args[0].Value));
                 }
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // parameter. Handlers receive it through inParam4.
                 args[4] = this.PrimitiveToArgument(IiPublishMethod);
                 args[5] = this.PrimitiveToArgument(IsSeries);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RbDataConnectionsExist.IsAnchored == false)) {
                     RbDataConnectionsExist.Value = ((bool)(args[0].Value));
                 }
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The table is passed by reference rather than as a primitive, so the script works
                 // on the caller's table buffer and not on a copy of its values.
                 args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(ErbColumnsTemp)));
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RbDisplayTotals.IsAnchored == false)) {
                     RbDisplayTotals.Value = ((bool)(args[0].Value));
                 }
@@ -861,7 +861,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> RbLocationExists = false;
                 args[0] = this.PrimitiveToArgument(RbLocationExists);
-                this.WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((RbLocationExists.IsAnchored == false)) {
                     RbLocationExists.Value = ((bool)(args[0].Value));
                 }

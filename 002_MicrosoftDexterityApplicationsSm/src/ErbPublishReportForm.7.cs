@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Prefix handlers run before the original script runs.
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Postfix handlers run after the original script, so they can read and replace
                     // the value it returned.
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -778,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -956,7 +956,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Prefix);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -970,7 +970,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Postfix);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -176,13 +176,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -298,13 +298,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -414,13 +414,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -531,13 +531,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -656,13 +656,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -780,17 +780,19 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			
 			new public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
+#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.15.cs
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+#endif
 			
 			public partial class InvokeEventArgs : FunctionEventArgs 
 			{

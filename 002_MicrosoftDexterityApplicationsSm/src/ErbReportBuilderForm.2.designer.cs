@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiDateOption) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = this.PrimitiveToArgument(IiDateOption);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Add_Field_Alias_Record"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Add_Field_Alias_Record"]));
                 }
             }
             
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[2] = this.PrimitiveToArgument(IsTableDisplayName);
                 args[3] = this.PrimitiveToArgument(ItCalculatedField);
                 args[4] = this.PrimitiveToArgument(IbExternalTable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Add_Restriction_To_List"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Add_Restriction_To_List"]));
                 }
             }
             
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiRestrictionNumber) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = this.PrimitiveToArgument(IiRestrictionNumber);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Change_Table_View"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Change_Table_View"]));
                 }
             }
             
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Change_User_Restriction_Apply_Method"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Change_User_Restriction_Apply_Method"]));
                 }
             }
             
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = this.PrimitiveToArgument(IsReportId);
                 args[1] = this.PrimitiveToArgument(IlRestrictionNumber);
                 args[2] = this.PrimitiveToArgument(IiApplyMethod);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["ClearExternalTableDatabases"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["ClearExternalTableDatabases"]));
                 }
             }
             
@@ -866,7 +866,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsReportId) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = this.PrimitiveToArgument(IsReportId);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["CreateExcelReport"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["CreateExcelReport"]));
                 }
             }
             
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[2] = this.PrimitiveToArgument(IiProduct);
                 args[3] = this.PrimitiveToArgument(IiSeries);
                 args[4] = this.PrimitiveToArgument(IsTableName);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -1130,7 +1130,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Forms["ERB_Report_Builder"].Procedures["DefaultRestrictionsForDataConnection"]));
+                    return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["ERB_Report_Builder"].Procedures["DefaultRestrictionsForDataConnection"]));
                 }
             }
             
@@ -1230,7 +1230,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = this.PrimitiveToArgument(IsReportId);
                 args[1] = this.PrimitiveToArgument(IiTableNumber);
                 args[2] = this.PrimitiveToArgument(IsDataConnectionId);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>

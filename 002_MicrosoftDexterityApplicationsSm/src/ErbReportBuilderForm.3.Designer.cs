@@ -12,11 +12,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         ///</summary>
         public partial class SwapSummaryFieldsProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase {
             
+#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.11.cs
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     return root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Swap_Summary_Fields"];
                 }
             }
+#endif
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler) {
                 SwapSummaryFieldsProcedure.InvokeEventHandler typedHandler = ((SwapSummaryFieldsProcedure.InvokeEventHandler)(handler));

@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				args[0] = base.PrimitiveToArgument(RlLinkNumber);
 				args[1] = base.PrimitiveToArgument(IsReportId);
 				args[2] = base.PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RlLinkNumber.IsAnchored == false))
 					RlLinkNumber.Value = ((int)(args[0].Value));
 				return RlLinkNumber;
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Microsoft.Dexterity.Bridge.Field<int > RlRestrictionNumber = (int )(0);
 				args[0] = base.PrimitiveToArgument(RlRestrictionNumber);
 				args[1] = base.PrimitiveToArgument(IsReportId);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RlRestrictionNumber.IsAnchored == false))
 					RlRestrictionNumber.Value = ((int)(args[0].Value));
 				return RlRestrictionNumber;
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				args[0] = base.PrimitiveToArgument(RiValueNumber);
 				args[1] = base.PrimitiveToArgument(IsReportId);
 				args[2] = base.PrimitiveToArgument(IlRestrictionNumber);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RiValueNumber.IsAnchored == false))
 					RiValueNumber.Value = ((short)(args[0].Value));
 				return RiValueNumber;
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Microsoft.Dexterity.Bridge.Field<short > RiSummaryOrder = (short )(0);
 				args[0] = base.PrimitiveToArgument(RiSummaryOrder);
 				args[1] = base.PrimitiveToArgument(IsReportId);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RiSummaryOrder.IsAnchored == false))
 					RiSummaryOrder.Value = ((short)(args[0].Value));
 				return RiSummaryOrder;
@@ -843,7 +843,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Microsoft.Dexterity.Bridge.Field<short > RiTableNumber = (short )(0);
 				args[0] = base.PrimitiveToArgument(RiTableNumber);
 				args[1] = base.PrimitiveToArgument(IsReportId);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RiTableNumber.IsAnchored == false))
 					RiTableNumber.Value = ((short)(args[0].Value));
 				return RiTableNumber;
@@ -1007,7 +1007,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Microsoft.Dexterity.Bridge.Field<string > RsRestriction = (string )(null);
 				args[0] = base.PrimitiveToArgument(RsRestriction);
 				args[1] = base.PrimitiveToArgument(IiRestriction);
-				WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RsRestriction.IsAnchored == false))
 					RsRestriction.Value = ((string)(args[0].Value));
 				return RsRestriction;

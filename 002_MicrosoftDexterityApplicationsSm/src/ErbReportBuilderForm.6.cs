@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// the lookup fails when the window object is created rather than at compile time.
             /// </summary>
             protected internal SummaryOptionsWindow() : 
-                    base(((WindowProxy)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Summary Options"]))) {
+                    base(((Window)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Summary Options"]))) {
             }
             
             /// <summary>
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// does. Renaming the window in the dictionary requires changing this string too.
             /// </summary>
             protected internal ColumnsWindow() : 
-                    base(((WindowProxy)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Columns"]))) {
+                    base(((Window)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Columns"]))) {
             }
             
             /// <summary>
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// rather than by creating them.
             /// </summary>
             protected internal AddSummaryFieldWindow() : 
-                    base(((WindowProxy)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Add Summary Field"]))) {
+                    base(((Window)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Add Summary Field"]))) {
             }
             
             /// <summary>

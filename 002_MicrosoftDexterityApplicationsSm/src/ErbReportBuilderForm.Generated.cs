@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // collections, so no Command is cached here. A caller that reads this property
                     // twice may get two separate results, and holding the returned reference is
                     // the caller's choice.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddTable"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddTable"];
                 }
             }
             
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // from the attribute. The lookup depends only on the string, so the casing of the
                 // key must not be adjusted to match the property.
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddSQLTable"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddSQLTable"];
                 }
             }
             
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // "Add Links" in the summary maps to the key "cmdAddTableLink". Match the key to
                 // the attribute, not to the display text.
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddTableLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddTableLink"];
                 }
             }
             
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The form name "ERB_Report_Builder" is written out again in every getter
                     // instead of being shared. If it ever has to change, every occurrence in this
                     // class must change together.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditTable"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditTable"];
                 }
             }
             
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // This getter only returns the command and does not run it. Whether it can run
                     // at that moment is left to the Command object it returns.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveTable"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveTable"];
                 }
             }
             
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Mark All and Unmark All are separate commands with separate keys. Nothing in
                     // this class pairs them or keeps them in step.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMarkAllCompanies"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMarkAllCompanies"];
                 }
             }
             
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdUnmarkAllCompanies")]
             public Microsoft.Dexterity.Bridge.Command CmdUnmarkAllCompanies {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdUnmarkAllCompanies"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdUnmarkAllCompanies"];
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The trailing "..." in the summary is part of the display caption only. The
                     // key carries no such suffix.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddSummaryField"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdAddSummaryField"];
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdEditSummaryField")]
             public Microsoft.Dexterity.Bridge.Command CmdEditSummaryField {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditSummaryField"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditSummaryField"];
                 }
             }
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemoveSummaryField")]
             public Microsoft.Dexterity.Bridge.Command CmdRemoveSummaryField {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveSummaryField"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveSummaryField"];
                 }
             }
             
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Edit Links and Add Links use different keys, so the two properties are
                     // independent lookups.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditTableLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditTableLink"];
                 }
             }
             
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemoveTableLink")]
             public Microsoft.Dexterity.Bridge.Command CmdRemoveTableLink {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveTableLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveTableLink"];
                 }
             }
             
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The column and summary-field move commands are four separate entries. The
                     // direction is part of the key, not a parameter.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveColumnUp"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveColumnUp"];
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdMoveColumnDown")]
             public Microsoft.Dexterity.Bridge.Command CmdMoveColumnDown {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveColumnDown"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveColumnDown"];
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The key "cmdMoveSummaryFieldUp" must match its attribute exactly, as for
                     // every other property here.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveSummaryFieldUp"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveSummaryFieldUp"];
                 }
             }
             
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdMoveSummaryFieldDown")]
             public Microsoft.Dexterity.Bridge.Command CmdMoveSummaryFieldDown {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveSummaryFieldDown"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMoveSummaryFieldDown"];
                 }
             }
             
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The key is the short form "cmdEditCalc". Do not expand it to match the "Edit
                     // Calculation" caption.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditCalc"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditCalc"];
                 }
             }
             
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public Microsoft.Dexterity.Bridge.Command CmdRemoveCalc {
                 get {
                     // The key "cmdRemoveCalc" keeps the same short form as the edit command.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveCalc"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveCalc"];
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdEditRestriction")]
             public Microsoft.Dexterity.Bridge.Command CmdEditRestriction {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditRestriction"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditRestriction"];
                 }
             }
             
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemoveRestriction")]
             public Microsoft.Dexterity.Bridge.Command CmdRemoveRestriction {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveRestriction"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveRestriction"];
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The property CmdEditSqlLink looks up "cmdEditSQLLink". As with
                     // CmdAddSqlTable, the key keeps the upper-case "SQL" from the attribute.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditSQLLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditSQLLink"];
                 }
             }
             
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The key "cmdRemoveSQLLink" keeps the upper-case "SQL" even though the
                     // property is spelled CmdRemoveSqlLink.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveSQLLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveSQLLink"];
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The caption reads "Connected To Data..." but the key is
                     // "cmdEditDataConnLink". Use the attribute value when searching for this
                     // command.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDataConnLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDataConnLink"];
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The key "cmdRemoveDataConnLink" is the remove counterpart of
                     // "cmdEditDataConnLink".
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveDataConnLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveDataConnLink"];
                 }
             }
             
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The key "cmdEditExtenderLink" is separate from the SQL and data-connection
                     // link commands. Each link kind has its own edit and remove pair.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditExtenderLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditExtenderLink"];
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemoveExtenderLink")]
             public Microsoft.Dexterity.Bridge.Command CmdRemoveExtenderLink {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveExtenderLink"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveExtenderLink"];
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdEditDrillDown")]
             public Microsoft.Dexterity.Bridge.Command CmdEditDrillDown {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDrillDown"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDrillDown"];
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemoveDrillDown")]
             public Microsoft.Dexterity.Bridge.Command CmdRemoveDrillDown {
                 get {
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveDrillDown"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveDrillDown"];
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The Clear and Edit Drill-Down Parameter commands are distinct from the Edit
                     // and Remove Drill-Down commands. Four keys cover the drill-down area.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdClearDrillDownParameter"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdClearDrillDownParameter"];
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public Microsoft.Dexterity.Bridge.Command CmdEditDrillDownParameter {
                 get {
                     // The key "cmdEditDrillDownParameter" must match its attribute exactly.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDrillDownParameter"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdEditDrillDownParameter"];
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Matched Tables opens its own command. Removal of a matched table is a
                     // separate key, shown below.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMatchedTables"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdMatchedTables"];
                 }
             }
             
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The summary says only "Remove", but the key "cmdRemoveMatchedTable" is what
                     // identifies this command. Do not confuse it with the other remove commands on
                     // this form.
-                    return this.root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveMatchedTable"];
+                    return root.Dictionary.Forms["ERB_Report_Builder"].Commands["cmdRemoveMatchedTable"];
                 }
             }
         }

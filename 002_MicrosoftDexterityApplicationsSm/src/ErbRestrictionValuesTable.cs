@@ -51,13 +51,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Restriction_Values"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Restriction_Values"];
                     }
                     else
                     {
                         // Looks up the form by name first, then its table, so both names must
                         // exist in the dictionary.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Restriction_Values"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Restriction_Values"];
                     }
                 }
                 return this.wrappedTable;

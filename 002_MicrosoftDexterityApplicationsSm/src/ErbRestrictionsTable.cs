@@ -46,13 +46,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Restrictions"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Restrictions"];
                     }
                     else
                     {
                         // A form-scoped wrapper fails on first access if that form or its table is
                         // missing.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Restrictions"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Restrictions"];
                     }
                 }
                 return this.wrappedTable;

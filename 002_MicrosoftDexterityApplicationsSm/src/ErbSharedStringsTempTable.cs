@@ -44,13 +44,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::root.Dictionary.Tables["ERB_Shared_Strings_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["ERB_Shared_Strings_TEMP"];
                     }
                     else
                     {
                         // Scoping to a form makes reads and writes go to that form's copy instead
                         // of the global one.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["ERB_Shared_Strings_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ERB_Shared_Strings_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using DictionaryStaticResources = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DictionaryResources;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -125,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         // An anchored field is left alone. Only an unanchored one gets the script's return value
         // copied in from the argument.
         if (!RtSql.IsAnchored)
-          ReadWriteResource<String>(RtSql).Value = (String)arguments[0].Value;
+          RtSql.Value = (String)arguments[0].Value;
         return RtSql;
       }
 
@@ -234,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         WrappedScript.Invoke(arguments, InvokeOptions.None);
 
         if (!RtSql.IsAnchored)
-          ReadWriteResource<String>(RtSql).Value = (String)arguments[0].Value;
+          RtSql.Value = (String)arguments[0].Value;
         return RtSql;
       }
 
@@ -342,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         WrappedScript.Invoke(arguments, InvokeOptions.None);
 
         if (!RbMissingProducts.IsAnchored)
-          ReadWriteResource<Boolean>(RbMissingProducts).Value = (Boolean)arguments[0].Value;
+          RbMissingProducts.Value = (Boolean)arguments[0].Value;
         return RbMissingProducts;
       }
 
@@ -439,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         WrappedScript.Invoke(arguments, InvokeOptions.None);
 
         if (!RbIsAccount.IsAnchored)
-          ReadWriteResource<Boolean>(RbIsAccount).Value = (Boolean)arguments[0].Value;
+          RbIsAccount.Value = (Boolean)arguments[0].Value;
         return RbIsAccount;
       }
 
@@ -548,11 +547,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         WrappedScript.Invoke(arguments, InvokeOptions.None);
 
         if (!OsExtenderId.IsAnchored)
-          ReadWriteResource<String>(OsExtenderId).Value = (String)arguments[4].Value;
+          OsExtenderId.Value = (String)arguments[4].Value;
         if (!OiExtenderType.IsAnchored)
-          ReadWriteResource<Int16>(OiExtenderType).Value = (Int16)arguments[3].Value;
+          OiExtenderType.Value = (Int16)arguments[3].Value;
         if (!RbIsExtenderResource.IsAnchored)
-          ReadWriteResource<Boolean>(RbIsExtenderResource).Value = (Boolean)arguments[0].Value;
+          RbIsExtenderResource.Value = (Boolean)arguments[0].Value;
         return RbIsExtenderResource;
       }
 
@@ -695,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
         // A result field that is anchored is not overwritten from the argument.
         if (!RbIsExternal.IsAnchored)
-          ReadWriteResource<Boolean>(RbIsExternal).Value = (Boolean)arguments[0].Value;
+          RbIsExternal.Value = (Boolean)arguments[0].Value;
         return RbIsExternal;
       }
 

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbColumns);
                 args[1] = PrimitiveToArgument<System.String>(IsReportId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbCompanies);
                 args[1] = PrimitiveToArgument<System.String>(IsReportId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                                     "50"}), "OiFieldNumber");
                 }
                 args[5] = ArrayOfPrimitivesToArgument<short>(OiFieldNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // After the script returns, the output values are copied back element by element
                 // from the argument array into the caller's field arrays. Anchored arrays are
                 // skipped, because their values are already bound to the script's own storage.
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbDrillDownFields);
                 args[1] = PrimitiveToArgument<System.String>(IsReportId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbDrillDownParameters);
                 args[1] = PrimitiveToArgument<System.String>(IsReportId);
                 args[2] = PrimitiveToArgument<System.Int32>(IlColumn);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbFields);
                 args[1] = PrimitiveToArgument<System.String>(IsReportId);
                 args[2] = PrimitiveToArgument<System.Int16>(IiTableNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs

@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// composite. The cast throws if the script leaves slot 0 holding anything else.
 				LAccountNumber.FromResult(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(invokeArgs[0].Value)));
 			}
-			return LAccountNumber;
+			return (Dynamics.AccountNumberCompositeData)LAccountNumber;
 		}
 
                 public class InvokeEventArgs : FunctionEventArgs

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // ToBase attaches the handler so that it runs before the wrapped script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal does not depend on whether the handler was attached before or after
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 add {
                     // ToDerived attaches the handler so that it runs after the wrapped script has
                     // produced its result.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Runs the handler before the wrapped GetDisplaySQL script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Runs the handler after the wrapped GetDisplaySQL script.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Runs the handler before the wrapped GetFieldID script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Runs the handler after the wrapped GetFieldID script.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Runs the handler before the wrapped GetFieldNumberFromName script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Runs the handler after the wrapped GetFieldNumberFromName script.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Runs the handler before the wrapped GetFieldPhysicalName script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Runs the handler after the wrapped GetFieldPhysicalName script.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1096,7 +1096,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Runs the handler before the wrapped GetFieldType script.
-                    AddEventHandler(value, AttachType.ToBase);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1112,7 +1112,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Runs the handler after the wrapped GetFieldType script.
-                    AddEventHandler(value, AttachType.ToDerived);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

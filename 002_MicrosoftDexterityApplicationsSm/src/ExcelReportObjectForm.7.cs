@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -617,7 +617,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -972,7 +972,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -984,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

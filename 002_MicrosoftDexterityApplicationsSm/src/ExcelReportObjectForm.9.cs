@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // during the call.
                 Field<string> returnValue = ((string)(null));
                 parameters[0] = base.PrimitiveToArgument(returnValue);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 // The result is copied back from slot 0 only when the return field is not
                 // anchored.
                 if ((returnValue.IsAnchored == false)) {
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Field<string> returnValue = ((string)(null));
                 parameters[0] = base.PrimitiveToArgument(returnValue);
                 parameters[1] = base.PrimitiveToArgument(IcNoteIndex);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 // When the return field is anchored, its value is left as it is. Otherwise the
                 // string the script wrote into slot 0 is copied back into the field before it is
                 // returned.
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 parameters[0] = base.PrimitiveToArgument(returnValue);
                 parameters[1] = base.PrimitiveToArgument(IiRestrictType);
                 parameters[2] = Table.ToArgument(ErbRestrictionValues);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(parameters[0].Value));
                 }
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 parameters[2] = base.PrimitiveToArgument(IsDatabase);
                 parameters[3] = base.PrimitiveToArgument(IsDbo);
                 parameters[4] = base.PrimitiveToArgument(IsObject);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(parameters[0].Value));
                 }
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Field<string> returnValue = ((string)(null));
                 parameters[0] = base.PrimitiveToArgument(returnValue);
                 parameters[1] = base.PrimitiveToArgument(IiObjectType);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(parameters[0].Value));
                 }
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Field<string> returnValue = ((string)(null));
                 parameters[0] = base.PrimitiveToArgument(returnValue);
                 parameters[1] = base.PrimitiveToArgument(IiReportType);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(parameters[0].Value));
                 }
@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Field<string> returnValue = ((string)(null));
                 parameters[0] = base.PrimitiveToArgument(returnValue);
                 parameters[1] = base.PrimitiveToArgument(IsReportId);
-                this.WrappedScript.Invoke(parameters, InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((string)(parameters[0].Value));
                 }

@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -861,7 +861,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -873,7 +873,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				// Removes the form proxy from the dictionary's form list before clearing the
 				// cached instance, so the next call to Instance builds a new proxy.
-				Dictionary.Forms.Remove(Dictionary.Forms["ExcelReportObject"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ExcelReportObject"]);
 				Disposed_ = true;
 				// Clearing the static reference lets Instance create a fresh object after disposal
 				// instead of handing back a disposed one.
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		/// Binds the proxy to the form named "ExcelReportObject" in the dictionary; that name must
 		/// match the one used in Dispose and in the windows and scripts below.
 		/// </summary>
-		protected ExcelReportObjectForm() : base(Dictionary.Forms["ExcelReportObject"])
+		protected ExcelReportObjectForm() : base(root.Dictionary.Forms["ExcelReportObject"])
 		{
 		}
 		/// <summary>
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		[OriginalNameAttribute("dummy")]
 		public class DummyWindow: WindowProxy
 		{
-			protected internal DummyWindow() : base(dex_rtf.Dictionary.Forms["ExcelReportObject"].Windows["dummy"])
+			protected internal DummyWindow() : base(root.Dictionary.Forms["ExcelReportObject"].Windows["dummy"])
 			{
 			}
 		}
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		[OriginalNameAttribute("Background")]
 		public class BackgroundWindow: WindowProxy
 		{
-			protected internal BackgroundWindow() : base(dex_rtf.Dictionary.Forms["ExcelReportObject"].Windows["Background"])
+			protected internal BackgroundWindow() : base(root.Dictionary.Forms["ExcelReportObject"].Windows["Background"])
 			{
 			}
 			[OriginalNameAttribute("Field DDL")]
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					// Each getter looks the field up by name on every call and casts it to a
 					// single-select list with a 16-bit value; nothing is cached.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["Field DDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["Field DDL"];
 				}
 			}
 			/// <summary>
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[1]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[1]"];
 				}
 			}
 			[OriginalNameAttribute("(L) From Search List[2]")]
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[2]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[2]"];
 				}
 			}
 			[OriginalNameAttribute("(L) From Search List[3]")]
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[3]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[3]"];
 				}
 			}
 			[OriginalNameAttribute("(L) From Search List[4]")]
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[4]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) From Search List[4]"];
 				}
 			}
 			[OriginalNameAttribute("(L) To Search List[1]")]
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[1]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[1]"];
 				}
 			}
 			[OriginalNameAttribute("(L) To Search List[2]")]
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[2]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[2]"];
 				}
 			}
 			[OriginalNameAttribute("(L) To Search List[3]")]
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[3]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[3]"];
 				}
 			}
 			[OriginalNameAttribute("(L) To Search List[4]")]
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[4]"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) To Search List[4]"];
 				}
 			}
 			[OriginalNameAttribute("(L) List DDL")]
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) List DDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) List DDL"];
 				}
 			}
 			[OriginalNameAttribute("(L) Field Type DDL")]
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) Field Type DDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) Field Type DDL"];
 				}
 			}
 			[OriginalNameAttribute("(L) Default List DDL")]
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Field)Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) Default List DDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.FieldBase)root.Dictionary.Forms["ExcelReportObject"].Windows["Background"].Fields["(L) Default List DDL"];
 				}
 			}
 		}
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				 {
 					// The script is looked up by name on every access, so a rename in the
 					// dictionary shows up only when this property is read.
-					return dex_rtf.Dictionary.Forms["ExcelReportObject"].Procedures["BuildTempFieldList"];
+					return root.Dictionary.Forms["ExcelReportObject"].Procedures["BuildTempFieldList"];
 				 }
 			}
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				 get
 				 {
-					return dex_rtf.Dictionary.Forms["ExcelReportObject"].Procedures["GetTableInfo"];
+					return root.Dictionary.Forms["ExcelReportObject"].Procedures["GetTableInfo"];
 				 }
 			}
 
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				 get
 				 {
-					return dex_rtf.Dictionary.Forms["ExcelReportObject"].Procedures["MoveExtenderField"];
+					return root.Dictionary.Forms["ExcelReportObject"].Procedures["MoveExtenderField"];
 				 }
 			}
 
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				 get
 				 {
-					return dex_rtf.Dictionary.Forms["ExcelReportObject"].Procedures["RefreshExtenderResource"];
+					return root.Dictionary.Forms["ExcelReportObject"].Procedures["RefreshExtenderResource"];
 				 }
 			}
 

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				// Looked up by name on every access, so the name must match the dictionary
 				// procedure exactly.
-				return this.root.Dictionary.Procedures["ExecuteScript"];
+				return root.Dictionary.Procedures["ExecuteScript"];
 			}
 		}
 		

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 
 	/// <summary>
 	/// Extensions of FormDefinition for ExistingSmartListObjectForm

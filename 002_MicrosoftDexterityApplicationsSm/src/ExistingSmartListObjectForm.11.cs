@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 
-using RootProject;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	public partial class ExistingSmartListObjectForm : FormProxy, IDisposable {
@@ -115,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				args[1] = PrimitiveToArgument(IiTableNumber);
 				// Default options run the procedure with the attached Before and After handlers
 				// firing around it.
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -205,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -285,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -364,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -443,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -522,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;
@@ -602,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				var args = new Argument[2];
 				args[0] = PrimitiveToArgument(IsSmartlistId);
 				args[1] = PrimitiveToArgument(IiTableNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs {
 				private string _IsSmartlistId;

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
                 // Runs the procedure with the default invoke options. Any Before or After handlers
                 // attached through the events fire around this call.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
                 // Default invoke options are used. Attached Before and After handlers fire around
                 // the procedure.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -1115,7 +1115,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<string>(IsSmartlistId);
             args[1] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     using System;
     using Microsoft.Dexterity.Applications;
     using System.Collections.Generic;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
 
     public partial class ExistingSmartListObjectForm : FormProxy, IDisposable {

@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The script is looked up by name on every access, so the form and procedure names
                 // must exactly match the names in the dictionary. A wrong name fails here, at the
                 // moment of use, and not when the wrapper is built.
-                get { return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["SaveListItems"]; }
+                get { return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["SaveListItems"]; }
             }
             
             /// <summary>
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[18] = base.PrimitiveToArgument<string>(@IsListItem15);
                 args[19] = base.PrimitiveToArgument<string>(@IsListItem16);
                 // The second argument is passed as 0 for every call this wrapper makes.
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 
@@ -823,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The name lookup happens on each access, as in SaveListItems, so the procedure
                 // name must match the dictionary entry exactly.
-                get { return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["SaveMultiLevelListItems"]; }
+                get { return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["SaveMultiLevelListItems"]; }
             }
             
             /// <summary>
@@ -977,7 +977,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[35] = base.PrimitiveToArgument<string>(@IsListItem32);
                 // This passes 0 as the second argument, the same as the SaveListItems wrapper
                 // does.
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 

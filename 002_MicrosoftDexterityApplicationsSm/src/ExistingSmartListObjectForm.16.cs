@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddSmartListBuilderGoTos"];
+					return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddSmartListBuilderGoTos"];
 				}
 			}
 			
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			public void Invoke() {
 				Argument[] argsList = new Argument[0];
 				// Default InvokeOptions are used, so no caller-specific invocation settings apply.
-				this.WrappedScript.Invoke(argsList, default(InvokeOptions));
+				this.WrappedScript.Invoke(argsList, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddDefaultGoToParameters2"];
+					return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddDefaultGoToParameters2"];
 				}
 			}
 			
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				argsList[1] = PrimitiveToArgument(IiProductId);
 				argsList[2] = PrimitiveToArgument(IiSmartlistNumber);
 				argsList[3] = PrimitiveToArgument(IiGotoNumber);
-				this.WrappedScript.Invoke(argsList, default(InvokeOptions));
+				this.WrappedScript.Invoke(argsList, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {

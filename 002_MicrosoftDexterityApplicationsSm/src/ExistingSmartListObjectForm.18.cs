@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 _tmp[0] = this.PrimitiveToArgument<string>(_return);
                 _tmp[1] = this.PrimitiveToArgument<short>(IiPeriodNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script's result is copied back into the return field only when that field is
                 // not anchored. An anchored field is returned without this copy.
                 if ((_return.IsAnchored == false)) {
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Field<short> _return = ((global::Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
                 _tmp[0] = this.PrimitiveToArgument<short>(_return);
                 _tmp[1] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // As with the string wrappers, the script's short result is copied back only into
                 // an unanchored return field.
                 if ((_return.IsAnchored == false)) {
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 _tmp[0] = this.PrimitiveToArgument<string>(_return);
                 _tmp[1] = this.PrimitiveToArgument<short>(IiProductId);
                 _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
                 }
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
                 _tmp[3] = this.PrimitiveToArgument<short>(IiTableType);
                 _tmp[4] = this.PrimitiveToArgument<short>(IiFieldType);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
                 }
@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 _tmp[1] = this.PrimitiveToArgument<short>(IiProductId);
                 _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
                 _tmp[3] = this.PrimitiveToArgument<short>(IiTableType);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
                 }
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
                 _tmp[0] = this.PrimitiveToArgument<string>(_return);
                 _tmp[1] = this.PrimitiveToArgument<short>(IiSegmentNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
                     ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
                 }

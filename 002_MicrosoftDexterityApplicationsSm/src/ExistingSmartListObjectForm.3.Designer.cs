@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	public partial class ExistingSmartListObjectForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
@@ -54,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -161,11 +160,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -268,11 +267,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -375,11 +374,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -482,11 +481,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -589,11 +588,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion
@@ -696,11 +695,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			#region Event Delegation
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassBefore); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.PassAfter); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			#endregion

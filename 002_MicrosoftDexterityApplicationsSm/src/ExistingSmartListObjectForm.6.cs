@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemFields"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemFields"];
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemQtyFields"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemQtyFields"];
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The name differs from the previous wrapper only by the trailing 2. Mixing
                     // the two up would hook the wrong routine without any error.
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemQtyFields2"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddItemQtyFields2"];
                 }
             }
             
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // This routine is found by name on the same form as the other wrappers.
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddLandedCostFields"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddLandedCostFields"];
                 }
             }
             
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddLandedCostGroupFields"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddLandedCostGroupFields"];
                 }
             }
             
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddListItems"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddListItems"];
                 }
             }
             
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The name differs from AddListItems only by the trailing 2. Each wrapper must
                     // point at its own routine.
-                    return this.root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddListItems2"];
+                    return root.Dictionary.Forms["ExistingSmartListObject"].Procedures["AddListItems2"];
                 }
             }
             

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -115,9 +115,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // because the script binds arguments by position and not by name. Putting the
                 // table number first would pass a short where the script expects a string.
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber) };
-                // InvokeOptions.Invoke runs the procedure at once, and any before-original or
+                // InvokeOptions.None runs the procedure at once, and any before-original or
                 // after-original handlers fire around that call.
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiSmartlistNumber)
             {
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiSmartlistNumber) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // parameters above. The script trusts that position, so a reorder here changes
                 // which value the procedure reads as the table and which as the field.
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber), base.PrimitiveToArgument<short>(IiFieldNumber), base.PrimitiveToArgument<short>(IiListId) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber, FieldReadOnly<short> IiFieldNumber, FieldReadOnly<short> IiListId)
             {
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber), base.PrimitiveToArgument<short>(IiFieldNumber), base.PrimitiveToArgument<short>(IiListId) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -747,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -873,7 +873,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
                 Argument[] args = new Argument[] { base.PrimitiveToArgument<string>(IsSmartlistId), base.PrimitiveToArgument<short>(IiTableNumber) };
-                this.WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -1002,7 +1002,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1017,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {

@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get {
                     // The child field is looked up by form, window and field name on every read.
                     // The cast means the list's item values are Int16.
-                    return ((SingleSelectList<Int16>)(this.GetChildField("ExistingSmartListObject", "Background", "Field DDL")));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["ExistingSmartListObject"].Windows["Background"].Fields["Field DDL"]));
                 }
             }
         }

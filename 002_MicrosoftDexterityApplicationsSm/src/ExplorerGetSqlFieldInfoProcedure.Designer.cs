@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Explorer_Get_SQL_Field_Info"];
+                return root.Dictionary.Procedures["Explorer_Get_SQL_Field_Info"];
             }
         }
         

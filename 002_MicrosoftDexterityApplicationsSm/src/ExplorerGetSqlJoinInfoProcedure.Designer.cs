@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         {
             get
             {
-                return this.root.Dictionary.Procedures["Explorer_Get_SQL_Join_Info"];
+                return root.Dictionary.Procedures["Explorer_Get_SQL_Join_Info"];
             }
         }
 

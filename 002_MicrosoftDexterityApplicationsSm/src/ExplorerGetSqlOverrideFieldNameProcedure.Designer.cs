@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         {
             get
             {
-                return this.root.Dictionary.Procedures["Explorer_Get_SQL_Override_Field_Name"];
+                return root.Dictionary.Procedures["Explorer_Get_SQL_Override_Field_Name"];
             }
         }
 

@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         {
             get
             {
-                return this.root.Dictionary.Procedures["Explorer_Get_SQL_Query_Fields"];
+                return root.Dictionary.Procedures["Explorer_Get_SQL_Query_Fields"];
             }
         }
 

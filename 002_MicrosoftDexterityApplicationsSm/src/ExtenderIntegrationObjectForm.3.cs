@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // before the original code acts on them.
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Handlers added here run after the wrapped script, so result already holds
                     // the value the original code produced.
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -771,7 +771,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -995,7 +995,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1010,7 +1010,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1185,7 +1185,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1200,7 +1200,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -134,10 +134,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 invokeArgs[1] = PrimitiveToArgument(IiExtenderType);
                 invokeArgs[2] = PrimitiveToArgument(IsExtenderId);
                 invokeArgs[3] = PrimitiveToArgument(IsFieldId);
-                // InvokeOptions.Base calls the script directly; handlers attached through
+                // InvokeOptions.None calls the script directly; handlers attached through
                 // InvokeBeforeOriginal and InvokeAfterOriginal are raised by the bridge around the
                 // original script.
-                WrappedScript.Invoke(invokeArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.Base);
+                WrappedScript.Invoke(invokeArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The return slot is passed as argument 0 so the wrapped script can write its
                 // result there; the value is copied back only when the field is not anchored,
                 // since an anchored field is already bound to the script's storage and overwriting
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 invokeArgs[0] = PrimitiveToArgument(modifiedReturnValue);
                 invokeArgs[1] = PrimitiveToArgument(IiExtenderType);
                 invokeArgs[2] = PrimitiveToArgument(IsExtenderId);
-                WrappedScript.Invoke(invokeArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.Base);
+                WrappedScript.Invoke(invokeArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Same rule as RecordExists: the boolean result is read back from slot 0 only when
                 // the return field is not anchored.
                 if ((modifiedReturnValue.IsAnchored != true)) {

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The function is looked up by name each time. A name that differs from the
                     // dictionary's would fail only here, when the script is first used.
-                    return base.root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "DoExtenderResourcesExist" ];
+                    return root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "DoExtenderResourcesExist" ];
                 }
             }
             

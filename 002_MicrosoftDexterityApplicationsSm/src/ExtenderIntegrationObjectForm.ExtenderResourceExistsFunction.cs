@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Resolved by name on every access to WrappedScript.
-                    return base.root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "ExtenderResourceExists" ];
+                    return root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "ExtenderResourceExists" ];
                 }
             }
             

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				// Handlers added here run before the script's own logic. Their result setter
 				// writes through to the return slot before the script runs.
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				// Removal does not take an attach type, so one call detaches a handler however it
 				// was added.
 				remove { RemoveEventHandler(value); }
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -162,13 +162,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// beforeOriginal is fired before the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -272,13 +272,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// beforeOriginal is fired before the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -374,13 +374,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// beforeOriginal is fired before the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -484,13 +484,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// beforeOriginal is fired before the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -625,13 +625,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			// beforeOriginal is fired before the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			// afterOriginal is fired after the original Dexterity logic runs.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Looked up by name each time it is used.
-                    return base.root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDecimalPlaces" ];
+                    return root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDecimalPlaces" ];
                 }
             }
             

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // Looked up by name on each access, so the name must match the dictionary's.
-                    return base.root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDecimalPlacesSQL" ];
+                    return root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDecimalPlacesSQL" ];
                 }
             }
             

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The function is resolved by name each time it is accessed.
-                    return base.root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDefaultValueSQL" ];
+                    return root.Dictionary.Forms[ "ExtenderIntegrationObject" ].Functions[ "GetDefaultValueSQL" ];
                 }
             }
             

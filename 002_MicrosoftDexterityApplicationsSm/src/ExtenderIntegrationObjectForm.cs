@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
                 // Both out fields are first wrapped as arguments carrying their current values,
                 // and only after the script returns are they read back.
-                WrappedScript.Invoke(args, InvokeOptions.ProcedureCall);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Anchored fields are skipped here and not written back from the argument array.
                 if(! OsExtenderType.IsAnchored)
@@ -249,13 +249,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[2] = PrimitiveToArgument(OiWindowNumber);
                 args[3] = PrimitiveToArgument(OiFieldNumber);
 
-                WrappedScript.Invoke(args, InvokeOptions.ProcedureCall);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if(! OiFieldNumber.IsAnchored)
                 {
@@ -435,13 +435,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
                 args[1] = ArrayOfPrimitivesToArgument(OsKeys);
 
-                WrappedScript.Invoke(args, InvokeOptions.ProcedureCall);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored array keeps its own elements. Otherwise all five elements are copied
                 // from the nested argument array, which ProcedureCall returns in args[1].
@@ -583,13 +583,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
                 args[3] = ArrayOfPrimitivesToArgument(OsLinkFields);
 
-                WrappedScript.Invoke(args, InvokeOptions.ProcedureCall);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if(! OsLinkFields.IsAnchored)
                 {
@@ -746,13 +746,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -822,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(IiExtenderType);
                 args[1] = PrimitiveToArgument(IsExtenderId);
 
-                WrappedScript.Invoke(args, InvokeOptions.ProcedureCall);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateDate"];
+                    return root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateDate"];
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateNumber"];
+                    return root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateNumber"];
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateString"];
+                    return root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateString"];
                 }
             }
             
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateTime"];
+                    return root.Dictionary.Forms["ExtenderIntegrationObject"].Procedures["UpdateTime"];
                 }
             }
             
@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["ExtenderIntegrationObject"].Functions["ConvertFieldType"];
+                    return root.Dictionary.Forms["ExtenderIntegrationObject"].Functions["ConvertFieldType"];
                 }
             }
             

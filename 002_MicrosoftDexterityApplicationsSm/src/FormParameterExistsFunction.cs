@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {

@@ -3,10 +3,8 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Metadata = Microsoft.Dexterity.Bridge.Metadata;
 using SysDiag = System.Diagnostics;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Bridge.Workflow;
 
 
 
@@ -37,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		{
 			// The script is looked up by name on every access, so a rename of the function in the
 			// dictionary shows up here only at run time, when the lookup runs.
-			get	{return SmartListBuilderDictionary.Dictionary.Functions["Get_Goto_Security"];}
+			get	{return root.Dictionary.Functions["Get_Goto_Security"];}
 		}
 
 

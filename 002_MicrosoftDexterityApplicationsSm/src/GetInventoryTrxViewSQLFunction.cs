@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 args[1] = base.PrimitiveToArgument(IiStatus);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // An anchored field is already bound to the script's value. Otherwise the output
                 // is copied back from the argument.
                 if (!RtSql.IsAnchored)

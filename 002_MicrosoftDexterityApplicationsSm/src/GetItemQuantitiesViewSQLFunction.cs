@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[1];
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // If the field is not anchored to the script, the value is copied from the
                 // argument after the call.
                 if (!RtSql.IsAnchored)

@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[1];
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // An unanchored field is filled from the argument after the script returns.
                 if (!RtSql.IsAnchored)
                 {

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[1];
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // Without an anchor, the result is copied from the argument into the field.
                 if (!RtSql.IsAnchored)
                 {

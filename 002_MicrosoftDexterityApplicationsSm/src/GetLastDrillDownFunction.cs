@@ -3,10 +3,8 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Metadata = Microsoft.Dexterity.Bridge.Metadata;
 using SysDiag = System.Diagnostics;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Bridge.Workflow;
 
 
 
@@ -37,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		{
 			// Looked up by name on each access; a missing or renamed function fails only at run
 			// time.
-			get	{return SmartListBuilderDictionary.Dictionary.Functions["Get_Last_Drill_Down"];}
+			get	{return root.Dictionary.Functions["Get_Last_Drill_Down"];}
 		}
 
 

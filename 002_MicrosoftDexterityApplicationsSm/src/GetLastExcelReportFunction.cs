@@ -3,10 +3,8 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Metadata = Microsoft.Dexterity.Bridge.Metadata;
 using SysDiag = System.Diagnostics;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Bridge.Workflow;
 
 
 
@@ -35,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		protected override Script WrappedScript
 		{
 			// Resolved by name each time; an unknown name fails only when the lookup runs.
-			get	{return SmartListBuilderDictionary.Dictionary.Functions["Get_Last_Excel_Report"];}
+			get	{return root.Dictionary.Functions["Get_Last_Excel_Report"];}
 		}
 
 

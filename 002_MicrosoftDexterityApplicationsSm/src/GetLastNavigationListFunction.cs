@@ -3,10 +3,8 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Metadata = Microsoft.Dexterity.Bridge.Metadata;
 using SysDiag = System.Diagnostics;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Bridge.Workflow;
 
 
 
@@ -36,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		protected override Script WrappedScript
 		{
 			// Fetched by name each time; if the dictionary lacks the name, it fails at run time.
-			get	{return SmartListBuilderDictionary.Dictionary.Functions["Get_Last_Navigation_List"];}
+			get	{return root.Dictionary.Functions["Get_Last_Navigation_List"];}
 		}
 
 

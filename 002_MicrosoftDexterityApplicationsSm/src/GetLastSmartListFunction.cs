@@ -3,10 +3,8 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Metadata = Microsoft.Dexterity.Bridge.Metadata;
 using SysDiag = System.Diagnostics;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Bridge.Workflow;
 
 
 
@@ -35,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		protected override Script WrappedScript
 		{
 			// A name lookup on each access; a wrong name fails only at run time.
-			get	{return SmartListBuilderDictionary.Dictionary.Functions["Get_Last_SmartList"];}
+			get	{return root.Dictionary.Functions["Get_Last_SmartList"];}
 		}
 
 

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 var args = new Argument[1];
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // When the field is not anchored, the value is copied from the argument.
                 if (!RtSql.IsAnchored)
                 {

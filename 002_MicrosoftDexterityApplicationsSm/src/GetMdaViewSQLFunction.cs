@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[1];
                 Field<string> RtSql = ((Field<string>)(null));
                 args[0] = base.PrimitiveToArgument(RtSql);
-                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.Default);
+                ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // An unanchored field receives its value from the argument after the call.
                 if (!RtSql.IsAnchored)
                 {

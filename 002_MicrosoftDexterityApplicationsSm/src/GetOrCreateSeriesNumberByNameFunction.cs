@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             add
             {
                 // Handlers added here run before the script itself.
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             add
             {
                 // Handlers added here run once the script has finished.
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

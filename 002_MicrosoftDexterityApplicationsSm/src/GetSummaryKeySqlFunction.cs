@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Constants;
     
     
     public partial class SmartListBuilderObjectForm : FormProxy, IDisposable {

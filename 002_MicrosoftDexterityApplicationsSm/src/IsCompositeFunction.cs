@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             args[4] = PrimitiveToArgument<System.Int16>(OiComponents);
             args[5] = PrimitiveToArgument<string>(OsDatatypeName);
             // Handlers attached before and after the original body run inside this call.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Values are copied back only into fields that are not anchored. An anchored field
             // keeps its own value, and this code does not overwrite it.
             if ((OsDatatypeName.IsAnchored != true))

@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             args[0] = PrimitiveToArgument(returnValue);
             args[1] = PrimitiveToArgument<System.Int16>(IiProductId);
             args[2] = PrimitiveToArgument<string>(IsFormName);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back only when the return field is not anchored.
             if ((returnValue.IsAnchored != true))
             {

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             args[1] = PrimitiveToArgument<System.Int16>(IiProductId);
             args[2] = PrimitiveToArgument<System.Int16>(IiResourceId);
             args[3] = PrimitiveToArgument<System.Int16>(IiKeyNumber);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back only when the return field is not anchored.
             if ((returnValue.IsAnchored != true))
             {

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             if (!Disposed_) {
                 // Removes the form from the bridge's form collection by name, then clears the
                 // cached instance so Instance no longer returns this disposed wrapper.
-                Dictionary.Forms.Remove(Dictionary.Forms["LB_Display_SQL"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Display_SQL"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// which must match the name used in Dispose and the window proxy.
         /// </summary>
         protected LbDisplaySqlForm() : 
-                base(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"]) {
+                base(root.Dictionary.Forms["LB_Display_SQL"]) {
         }
         
         /// <summary>
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public class SqlWindow : WindowProxy {
             
             protected internal SqlWindow() : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"]) {
+                    base(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"]) {
             }
             
             /// <summary>
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Looked up by name and cast on every access; a missing name or a field of
                     // another type fails at this point.
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["SmartList ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["SmartList ID"]));
                 }
             }
             
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Text Field")]
             public FieldWithEvents<string> TextField {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["Text Field"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["Text Field"]));
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["OK Button"]));
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["WindowHelp"]));
                 }
             }
             
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) List Type")]
             public FieldWithEvents<string> LocalListType {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) List Type"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) List Type"]));
                 }
             }
             
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("SmartList Name")]
             public FieldWithEvents<string> SmartListName {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["SmartList Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["SmartList Name"]));
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) Display Fields")]
             public FieldWithEvents<bool> LocalDisplayFields {
                 get {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Fields"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Fields"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) Display Calculated Fields")]
             public FieldWithEvents<bool> LocalDisplayCalculatedFields {
                 get {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Calculated Fields"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Calculated Fields"]));
                 }
             }
             
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) Display Restrictions")]
             public FieldWithEvents<bool> LocalDisplayRestrictions {
                 get {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Restrictions"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Display Restrictions"]));
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Typed as a single-select list of short values, unlike the string-typed "(L)
                     // List Type" field beside it.
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["List Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["List Type"]));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("(L) Refresh SQL")]
             public FieldWithEvents<bool> LocalRefreshSql {
                 get {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Refresh SQL"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Display_SQL"].Windows["SQL"].Fields["(L) Refresh SQL"]));
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Forms["LB_Display_SQL"].Procedures["Open"];
+                    return root.Dictionary.Forms["LB_Display_SQL"].Procedures["Open"];
                 }
             }
             

@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(IiListType);
                 args[1] = this.PrimitiveToArgument(IsListId);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs :

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // Removes this form's entry from the dictionary's form collection, so it runs
                     // at most once per instance, guarded by the disposed flag; a second Dispose
                     // call does nothing.
-                    this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["LB_Edit_Numeric_Field_Settings"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Edit_Numeric_Field_Settings"]);
                     this.Disposed_ = true;
                     // Clearing the cached singleton makes the next read of Instance build a new
                     // proxy instead of handing back this disposed one.

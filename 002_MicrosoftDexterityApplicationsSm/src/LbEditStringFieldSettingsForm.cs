@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 	
                 	// Runs the script with default options. Any attached before and after handlers
                 	// fire around it.
-                	this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                	this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(DdbExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(DdbExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(ErbGroupReportExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(ErbGroupReportExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(ErbExcelReportExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -980,7 +980,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(ErbExcelReportExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -1086,7 +1086,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(NlbExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -1198,7 +1198,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(NlbExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -1304,7 +1304,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(SlbSmartListExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -1416,7 +1416,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     Table.ToArgument(SlbSmartListExportTemp),
                     this.PrimitiveToArgument(IbFirstTable),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs: ProcedureEventArgs
@@ -1524,7 +1524,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     this.PrimitiveToArgument(WindowType),
                     this.PrimitiveToArgument(RibbonTag),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!RibbonTag.IsAnchored)
                 {
                     RibbonTag.Value = (short)args[4].Value;
@@ -1755,7 +1755,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     this.PrimitiveToArgument(result),
                     this.PrimitiveToArgument(SmartlistId),
                 };
-                this.WrappedScript.Invoke(args, InvokeOptions.ForeignContext);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!result.IsAnchored)
                 {
                     result.Value = (short)args[0].Value;

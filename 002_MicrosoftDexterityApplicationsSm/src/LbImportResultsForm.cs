@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -35,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     		// once.
     		if (!this.Disposed_)
     		{
-    			Dictionary.Forms.Remove(Dictionary.Forms["LB_Import_Results"]);
+    			root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Import_Results"]);
     			
     			this.Disposed_ = true;
     			// Resetting the static field lets the next Instance read build a new wrapper
@@ -72,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	/// <summary>
     	/// Dummy Constructor
     	/// </summary>
-    	protected LbImportResultsForm() : base(Dictionary.Forms["LB_Import_Results"])
+    	protected LbImportResultsForm() : base(root.Dictionary.Forms["LB_Import_Results"])
     	{
     
     	}
@@ -121,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	public class ImportResultsWindow : WindowProxy
     	{
     
-    		protected internal ImportResultsWindow() : base(Dictionary.Forms["LB_Import_Results"].Windows["ImportResults"])
+    		protected internal ImportResultsWindow() : base(root.Dictionary.Forms["LB_Import_Results"].Windows["ImportResults"])
     		{
     		}
     
@@ -135,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     			{
     				// The button is looked up by name through Dictionary.Forms on every read
     				// instead of being cached.
-    				return ((PushButton)(Dictionary.Forms["LB_Import_Results"].Windows["ImportResults"].Fields["OK Button"]));
+    				return ((PushButton)(root.Dictionary.Forms["LB_Import_Results"].Windows["ImportResults"].Fields["OK Button"]));
     			}
     		}
     	}
@@ -195,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     			get
     			{
     				// Resolved by name on each access, against the "LB_Import_Results" form.
-    				return Dictionary.Forms["LB_Import_Results"].Procedures["OpenWindow"];
+    				return root.Dictionary.Forms["LB_Import_Results"].Procedures["OpenWindow"];
     			}
     		}
 

@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				args[0] = this.PrimitiveToArgument<string>((Microsoft.Dexterity.Bridge.FieldReadOnly<string>) (ItSql));
 				// Everything goes through the wrapped script, so any handlers attached with
 				// InvokeBeforeOriginal and InvokeAfterOriginal run around the script.
-				this.WrappedScript.Invoke(args, 0);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// Initialises a proxy for accessing the original element '<c>Refresh Lists</c>'.
             /// </summary>
             protected internal RefreshListsWindow()
-                : base(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"])
+                : base(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"])
             {
             }
 
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Each read resolves the field by name through the dictionary and casts it; a
                     // renamed or retyped field fails here at run time, not at compile time.
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgSmartListID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgSmartListID"]));
                 }
             }
 
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Lower bound of the saved-list ID range; it pairs with LocalToSmartListId and
                     // is read as text, not a number.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From SmartList ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From SmartList ID"]));
                 }
             }
 
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Upper bound of the saved-list ID range; the proxy does not check it against
                     // the lower bound.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To SmartList ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To SmartList ID"]));
                 }
             }
 
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Starts processing on the screen; the proxy only exposes the button and runs
                     // no refresh logic itself.
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Process Button P"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Process Button P"]));
                 }
             }
 
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Clear Button"]));
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Lookup buttons come in pairs per kind of list; this one and the next sit
                     // beside the saved-list range fields.
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[1]"]));
                 }
             }
 
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[2]"]));
                 }
             }
 
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Name fields are separate from the ID fields they sit beside; the proxy never
                     // keeps the two in step.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From SmartList Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From SmartList Name"]));
                 }
             }
 
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To SmartList Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To SmartList Name"]));
                 }
             }
 
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
 
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["WindowHelp"]));
                 }
             }
 
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Check box choosing whether saved lists are refreshed; the matching range
                     // fields are read regardless of its state.
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update SmartList"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update SmartList"]));
                 }
             }
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Check box choosing whether spreadsheet reports are refreshed; paired with
                     // the report range fields below.
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update Excel Reports"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update Excel Reports"]));
                 }
             }
 
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Typed short like the other rg fields, unlike the text ID range fields next
                     // to it.
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgExcelReportID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgExcelReportID"]));
                 }
             }
 
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // Lower bound of the report ID range, held as text.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Report ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Report ID"]));
                 }
             }
 
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // Upper bound of the report ID range, held as text.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Report ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Report ID"]));
                 }
             }
 
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // This lookup and the next belong to the report range fields.
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[3]"]));
                 }
             }
 
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[4]"]));
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Report Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Report Name"]));
                 }
             }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Report Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Report Name"]));
                 }
             }
 
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Check box choosing whether navigation lists are refreshed; paired with the
                     // navigation range fields below.
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update Navigation Lists"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) Update Navigation Lists"]));
                 }
             }
 
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // This lookup and the next belong to the navigation list range fields.
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[5]"]));
                 }
             }
 
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["Lookup Buttons[6]"]));
                 }
             }
 
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Navigation List Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Navigation List Name"]));
                 }
             }
 
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Navigation List Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Navigation List Name"]));
                 }
             }
 
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgNavListID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) rgNavListID"]));
                 }
             }
 
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // Lower bound of the navigation list ID range, held as text.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Navigation List ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) From Navigation List ID"]));
                 }
             }
 
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // Upper bound of the navigation list ID range, held as text.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Navigation List ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["LB_Refresh_Lists"].Windows["Refresh Lists"].Fields["(L) To Navigation List ID"]));
                 }
             }
         }

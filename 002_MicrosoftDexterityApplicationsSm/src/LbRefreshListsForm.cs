@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Looks the element up again by name rather than through the base proxy, so
                 // removal targets whatever the collection currently holds under that name.
-                Dictionary.Forms.Remove(Dictionary.Forms["LB_Refresh_Lists"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Refresh_Lists"]);
                 Disposed_ = true;
                 // Resetting the shared field means later Instance reads create a new proxy instead
                 // of returning this disposed one.
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         /// Initialises a proxy for accessing the original element '<c>LB_Refresh_Lists</c>'.
         /// </summary>
         protected LbRefreshListsForm()
-            : base(Dictionary.Forms["LB_Refresh_Lists"])
+            : base(root.Dictionary.Forms["LB_Refresh_Lists"])
         {
         }
 

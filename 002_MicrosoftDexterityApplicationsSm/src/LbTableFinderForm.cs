@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             if (!Disposed_) {
                 // Removes the dictionary's form entry so the proxy no longer holds it; this
                 // happens before the static instance is cleared.
-                Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Table_Finder"]);
 
                 Disposed_ = true;
                 // Clearing the singleton makes the next Instance read build a new proxy instead of
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// time.
         /// </summary>
         protected LbTableFinderForm() : 
-                base(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"]) {
+                base(root.Dictionary.Forms["LB_Table_Finder"]) {
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public class TableFinderWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal TableFinderWindow() : 
-                    base(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"]) {
+                    base(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"]) {
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Find Mode")]
@@ -132,210 +132,210 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Each field property does a fresh lookup by name and cast; a field whose type
                     // differs from the cast here throws at the time of the read.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Find Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Find Mode"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Product DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ProductDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Product DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Product DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Field Type")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalFieldType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Field Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Field Type"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("String A 255")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> StringA255 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["String A 255"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["String A 255"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Qty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["QTY"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> Date {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Date"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Search Button")]
             public Microsoft.Dexterity.Bridge.PushButton SearchButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Search Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Search Button"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Series DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SeriesDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Series DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Series DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Form DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> FormDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Window DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> WindowDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Field DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> FieldDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Select Button")]
             public Microsoft.Dexterity.Bridge.PushButton SelectButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Select Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Select Button"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Cancel Button"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Table Label")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalTableLabel {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Table Label"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Table Label"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User Defined Prompts[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UserDefinedPrompts1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[1]"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User Defined Prompts[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UserDefinedPrompts2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[2]"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User Defined Prompts[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UserDefinedPrompts3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[3]"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User Defined Prompts[4]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UserDefinedPrompts4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["User Defined Prompts[4]"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Product ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ProductId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Product ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Product ID"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Return To")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalReturnTo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Return To"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Return To"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Form Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FormName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form Name"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Form Tech DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> FormTechDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form Tech DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Form Tech DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Window Tech DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> WindowTechDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window Tech DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window Tech DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Window Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WindowName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Window Name"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Field Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FieldName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field Name"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Table DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> TableDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Table DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Table DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Field DDL 2")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> FieldDdl2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field DDL 2"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Field DDL 2"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Table Tech DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> TableTechDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Table Tech DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["Table Tech DDL"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Table Details")]
             public Microsoft.Dexterity.Bridge.PushButton LocalTableDetails {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Table Details"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Table Details"]));
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Hide Empty Tables")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalHideEmptyTables {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Hide Empty Tables"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["LB_Table_Finder"].Windows["Table Finder"].Fields["(L) Hide Empty Tables"]));
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// type.
             /// </summary>
             protected internal SearchingWindow() : 
-                    base(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Windows["Searching"]) {
+                    base(root.Dictionary.Forms["LB_Table_Finder"].Windows["Searching"]) {
             }
         }
 
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Procedures["Open"];
+                    return root.Dictionary.Forms["LB_Table_Finder"].Procedures["Open"];
                 }
             }
             
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event LbTableFinderForm.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Pre handlers run before the script and can change the arguments it receives.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal takes no attach type, so the same handler is removed whichever event
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public event LbTableFinderForm.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Post handlers run after the script and see the arguments as it left them.
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 
 		// Before and after handlers attached through the events above fire around this call, and
 		// they may change the arguments.
-		this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+		this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["LB_Table_Finder"].Functions["GetTableRecordCount"];
+                    return root.Dictionary.Forms["LB_Table_Finder"].Functions["GetTableRecordCount"];
                 }
             }
             
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event LbTableFinderForm.GetTableRecordCountFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event LbTableFinderForm.GetTableRecordCountFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 invokeArgs[1] = base.PrimitiveToArgument<short>(IiProductId);
                 invokeArgs[2] = base.PrimitiveToArgument<string>(IsTableName);
                 
-		this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+		this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script may write the count straight into an anchored field; only an
                 // unanchored value has to be copied back from the argument slot afterwards.
                 if ((ReturnValue.IsAnchored == false)) {

@@ -7,7 +7,6 @@
 //******************************************************************************
 using System;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DictionaryScript;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -225,9 +224,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    // Push buttons are exposed through a string-typed field, so the intermediate
-                    // cast uses String rather than Int16.
-                    return (PushButton)((FieldWithEvents<System.String>)root.Dictionary.Forms[@"LB_Table_Security"].Windows[@"Table Security"].Fields[@"OK Button"]);
+                    // Push buttons are exposed through an Int16-typed field, so the intermediate
+                    // cast uses Int16.
+                    return (PushButton)((FieldWithEvents<System.Int16>)root.Dictionary.Forms[@"LB_Table_Security"].Windows[@"Table Security"].Fields[@"OK Button"]);
                 }
             }
             
@@ -299,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (PushButton)((FieldWithEvents<System.String>)root.Dictionary.Forms[@"LB_Table_Security"].Windows[@"Table Security"].Fields[@"Lookup Buttons[1]"]);
+                    return (PushButton)((FieldWithEvents<System.Int16>)root.Dictionary.Forms[@"LB_Table_Security"].Windows[@"Table Security"].Fields[@"Lookup Buttons[1]"]);
                 }
             }
         }

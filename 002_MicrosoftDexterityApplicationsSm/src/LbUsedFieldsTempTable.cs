@@ -79,13 +79,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     {
                         // The key must match the table's name in the dictionary exactly. Renaming
                         // the table breaks every instance without a form scope.
-                        this.wrappedTable = this.root.Dictionary.Tables["LB_Used_Fields_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["LB_Used_Fields_TEMP"];
                     }
                     else
                     {
                         // This finds the form's own copy of the table, which has a record buffer
                         // separate from the one found at dictionary level.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["LB_Used_Fields_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["LB_Used_Fields_TEMP"];
                     }
                 }
 

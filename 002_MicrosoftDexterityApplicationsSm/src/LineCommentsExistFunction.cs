@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             Field<bool> returnValue = false;
             args[0] = PrimitiveToArgument(returnValue);
             args[1] = PrimitiveToArgument<string>(ItSqlScript);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back only when the return field is not anchored.
             if ((returnValue.IsAnchored != true))
             {

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // The form and the command are looked up by name each time this getter runs,
                     // so nothing is cached here. The result reflects the dictionary as it is at
                     // the moment of access.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action11"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action11"];
                 }
             }
             
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // This string must match the OriginalName attribute above character for
                     // character. If the property is renamed, the literal and the attribute must
                     // stay as they are, because they name the resource, not the C# member.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action12"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action12"];
                 }
             }
             
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action13")]
             public Command Action13 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action13"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action13"];
                 }
             }
             
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action14")]
             public Command Action14 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action14"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action14"];
                 }
             }
             
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action15")]
             public Command Action15 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action15"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action15"];
                 }
             }
             
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action16")]
             public Command Action16 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action16"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action16"];
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action17")]
             public Command Action17 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action17"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action17"];
                 }
             }
             
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action18")]
             public Command Action18 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action18"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action18"];
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action19")]
             public Command Action19 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action19"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action19"];
                 }
             }
             
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // Members are ordered by string comparison, not by number, so "Action2" comes
                     // after "Action19". Adding a command in numeric order would break that pattern
                     // but not the behaviour.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action2"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action2"];
                 }
             }
             
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get {
                     // The form name "ListObj_NavBuilder" is repeated in every getter. Changing it
                     // in one place only would leave the other commands pointing at the old form.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action20"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action20"];
                 }
             }
             
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action3")]
             public Command Action3 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action3"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action3"];
                 }
             }
             
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action4")]
             public Command Action4 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action4"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action4"];
                 }
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action5")]
             public Command Action5 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action5"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action5"];
                 }
             }
             
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action6")]
             public Command Action6 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action6"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action6"];
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action7")]
             public Command Action7 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action7"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action7"];
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action8")]
             public Command Action8 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action8"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action8"];
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("Action9")]
             public Command Action9 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action9"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["Action9"];
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // The drop-dialog commands follow the same name-based lookup as the numbered
                     // actions. Their numbering is separate from Action1 to Action20, so
                     // "ActionDropDialog1" and "Action1" are distinct commands.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog1"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog1"];
                 }
             }
             
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // As with the numbered actions, "ActionDropDialog10" through
                     // "ActionDropDialog19" sort before "ActionDropDialog2" because the names are
                     // compared as text.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog10"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog10"];
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog11")]
             public Command ActionDropDialog11 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog11"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog11"];
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog12")]
             public Command ActionDropDialog12 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog12"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog12"];
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog13")]
             public Command ActionDropDialog13 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog13"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog13"];
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog14")]
             public Command ActionDropDialog14 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog14"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog14"];
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog15")]
             public Command ActionDropDialog15 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog15"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog15"];
                 }
             }
             
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog16")]
             public Command ActionDropDialog16 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog16"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog16"];
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog17")]
             public Command ActionDropDialog17 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog17"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog17"];
                 }
             }
             
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog18")]
             public Command ActionDropDialog18 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog18"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog18"];
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog19")]
             public Command ActionDropDialog19 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog19"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog19"];
                 }
             }
             
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get {
                     // Only the name passed to Commands selects the command. The position of this
                     // property among the others has no effect.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog2"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog2"];
                 }
             }
             
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog20")]
             public Command ActionDropDialog20 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog20"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog20"];
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog3")]
             public Command ActionDropDialog3 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog3"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog3"];
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog4")]
             public Command ActionDropDialog4 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog4"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog4"];
                 }
             }
             
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog5")]
             public Command ActionDropDialog5 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog5"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog5"];
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog6")]
             public Command ActionDropDialog6 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog6"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog6"];
                 }
             }
             
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog7")]
             public Command ActionDropDialog7 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog7"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog7"];
                 }
             }
             
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog8")]
             public Command ActionDropDialog8 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog8"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog8"];
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("ActionDropDialog9")]
             public Command ActionDropDialog9 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog9"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["ActionDropDialog9"];
                 }
             }
             
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // The go-to commands use the same per-access lookup. Callers that run one
                     // repeatedly can hold the returned Command instead of reading the property
                     // each time.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo1"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo1"];
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo10")]
             public Command GoTo10 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo10"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo10"];
                 }
             }
             
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo11")]
             public Command GoTo11 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo11"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo11"];
                 }
             }
             
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo12")]
             public Command GoTo12 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo12"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo12"];
                 }
             }
             
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo13")]
             public Command GoTo13 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo13"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo13"];
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo14")]
             public Command GoTo14 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo14"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo14"];
                 }
             }
             
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo15")]
             public Command GoTo15 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo15"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo15"];
                 }
             }
             
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo16")]
             public Command GoTo16 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo16"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo16"];
                 }
             }
             
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo17")]
             public Command GoTo17 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo17"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo17"];
                 }
             }
             
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo18")]
             public Command GoTo18 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo18"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo18"];
                 }
             }
             
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo19")]
             public Command GoTo19 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo19"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo19"];
                 }
             }
             
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get {
                     // "GoTo2" follows "GoTo19" because the names are ordered as strings, matching
                     // the layout of the other two groups.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo2"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo2"];
                 }
             }
             
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo20")]
             public Command GoTo20 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo20"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo20"];
                 }
             }
             
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo3")]
             public Command GoTo3 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo3"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo3"];
                 }
             }
             
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo4")]
             public Command GoTo4 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo4"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo4"];
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo5")]
             public Command GoTo5 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo5"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo5"];
                 }
             }
             
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo6")]
             public Command GoTo6 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo6"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo6"];
                 }
             }
             
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo7")]
             public Command GoTo7 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo7"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo7"];
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             [OriginalName("GoTo8")]
             public Command GoTo8 {
                 get {
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo8"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo8"];
                 }
             }
             
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // Each group runs to 20, but the three groups are looked up independently. A
                     // number present in one group says nothing about whether the same number
                     // exists in another.
-                    return this.root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo9"];
+                    return root.Dictionary.Forms["ListObj_NavBuilder"].Commands["GoTo9"];
                 }
             }
         }

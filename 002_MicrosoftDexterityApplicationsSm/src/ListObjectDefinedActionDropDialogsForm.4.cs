@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[1] = this.PrimitiveToArgument(DocumentId);
                 arguments[2] = this.PrimitiveToArgument(Arrayindex);
                 // An options value of 0 is cast to InvokeOptions, meaning no option flags are set.
-                WrappedScript.Invoke(arguments, ((InvokeOptions)(0)));
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

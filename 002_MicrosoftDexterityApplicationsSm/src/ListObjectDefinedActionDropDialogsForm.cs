@@ -1,4 +1,3 @@
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	using System;
@@ -34,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		/// them together. Protected, so callers reach the form only through Instance or a derived
 		/// class.
 		/// </summary>
-		protected ListObjectDefinedActionDropDialogsForm() : base(Dictionary.Forms["ListObject_DefinedActionDropDialogs"]) {
+		protected ListObjectDefinedActionDropDialogsForm() : base(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"]) {
 		}
 		#endregion Constructors_
 
@@ -61,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			if (!Disposed_) {
 				// Removes the form from the dictionary's form collection, so a proxy created
 				// afterwards looks the form up again rather than reusing this one's entry.
-				Dictionary.Forms.Remove(Dictionary.Forms["ListObject_DefinedActionDropDialogs"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"]);
 				Disposed_ = true;
 				// Clearing the shared reference makes the next read of Instance build a new proxy
 				// instead of handing back this disposed one.
@@ -417,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		public class DummyWindowWindow : WindowProxy {
 
 			#region Constructors_
-			protected internal DummyWindowWindow() : base(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Dummy Window"]) {
+			protected internal DummyWindowWindow() : base(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Dummy Window"]) {
 			}
 			#endregion Constructors_
 
@@ -429,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		public class DuplicateWindow : WindowProxy {
 
 			#region Constructors_
-			protected internal DuplicateWindow() : base(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"]) {
+			protected internal DuplicateWindow() : base(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"]) {
 			}
 			#endregion Constructors_
 
@@ -440,23 +439,23 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// at read time, not at construction.
 			/// </summary>
 			[OriginalName("Extender ID")]
-			public FieldWithEvents<string> ExtenderId { get => ((FieldWithEvents<string>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Extender ID"])); }
+			public FieldWithEvents<string> ExtenderId { get => ((FieldWithEvents<string>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Extender ID"])); }
 
 			[OriginalName("Extender Form Name")]
-			public FieldWithEvents<string> ExtenderFormName { get => ((FieldWithEvents<string>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Extender Form Name"])); }
+			public FieldWithEvents<string> ExtenderFormName { get => ((FieldWithEvents<string>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Extender Form Name"])); }
 
 			[OriginalName("Duplicate Button")]
-			public PushButton DuplicateButton { get => ((PushButton)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Duplicate Button"])); }
+			public PushButton DuplicateButton { get => ((PushButton)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Duplicate Button"])); }
 
 			/// <summary>
 			/// ActionID is an int and Action Description a string on each action window that
 			/// carries them; code that reads the selected action needs both from the same window.
 			/// </summary>
 			[OriginalName("ActionID")]
-			public FieldWithEvents<int> ActionId { get => ((FieldWithEvents<int>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["ActionID"])); }
+			public FieldWithEvents<int> ActionId { get => ((FieldWithEvents<int>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["ActionID"])); }
 
 			[OriginalName("Action Description")]
-			public FieldWithEvents<string> ActionDescription { get => ((FieldWithEvents<string>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Action Description"])); }
+			public FieldWithEvents<string> ActionDescription { get => ((FieldWithEvents<string>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["Duplicate"].Fields["Action Description"])); }
 			#endregion Fields_
 
 		} //DuplicateWindow
@@ -467,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		public class CopyPriceWindow : WindowProxy {
 
 			#region Constructors_
-			protected internal CopyPriceWindow() : base(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"]) {
+			protected internal CopyPriceWindow() : base(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"]) {
 			}
 			#endregion Constructors_
 
@@ -478,38 +477,38 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// not the property name.
 			/// </summary>
 			[OriginalName("(L) UpdateList")]
-			public SingleSelectList<short> LocalUpdateList { get => ((SingleSelectList<short>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateList"])); }
+			public SingleSelectList<short> LocalUpdateList { get => ((SingleSelectList<short>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateList"])); }
 
 			[OriginalName("(L) UpdateValueList")]
-			public SingleSelectList<short> LocalUpdateValueList { get => ((SingleSelectList<short>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateValueList"])); }
+			public SingleSelectList<short> LocalUpdateValueList { get => ((SingleSelectList<short>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateValueList"])); }
 
 			[OriginalName("(L) UpdateValue")]
-			public FieldWithEvents<string> LocalUpdateValue { get => ((FieldWithEvents<string>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateValue"])); }
+			public FieldWithEvents<string> LocalUpdateValue { get => ((FieldWithEvents<string>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) UpdateValue"])); }
 
 			[OriginalName("Copy Button")]
-			public PushButton CopyButton { get => ((PushButton)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Copy Button"])); }
+			public PushButton CopyButton { get => ((PushButton)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Copy Button"])); }
 
 			/// <summary>
 			/// Boolean field; the window's own logic decides what happens when it is true.
 			/// </summary>
 			[OriginalName("(L) Delete existing price list")]
-			public FieldWithEvents<bool> LocalDeleteExistingPriceList { get => ((FieldWithEvents<bool>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) Delete existing price list"])); }
+			public FieldWithEvents<bool> LocalDeleteExistingPriceList { get => ((FieldWithEvents<bool>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["(L) Delete existing price list"])); }
 
 			/// <summary>
 			/// Mark All and Mark None are plain push buttons; driving them from code means raising
 			/// their click, not setting a value.
 			/// </summary>
 			[OriginalName("Mark All")]
-			public PushButton MarkAll { get => ((PushButton)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Mark All"])); }
+			public PushButton MarkAll { get => ((PushButton)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Mark All"])); }
 
 			[OriginalName("Mark None")]
-			public PushButton MarkNone { get => ((PushButton)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Mark None"])); }
+			public PushButton MarkNone { get => ((PushButton)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Mark None"])); }
 
 			[OriginalName("ActionID")]
-			public FieldWithEvents<int> ActionId { get => ((FieldWithEvents<int>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["ActionID"])); }
+			public FieldWithEvents<int> ActionId { get => ((FieldWithEvents<int>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["ActionID"])); }
 
 			[OriginalName("Action Description")]
-			public FieldWithEvents<string> ActionDescription { get => ((FieldWithEvents<string>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Action Description"])); }
+			public FieldWithEvents<string> ActionDescription { get => ((FieldWithEvents<string>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["CopyPrice"].Fields["Action Description"])); }
 			#endregion Fields_
 
 		} //CopyPriceWindow
@@ -520,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		public partial class AdjustPriceWindow : WindowProxy {
 
 			#region Constructors_
-			protected internal AdjustPriceWindow() : base(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"]) {
+			protected internal AdjustPriceWindow() : base(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"]) {
 			}
 			#endregion Constructors_
 
@@ -530,20 +529,20 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// meaning of each value is set in the dictionary, not here.
 			/// </summary>
 			[OriginalName("(L) Increase/Decrease")]
-			public FieldWithEvents<short> LocalIncreaseDecrease { get => ((FieldWithEvents<short>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["(L) Increase/Decrease"])); }
+			public FieldWithEvents<short> LocalIncreaseDecrease { get => ((FieldWithEvents<short>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["(L) Increase/Decrease"])); }
 
 			/// <summary>
 			/// The selected item of this list is a short index. Its items come from the dictionary,
 			/// so this code cannot show what each index means.
 			/// </summary>
 			[OriginalName("(L) Adjust Method")]
-			public SingleSelectList<short> LocalAdjustMethod { get => ((SingleSelectList<short>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["(L) Adjust Method"])); }
+			public SingleSelectList<short> LocalAdjustMethod { get => ((SingleSelectList<short>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["(L) Adjust Method"])); }
 
 			/// <summary>
 			/// Decimal field for the unit-of-measure price used by the adjustment.
 			/// </summary>
 			[OriginalName("U Of M Price")]
-			public FieldWithEvents<decimal> UOfMPrice { get => ((FieldWithEvents<decimal>)(Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["U Of M Price"])); }
+			public FieldWithEvents<decimal> UOfMPrice { get => ((FieldWithEvents<decimal>)(root.Dictionary.Forms["ListObject_DefinedActionDropDialogs"].Windows["AdjustPrice"].Fields["U Of M Price"])); }
 			#endregion Fields_
 
 		} //AdjustPriceWindow

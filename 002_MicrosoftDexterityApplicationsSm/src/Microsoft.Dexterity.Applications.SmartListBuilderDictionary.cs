@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     public partial class ErbReportBuilderForm : FormProxy, System.IDisposable {

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return NavigationListObjectForm.root.Dictionary.Forms["NavigationListObject"].Procedures["UpdateNavigationListName"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["UpdateNavigationListName"];
                 }
             }
             
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return NavigationListObjectForm.root.Dictionary.Forms["NavigationListObject"].Functions["AllObjectsExist"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["AllObjectsExist"];
                 }
             }
             
@@ -658,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return NavigationListObjectForm.root.Dictionary.Forms["NavigationListObject"].Functions["CheckScript"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["CheckScript"];
                 }
             }
             
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return NavigationListObjectForm.root.Dictionary.Forms["NavigationListObject"].Functions["FixedRestrictionAppliedToCurrentUser"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["FixedRestrictionAppliedToCurrentUser"];
                 }
             }
             

@@ -310,12 +310,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script GetTableSQL is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script GetTableSQL is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 		#region Script: GetUnionSQL
@@ -471,12 +471,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script GetUnionSQL is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script GetUnionSQL is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 		#region Script: Get_Key_Field_Types
@@ -651,12 +651,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script Get_Key_Field_Types is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script Get_Key_Field_Types is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 		#region Script: HasMissingTables
@@ -788,12 +788,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script HasMissingTables is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script HasMissingTables is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 		#region Script: IsAccountField
@@ -937,12 +937,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script IsAccountField is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script IsAccountField is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 		#region Script: IsExtenderResource
@@ -965,12 +965,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// <summary>
 			/// Event that is fired when script IsExtenderResource is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Pre); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Event that is fired when script IsExtenderResource is called.
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Post); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 		}
 		#endregion
 	}

@@ -1016,10 +1016,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
             }
 
+#if DUPLICATE_COPY // built copy: NavigationListObjectForm.2.cs (GetTableInfoProcedure)
             /// <summary>
             /// Gets table information.
             /// </summary>
             public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+#endif
 
         }
 

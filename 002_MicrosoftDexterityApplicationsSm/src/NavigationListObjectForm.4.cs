@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The procedure is looked up by form and script name on every access, so these
                     // names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionTaskRange"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionTaskRange"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Looked up by form and script name on every access; the names must match the
                     // dictionary.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetAdditionalTableFieldRange"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["SetAdditionalTableFieldRange"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Looked up by form and script name on every access; the names must match the
                     // dictionary.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetAdditionalTableRange"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["SetAdditionalTableRange"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Looked up by form and script name on every access; the names must match the
                     // dictionary.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetDisplayOutValues"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["SetDisplayOutValues"];
                 }
             }
             [System.CLSCompliant(false)]
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Looked up by form and script name on every access; the names must match the
                     // dictionary.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetFieldRange"];
+                    return root.Dictionary.Forms["NavigationListObject"].Procedures["SetFieldRange"];
                 }
             }
             [System.CLSCompliant(false)]

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // One slot only. The script takes just the list id and gets no table to work on.
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument<string>(IsListId);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -253,9 +253,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // own NlbKeysTable object.
                 args[0] = Table.ToArgument(NlbKeys);
                 args[1] = PrimitiveToArgument<string>(IsListId);
-                // InvokeOptions.Default runs the script in the normal way, and any Before and
+                // InvokeOptions.None runs the script in the normal way, and any Before and
                 // After handlers attached through the events run around it.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = Table.ToArgument(NlbLinks);
                 args[1] = PrimitiveToArgument<string>(IsListId);
                 args[2] = PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[1] = PrimitiveToArgument<string>(IsListId);
                 args[2] = PrimitiveToArgument<short>(IiTableNumber);
                 args[3] = PrimitiveToArgument<short>(IiFieldNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[1] = PrimitiveToArgument<string>(IsListId);
                 args[2] = PrimitiveToArgument<short>(IiTableNumber);
                 args[3] = PrimitiveToArgument<short>(IiFieldNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1059,7 +1059,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = Table.ToArgument(NlbPreviewFields);
                 args[1] = PrimitiveToArgument<string>(IsListId);
                 args[2] = PrimitiveToArgument<short>(IiColumnNumber);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -1241,7 +1241,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // One slot only. The script takes just the list id.
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument<string>(IsListId);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The script is looked up by form and procedure name on every access. If
                     // either name is absent from the dictionary, every use of this wrapper fails.
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SetRestrictionUserRange"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SetRestrictionUserRange"];
                 }
             }
             private static SetRestrictionUserRangeProcedure instance;
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SetRestrictionValueRange"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SetRestrictionValueRange"];
                 }
             }
             private static SetRestrictionValueRangeProcedure instance;
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SetTableRange"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SetTableRange"];
                 }
             }
             private static SetTableRangeProcedure instance;
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SplitKeyValues"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SplitKeyValues"];
                 }
             }
             private static SplitKeyValuesProcedure instance;
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SplitTableField"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SplitTableField"];
                 }
             }
 
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.Script)base.root.Dictionary.Forms["NavigationListObject"].Procedures["SwapExtenderFields"];
+                    return (Microsoft.Dexterity.Bridge.Script)root.Dictionary.Forms["NavigationListObject"].Procedures["SwapExtenderFields"];
                 }
             }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using VariablesCode = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.VariablesCode;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     public partial class NavigationListObjectForm : FormProxy, IDisposable {
@@ -275,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Argument[] args = new Argument[2];
                 // Default data converts to an empty composite that starts unanchored, so the
                 // script's result is always copied back into it.
-                AccountNumberComposite _argLAccountNumber = default(AccountNumberCompositeData);
+                AccountNumberComposite _argLAccountNumber = (AccountNumberComposite)default(AccountNumberCompositeData);
                 // A composite builds its own argument instead of going through
                 // PrimitiveToArgument.
                 args[0] = _argLAccountNumber.ToArgument();
@@ -287,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // 0.
                     _argLAccountNumber.FromResult(((ComponentValueCollection)(args[0].Value)));
                 }
-                return _argLAccountNumber;
+                return (AccountNumberCompositeData)_argLAccountNumber;
             }
         }
         public class GetAccountIndexFromStringFunction : FunctionBase {

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				args[2] = base.PrimitiveToArgument(IsListId);
 				args[3] = base.PrimitiveToArgument(IiTableNumber);
 				args[4] = base.PrimitiveToArgument(IiFieldNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsString.IsAnchored) {
 					RsString.Value = ((String)(args[0].Value));
 				}
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Field<String> RsListId = (String)null;
 				args[0] = base.PrimitiveToArgument(RsListId);
 				args[1] = base.PrimitiveToArgument(IiListNumber);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsListId.IsAnchored) {
 					RsListId.Value = ((String)(args[0].Value));
 				}
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				args[2] = base.PrimitiveToArgument(IiTableNumber);
 				args[3] = base.PrimitiveToArgument(IiFieldNumber);
 				args[4] = base.PrimitiveToArgument(IsListItem);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RlListNumber.IsAnchored) {
 					RlListNumber.Value = ((Int32)(args[0].Value));
 				}
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				args[4] = base.PrimitiveToArgument(IsSearchFrom);
 				args[5] = base.PrimitiveToArgument(IsSearchTo);
 				args[6] = base.PrimitiveToArgument(IsFieldName);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RtListValues.IsAnchored) {
 					RtListValues.Value = ((String)(args[0].Value));
 				}
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				args[5] = base.PrimitiveToArgument(IbShowThousands);
 				args[6] = base.PrimitiveToArgument(IbShowPercent);
 				args[7] = base.PrimitiveToArgument(IbAccount);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsString.IsAnchored) {
 					RsString.Value = ((String)(args[0].Value));
 				}

@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDateOptionValue"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDateOptionValue"];
                 }
             }
             
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The dictionary name ends in "SQL" while the class name uses "Sql". The
                     // string must keep the dictionary spelling.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDefaultFieldsSQL"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDefaultFieldsSQL"];
                 }
             }
 
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDexFieldType"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDexFieldType"];
                 }
             }
             
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplayFieldsSQL"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplayFieldsSQL"];
                 }
             }
             
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplayRestrictionSQL"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplayRestrictionSQL"];
                 }
             }
             
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Looked up by name on each access, like the other wrappers. The name must
                     // keep the "SQL" spelling.
-                    return this.root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplaySQL"];
+                    return root.Dictionary.Forms["NavigationListObject"].Functions["GetDisplaySQL"];
                 }
             }
             

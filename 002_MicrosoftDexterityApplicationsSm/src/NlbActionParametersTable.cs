@@ -78,13 +78,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     {
                         // This string must match the table name in the dictionary exactly. It is
                         // the only link between this class and the table.
-                        this.wrappedTable = this.root.Dictionary.Tables["NLB_Action_Parameters"];
+                        this.wrappedTable = root.Dictionary.Tables["NLB_Action_Parameters"];
                     }
                     else
                     {
                         // A form-level table keeps its own record buffer, apart from the one at
                         // dictionary level used by _Instance.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["NLB_Action_Parameters"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Action_Parameters"];
                     }
                 }
 

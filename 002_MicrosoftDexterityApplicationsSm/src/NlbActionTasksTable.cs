@@ -75,13 +75,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     if (this.formName == null)
                     {
                         // The table name in the dictionary must match this string exactly.
-                        this.wrappedTable = this.root.Dictionary.Tables["NLB_Action_Tasks"];
+                        this.wrappedTable = root.Dictionary.Tables["NLB_Action_Tasks"];
                     }
                     else
                     {
                         // Selects the form's own copy of the table, which has its own record
                         // buffer.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["NLB_Action_Tasks"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Action_Tasks"];
                     }
                 }
 

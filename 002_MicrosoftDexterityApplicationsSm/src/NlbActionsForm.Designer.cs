@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["NLB_Actions"].Functions["Get_Action_Group_Description"];
+                    return root.Dictionary.Forms["NLB_Actions"].Functions["Get_Action_Group_Description"];
                 }
             }
             
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Action_Number"];
+                    return root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Action_Number"];
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Parameter_ID"];
+                    return root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Parameter_ID"];
                 }
             }
             
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Task_Number"];
+                    return root.Dictionary.Forms["NLB_Actions"].Functions["Get_Next_Task_Number"];
                 }
             }
             

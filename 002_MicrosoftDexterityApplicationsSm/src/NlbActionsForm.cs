@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Removing the entry from the dictionary's Forms collection detaches this
                     // wrapper from the form, so it is done only once. The Disposed_ check makes a
                     // second Dispose call do nothing.
-                    global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["NLB_Actions"]);
                     this.Disposed_ = true;
                     // Clearing the cached singleton means the next read of Instance builds a fresh
                     // wrapper, with its own empty window caches, instead of returning this
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// Gets an object used to wrap the &apos;NLB_Actions&apos; form.
         /// </summary>
         protected NlbActionsForm() : 
-                base(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"]) {
+                base(root.Dictionary.Forms["NLB_Actions"]) {
         }
         
         /// <summary>
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// access.
             /// </summary>
             protected internal ActionsWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"]) {
+                    base(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"]) {
             }
             
             /// <summary>
@@ -290,14 +290,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Each call resolves the field by name again and casts it, so nothing is
                     // cached. A renamed field or a different field type surfaces as a lookup
                     // failure or an InvalidCastException on the cast.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Default Action"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Default Action"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("OK Button")]
             public Dex::PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["OK Button"]));
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Navigation List ID")]
             public Dex::FieldWithEvents<string> NavigationListId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Navigation List ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Navigation List ID"]));
                 }
             }
             
@@ -320,14 +320,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Command Number")]
             public Dex::FieldWithEvents<short> RibbonCommandNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Ribbon Command Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Ribbon Command Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Navigation List Name")]
             public Dex::FieldWithEvents<string> NavigationListName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Navigation List Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Navigation List Name"]));
                 }
             }
             
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Add Action BDL")]
             public Dex::SingleSelectList<short> LocalAddActionBdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Add Action BDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Add Action BDL"]));
                 }
             }
             
@@ -348,14 +348,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Summary SmartList CB")]
             public Dex::FieldWithEvents<bool> SummarySmartListCb {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Summary SmartList CB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["Summary SmartList CB"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("WindowHelp")]
             public Dex::PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["WindowHelp"]));
                 }
             }
             
@@ -366,28 +366,28 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Remove Action Button")]
             public Dex::PushButton LocalRemoveActionButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Remove Action Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Remove Action Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Edit Action Button")]
             public Dex::PushButton LocalEditActionButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Edit Action Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Edit Action Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Move Up Button")]
             public Dex::PushButton LocalMoveUpButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Move Up Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Move Up Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Move Down Button")]
             public Dex::PushButton LocalMoveDownButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Move Down Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Actions"].Fields["(L) Move Down Button"]));
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// instance per form wrapper.
             /// </summary>
             protected internal OpenFormWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"]) {
+                    base(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"]) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Task Header")]
@@ -411,14 +411,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Like every getter in this class, this re-resolves the field from the
                     // dictionary on each call rather than holding a reference.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Task Header"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Task Header"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Command Description")]
             public Dex::FieldWithEvents<string> RibbonCommandDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Description"]));
                 }
             }
             
@@ -429,28 +429,28 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Command Group")]
             public Dex::SingleSelectList<short> RibbonCommandGroup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Group"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Group"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Button Size")]
             public Dex::SingleSelectList<short> RibbonButtonSize {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Button Size"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Button Size"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Button Priority")]
             public Dex::SingleSelectList<short> RibbonButtonPriority {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Button Priority"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Button Priority"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Command Type")]
             public Dex::SingleSelectList<short> RibbonCommandType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Type"]));
                 }
             }
             
@@ -461,35 +461,35 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Product DDL")]
             public Dex::SingleSelectList<short> ProductDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Product DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Product DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Series DDL")]
             public Dex::SingleSelectList<short> SeriesDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Series DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Series DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Form DDL")]
             public Dex::SingleSelectList<short> FormDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form DDL"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Save Button")]
             public Dex::PushButton SaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Save Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Cancel Button")]
             public Dex::PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Cancel Button"]));
                 }
             }
             
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Product ID")]
             public Dex::FieldWithEvents<short> ProductId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Product ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Product ID"]));
                 }
             }
             
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Navigation List ID")]
             public Dex::FieldWithEvents<string> NavigationListId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Navigation List ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Navigation List ID"]));
                 }
             }
             
@@ -521,14 +521,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Ribbon Command Number")]
             public Dex::FieldWithEvents<short> RibbonCommandNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Ribbon Command Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Form Name")]
             public Dex::FieldWithEvents<string> FormName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form Name"]));
                 }
             }
             
@@ -539,21 +539,21 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Init Window")]
             public Dex::FieldWithEvents<bool> LocalInitWindow {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Init Window"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Init Window"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Display Existing Record")]
             public Dex::FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Display Existing Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalName("Series Number")]
             public Dex::FieldWithEvents<short> SeriesNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Series Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Series Number"]));
                 }
             }
             
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("Form Tech DDL")]
             public Dex::SingleSelectList<short> FormTechDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form Tech DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["Form Tech DDL"]));
                 }
             }
             
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Resource Name")]
             public Dex::FieldWithEvents<string> LocalResourceName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.DynamicsDictionary.Root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Resource Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["NLB_Actions"].Windows["Open Form"].Fields["(L) Resource Name"]));
                 }
             }
         }

@@ -74,13 +74,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     if (this.formName == null)
                     {
                         // The string must equal the table's name in the dictionary exactly.
-                        this.wrappedTable = this.root.Dictionary.Tables["NLB_Actions"];
+                        this.wrappedTable = root.Dictionary.Tables["NLB_Actions"];
                     }
                     else
                     {
                         // The form-level table has its own record buffer, separate from the shared
                         // instance.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["NLB_Actions"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Actions"];
                     }
                 }
 

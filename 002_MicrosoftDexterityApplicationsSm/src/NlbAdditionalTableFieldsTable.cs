@@ -65,13 +65,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Tables["NLB_Additional_Table_Fields"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["NLB_Additional_Table_Fields"]));
 					}
 					else
 					{
 						// Throws if the named form or its table is absent; nothing here checks
 						// before the lookup.
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Forms[this.formName].Tables["NLB_Additional_Table_Fields"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["NLB_Additional_Table_Fields"]));
 					}
 				}
 				return this.wrappedTable;

@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Tables["NLB_Additional_Tables"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["NLB_Additional_Tables"]));
 					}
 					else
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Forms[this.formName].Tables["NLB_Additional_Tables"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["NLB_Additional_Tables"]));
 					}
 				}
 				return this.wrappedTable;

@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Tables["NLB_Calculated_Alias_Fields_TEMP"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["NLB_Calculated_Alias_Fields_TEMP"]));
 					}
 					else
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Forms[this.formName].Tables["NLB_Calculated_Alias_Fields_TEMP"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["NLB_Calculated_Alias_Fields_TEMP"]));
 					}
 				}
 				return this.wrappedTable;

@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Tables["NLB_Defined_Action_Parameters"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["NLB_Defined_Action_Parameters"]));
 					}
 					else
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Forms[this.formName].Tables["NLB_Defined_Action_Parameters"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["NLB_Defined_Action_Parameters"]));
 					}
 				}
 				return this.wrappedTable;

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             if (!this.Disposed_)
             {
                 // Dispose objects when being called with managedResources being true.
-                this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["NLB_Defined_Actions"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["NLB_Defined_Actions"]);
                 // The flag is set before the static reference is cleared. Both steps happen only
                 // after the form has been removed, so a failed Remove leaves the proxy not marked
                 // as disposed.

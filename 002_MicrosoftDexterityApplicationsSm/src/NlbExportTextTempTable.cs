@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Tables["NLB_Export_Text_TEMP"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["NLB_Export_Text_TEMP"]));
 					}
 					else
 					{
-						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(Microsoft.Dexterity.Bridge.TableProxy.root.Dictionary.Forms[this.formName].Tables["NLB_Export_Text_TEMP"]));
+						this.wrappedTable = ((Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["NLB_Export_Text_TEMP"]));
 					}
 				}
 				return this.wrappedTable;

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	{
         		// The script is looked up by form and function name on each access; the names must
         		// match the dictionary exactly or the lookup fails at runtime.
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["Display_Fields_Exist"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["Display_Fields_Exist"]; }
         	}
 
         	/// <summary>
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	/// </summary>
         	protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         	{
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["Field_Exists"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["Field_Exists"]; }
         	}
 
         	/// <summary>
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	/// </summary>
         	protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         	{
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["GetNextPreviewFieldNumber"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["GetNextPreviewFieldNumber"]; }
         	}
 
         	/// <summary>
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	/// </summary>
         	protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         	{
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["GetPreviewFieldNumber"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["GetPreviewFieldNumber"]; }
         	}
 
         	/// <summary>
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	/// </summary>
         	protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         	{
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["Get_Additional_Field_View_Description"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["Get_Additional_Field_View_Description"]; }
         	}
 
         	/// <summary>
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         	{
         		// Looked up by name on each access, so the function name must match the dictionary
         		// entry exactly.
-        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["NLB_List_Builder"]).Functions["Get_Calculated_Field"]; }
+        		get { return ((Microsoft.Dexterity.Bridge.DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["Get_Calculated_Field"]; }
         	}
 
         	/// <summary>

@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                     // The script is looked up by form and function name on every access. These
                     // strings must match the names in the dictionary exactly, or the lookup does
                     // not find the script.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Field_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Field_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 {
                     // The name must match the script in the NLB_List_Builder form. A rename in the
                     // dictionary needs the same change here.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Link_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Link_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     // Looked up by name on each access. The name must match the dictionary script.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_List_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_List_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>
@@ -715,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     // The function name must match the dictionary exactly.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Restriction_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Restriction_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>
@@ -878,7 +878,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     // Looked up by name on each access.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Restriction_Value_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Restriction_Value_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     // Must match the script name in the dictionary.
-                    return this.root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Table_Number"];
+                    return root.Dictionary.Forms[@"NLB_List_Builder"].Functions[@"Get_Next_Table_Number"];
                 }
             }
             /// <summary>Gets the script summary represented as documentation.</summary>

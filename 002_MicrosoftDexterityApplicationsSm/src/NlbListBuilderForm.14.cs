@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // the script expects.
                 tmpArgs[(Int32)0] = this.PrimitiveToArgument(returnValueResult);
                 tmpArgs[(Int32)1] = this.PrimitiveToArgument(IiRestriction);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 // An unanchored field holds its own copy, so the script's result is read back from
                 // slot 0. An anchored field skips this copy.
                 if ((returnValueResult.IsAnchored == false))
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Handlers added here run before the dictionary script, so they see the inputs
                 // before the script does.
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Handlers added here run after the script, so a handler can read or replace the
                 // script's result through result.
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 tmpArgs[(Int32)3] = this.PrimitiveToArgument(IiTableOption);
                 tmpArgs[(Int32)4] = this.PrimitiveToArgument(IiSortBy);
                 // Options value 0 passes no extra invoke options.
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 if ((returnValueResult.IsAnchored == false))
                 {
                     returnValueResult.Value = ((String)(tmpArgs[(Int32)0].Value));
@@ -337,13 +337,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<string> returnValueResult = (string)null;
                 tmpArgs[(Int32)0] = this.PrimitiveToArgument(returnValueResult);
                 tmpArgs[(Int32)1] = this.PrimitiveToArgument(IiStringFormat);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 if ((returnValueResult.IsAnchored == false))
                 {
                     returnValueResult.Value = ((String)(tmpArgs[(Int32)0].Value));
@@ -466,13 +466,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -546,7 +546,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The table is passed with Table.ToArgument instead of PrimitiveToArgument,
                 // because it is a table buffer and not a single value.
                 tmpArgs[(Int32)1] = Table.ToArgument(NlbTables);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 if ((returnValueResult.IsAnchored == false))
                 {
                     // The cast to Int16 expects the script to put a short number in slot 0.
@@ -602,13 +602,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 tmpArgs[(Int32)0] = this.PrimitiveToArgument(returnValueResult);
                 tmpArgs[(Int32)1] = this.PrimitiveToArgument(IsNlbListId);
                 tmpArgs[(Int32)2] = this.PrimitiveToArgument(IiTableNumber);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 if ((returnValueResult.IsAnchored == false))
                 {
                     returnValueResult.Value = ((String)(tmpArgs[(Int32)0].Value));
@@ -728,13 +728,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -808,7 +808,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<Boolean> returnValueResult = (Boolean)false;
                 tmpArgs[(Int32)0] = this.PrimitiveToArgument(returnValueResult);
                 tmpArgs[(Int32)1] = this.PrimitiveToArgument(IsListId);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 if ((returnValueResult.IsAnchored == false))
                 {
                     returnValueResult.Value = ((Boolean)(tmpArgs[(Int32)0].Value));
@@ -839,13 +839,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalBefore); }
+                add { this.AddEventHandler(value, AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, AttachType.OriginalAfter); }
+                add { this.AddEventHandler(value, AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -919,7 +919,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<Boolean> returnValueResult = (Boolean)false;
                 tmpArgs[(Int32)0] = this.PrimitiveToArgument(returnValueResult);
                 tmpArgs[(Int32)1] = this.PrimitiveToArgument(IsListId);
-                this.WrappedScript.Invoke(tmpArgs, ((InvokeOptions)(0)));
+                this.WrappedScript.Invoke(tmpArgs, InvokeOptions.None);
                 // Copies the script's answer out of slot 0 only when the field is not anchored.
                 if ((returnValueResult.IsAnchored == false))
                 {

@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The call is synchronous and uses default options. Any handlers hooked on
                 // InvokeBeforeOriginal or InvokeAfterOriginal run around the script during this
                 // call.
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 // The result is read back from _args[0] only when the field is not anchored. An
                 // anchored field is left as it is after the call, and its value is returned as is.
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
                 // The script runs synchronously, and any before and after handlers fire during
                 // this call.
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 // Only an unanchored field needs its value read back from the return slot after
                 // the script runs.
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // entirely by the script, and the outcome comes back through the return slot.
                 _args[1] = base.PrimitiveToArgument<string>(ItSql);
 
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 if (!_returnValue.IsAnchored)
                 {
@@ -767,7 +767,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _args[0] = base.PrimitiveToArgument<bool>(_returnValue);
                 _args[1] = base.PrimitiveToArgument<string>(IsNlbListId);
 
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 if (!_returnValue.IsAnchored)
                 {
@@ -943,7 +943,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The table number is a short, matching the integer type the script declares.
                 _args[2] = base.PrimitiveToArgument<short>(IiTableNumber);
 
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 if (!_returnValue.IsAnchored)
                 {
@@ -1158,7 +1158,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _args[3] = base.PrimitiveToArgument<short>(IiColumnNumber);
                 _args[4] = base.PrimitiveToArgument<int>(IlItemNumber);
 
-                WrappedScript.Invoke(_args, default(InvokeOptions));
+                WrappedScript.Invoke(_args, InvokeOptions.None);
 
                 if (!_returnValue.IsAnchored)
                 {

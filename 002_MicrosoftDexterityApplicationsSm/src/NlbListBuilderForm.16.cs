@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The call fills slot 0 and the inputs in place, so the same array is read back
                 // afterwards. Nothing is marshalled back into the caller's input fields here,
                 // because they are read-only.
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 // An anchored field is tied to a live value the call updates directly, so copying
                 // back is needed only for this local, unanchored field. The cast unboxes, so it
                 // throws InvalidCastException unless slot 0 holds a boxed bool.
@@ -178,14 +178,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The attach type passed here decides whether the handler runs before or after the
                 // form's own function body.
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 // Removal passes no attach type, so the same method is unhooked by delegate alone,
                 // whichever event it was added through.
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             #endregion Events
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _args[0] = PrimitiveToArgument(_rbValuesExist);
                 _args[1] = PrimitiveToArgument(IsNlbListId);
                 _args[2] = PrimitiveToArgument(IlRestrictionNumber);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 // The copy-back applies only when the field is not anchored. The unbox requires a
                 // boxed bool in slot 0.
                 if (!_rbValuesExist.IsAnchored)
@@ -359,12 +359,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             #endregion Events
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 _args[0] = PrimitiveToArgument(_GetFirstUniqueKey);
                 _args[1] = PrimitiveToArgument(Prodid);
                 _args[2] = PrimitiveToArgument(TableName);
-                WrappedScript.Invoke(_args, InvokeOptions.Default);
+                WrappedScript.Invoke(_args, InvokeOptions.None);
                 // The unbox throws InvalidCastException if slot 0 holds any boxed type other than
                 // short, even an int with a value that fits.
                 if (!_GetFirstUniqueKey.IsAnchored)

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(IsListId);
                 args[1] = PrimitiveToArgument(IiTableNumber);
                 // Both values are inputs, so nothing is copied back after the call returns.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[3] = PrimitiveToArgument(IlListItem);
                 args[4] = PrimitiveToArgument(IsListValue);
                 // Every parameter is an input, so there is no copy-back step after the call.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[2] = PrimitiveToArgument(IsFieldName);
                 args[3] = PrimitiveToArgument(IiDatatype);
                 // There are no outputs to read back after the call.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
     
     

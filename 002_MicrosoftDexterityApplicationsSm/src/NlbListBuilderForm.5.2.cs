@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // passing null instead is not the same thing.
                 Argument[] args = new Argument[0];
                 // Uses the default invoke options.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

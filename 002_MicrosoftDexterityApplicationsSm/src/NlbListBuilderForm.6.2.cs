@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = PrimitiveToArgument<string>(OtLocalVars);
                 args[2] = PrimitiveToArgument<string>(OtRest);
                 // After this call, args[1] and args[2] hold the results the script wrote.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Anchored fields are bound to the window, so the script updates them directly and
                 // they are not copied back here.
                 if(!OtRest.IsAnchored)

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Resources;
-using tablesNameSpace = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.Tables;
-using tabpagesNameSpace = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.TabPages;
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
   public partial class NlbListBuilderForm : FormProxy, IDisposable {
     public partial class ChangeTableViewProcedure : ProcedureBase {

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The array is packed element by element as primitive arguments.
                 args[2] = ArrayOfPrimitivesToArgument(IlItemNumber);
                 // All inputs, so nothing is copied back.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

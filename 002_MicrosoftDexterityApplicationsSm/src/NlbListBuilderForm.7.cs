@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.ControlExtensions;
-using Microsoft.Dexterity.Bridge.RecordExtensions;
-using Microsoft.Dexterity.Bridge.StringExtensions;
 using DictionaryRecords = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary

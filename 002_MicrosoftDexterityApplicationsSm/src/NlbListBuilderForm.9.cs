@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = PrimitiveToArgument(IlRestrictionNumber);
                 // Default invoke options are used, and nothing is read back afterwards because
                 // both parameters are inputs only.
-                WrappedScript.Invoke(args, default(InvokeOptions));
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for the Invoke event.

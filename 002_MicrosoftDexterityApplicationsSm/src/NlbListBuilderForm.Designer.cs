@@ -20,231 +20,231 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Dummy Record Note Show Hide")]
             public FieldWithEvents<short> DummyRecordNoteShowHide {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Dummy Record Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Dummy Record Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Field List")]
             public SingleSelectList<short> LocalFieldList {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Field List"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Field List"]));
                 }
             }
             
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Expansion Buttons[1]")]
             public PushButton ExpansionButtons1 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Expansion Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Expansion Buttons[1]"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Restrictions Button")]
             public PushButton LocalRestrictionsButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Restrictions Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Restrictions Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Calculations Button")]
             public PushButton LocalCalculationsButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Calculations Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Calculations Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Expand Shrink Button")]
             public PushButton LocalExpandShrinkButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Expand Shrink Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Expand Shrink Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Sort BDL")]
             public SingleSelectList<short> LocalSortBdl {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Sort BDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Sort BDL"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Scrolling Window Sort By")]
             public FieldWithEvents<short> LocalScrollingWindowSortBy {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Scrolling Window Sort By"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Scrolling Window Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Options Button")]
             public PushButton OptionsButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Options Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Options Button"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Display Fields")]
             public FieldWithEvents<bool> LocalDisplayFields {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Display Fields"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Display Fields"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Table Type DDL")]
             public SingleSelectList<short> LocalTableTypeDdl {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Table Type DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Table Type DDL"]));
                 }
             }
             
             [OriginalNameAttribute("Field Type")]
             public FieldWithEvents<int> FieldType {
                 get {
-                    return ((FieldWithEvents<int>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Field Type"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Field Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Table Type")]
             public FieldWithEvents<short> LocalTableType {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Table Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Table Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Remove Table")]
             public PushButton LocalRemoveTable {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Remove Table"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Remove Table"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Add Table")]
             public SingleSelectList<short> LocalAddTable {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Add Table"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Add Table"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [OriginalNameAttribute("Handle Changes")]
             public FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Handle Changes"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Handle Changes"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Save Record"]));
                 }
             }
             
             [OriginalNameAttribute("(L) List Value[1]")]
             public SingleSelectList<short> LocalListValue1 {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) List Value[1]"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) List Value[1]"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Missing Tables")]
             public FieldWithEvents<bool> LocalMissingTables {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Missing Tables"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Missing Tables"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Close Open Windows")]
             public FieldWithEvents<bool> LocalCloseOpenWindows {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Close Open Windows"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Close Open Windows"]));
                 }
             }
             
             [OriginalNameAttribute("Date Display Option")]
             public SingleSelectList<short> DateDisplayOption {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Date Display Option"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Date Display Option"]));
                 }
             }
             
             [OriginalNameAttribute("Series Number")]
             public FieldWithEvents<short> SeriesNumber {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Series Number"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Series Number"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Selected Table")]
             public FieldWithEvents<short> LocalSelectedTable {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Selected Table"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Selected Table"]));
                 }
             }
             
             [OriginalNameAttribute("Table Number")]
             public FieldWithEvents<short> TableNumber {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Table Number"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Table Number"]));
                 }
             }
             
             [OriginalNameAttribute("Field Number")]
             public FieldWithEvents<short> FieldNumber {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Field Number"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Field Number"]));
                 }
             }
             
             [OriginalNameAttribute("Display Status Image")]
             public FieldWithEvents<bool> DisplayStatusImage {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Display Status Image"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["Display Status Image"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Old Series")]
             public FieldWithEvents<short> LocalOldSeries {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Old Series"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) Old Series"]));
                 }
             }
             
             [OriginalNameAttribute("ASI_Search_Type")]
             public SingleSelectList<short> AsiSearchType {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["ASI_Search_Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["ASI_Search_Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) SetKeyFields")]
             public PushButton LocalSetKeyFields {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) SetKeyFields"]));
+                    return ((PushButton)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].Fields["(L) SetKeyFields"]));
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             private ScrollingWindow scroll {
                 get {
-                    return this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].ScrollingWindows["Fields"];
+                    return root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].ScrollingWindows["Fields"];
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Navigation List Field Name")]
             public FieldWithEvents<string> NavigationListFieldName {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].ScrollingWindows["Fields"].Fields["Navigation List Field Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NLB_List_Builder"].Windows["Navigation List Builder"].ScrollingWindows["Fields"].Fields["Navigation List Field Name"]));
                 }
             }
         }

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = this.PrimitiveToArgument<string>(IsNlbListId);
                 args[1] = this.PrimitiveToArgument<short>(IiTableNumber);
                 args[2] = this.PrimitiveToArgument<int>(IlLinkNumber);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

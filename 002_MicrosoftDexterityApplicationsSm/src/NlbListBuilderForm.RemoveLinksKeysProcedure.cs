@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument<string>(IsNlbListId);
                 args[1] = this.PrimitiveToArgument<short>(IiTableNumber);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsListId) {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = this.PrimitiveToArgument<string>(IsListId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument<string>(IsNlbListId);
                 args[1] = this.PrimitiveToArgument<int>(IlRestrictionNumber);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

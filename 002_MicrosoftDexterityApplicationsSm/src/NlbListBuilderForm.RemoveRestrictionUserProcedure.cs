@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = this.PrimitiveToArgument<string>(IsNlbListId);
                 args[1] = this.PrimitiveToArgument<int>(IlRestrictionNumber);
                 args[2] = this.PrimitiveToArgument<string>(IsUserId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Field<short> riCommandId = 0;
 				args[0] = PrimitiveToArgument(riCommandId);
 				args[1] = PrimitiveToArgument(IiListNumber);
-				WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				// An anchored field is presumably already bound to the script's storage. Only an
 				// unanchored one needs the value copied back out of args[0].

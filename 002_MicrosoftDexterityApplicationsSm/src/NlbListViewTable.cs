@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // the form it came from is no longer the one the caller has in mind.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["NLB_List_View"];
+                        this.wrappedTable = root.Dictionary.Tables["NLB_List_View"];
                     }
                     else {
                         // The form name is first used here, not in the constructor. An unknown
                         // form name therefore shows up on the first field or table access, not
                         // when the proxy is built.
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["NLB_List_View"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_List_View"];
                     }
                 }
                 return this.wrappedTable;

@@ -59,13 +59,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Tables["NLB_Restrictions"];
+						this.wrappedTable = root.Dictionary.Tables["NLB_Restrictions"];
 					}
 					else
 					{
 						// Throws or fails here if the form has no table under this name, not at
 						// construction.
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Forms[this.formName].Tables["NLB_Restrictions"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Restrictions"];
 					}
 				}
 				return this.wrappedTable;

@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Tables["NLB_Status_Images"];
+						this.wrappedTable = root.Dictionary.Tables["NLB_Status_Images"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Forms[this.formName].Tables["NLB_Status_Images"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Status_Images"];
 					}
 				}
 				return this.wrappedTable;

@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Tables["NLB_Table_Nodes_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["NLB_Table_Nodes_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Forms[this.formName].Tables["NLB_Table_Nodes_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Table_Nodes_TEMP"];
 					}
 				}
 				return this.wrappedTable;

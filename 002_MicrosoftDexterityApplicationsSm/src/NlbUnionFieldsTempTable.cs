@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Tables["NLB_Union_Fields_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["NLB_Union_Fields_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.SmartListBuilder.Dictionary.Forms[this.formName].Tables["NLB_Union_Fields_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NLB_Union_Fields_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is resolved by name each time. The key must match the stored
                 // procedure name exactly.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.ParseSqlObjectsFromFullNameProcedure.root.Dictionary.Procedures["Parse_SQL_Objects_From_Full_Name"];
+                return root.Dictionary.Procedures["Parse_SQL_Objects_From_Full_Name"];
             }
         }
 

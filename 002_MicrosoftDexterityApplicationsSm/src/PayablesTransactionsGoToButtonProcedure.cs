@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler((System.Delegate)value);
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler((System.Delegate)value);

@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using System;
-using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	/// <summary>
@@ -164,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			args[4] = PrimitiveToArgument(InGoToType);
 			// NoFocusChange asks the client to run the script without moving focus. No value is
 			// read back from args after this call, because every parameter is in-only.
-			WrappedScript.Invoke(args, InvokeOptions.NoFocusChange);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		/// <summary>
 		/// The events are fired in this method.  If you had to customize this class and are overriding this method, ensure that

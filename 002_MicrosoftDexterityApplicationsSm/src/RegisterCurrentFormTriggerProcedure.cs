@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using System;
-using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	/// <summary>
@@ -148,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			args[3] = PrimitiveToArgument(LAlias);
 			// The script can change slots 0 and 3 during the call, so the Argument array must stay
 			// alive until the values are copied back below.
-			WrappedScript.Invoke(args, InvokeOptions.NoFocusChange);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// A field that is anchored is left alone; the returned value is copied back only when
 			// it is not anchored. The cast assumes the script left a string in slot 3.
 			if(!LAlias.IsAnchored) LAlias.Value=(string)args[3].Value;

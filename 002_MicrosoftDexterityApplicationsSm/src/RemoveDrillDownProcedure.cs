@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using root=Microsoft.Dexterity.Applications.SmartListBuilder;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {

@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       /// Handlers added here run before the dictionary function itself runs.
       /// </summary>
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         // Removal does not say which attach type to undo, so a handler added to both events is
         // treated as one registration by the base class.
         remove { RemoveEventHandler(value); }
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       /// read or replace.
       /// </summary>
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -279,12 +279,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
       #region InvokeEventHandling
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -385,12 +385,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
       #region InvokeEventHandling
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -486,12 +486,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
       #region InvokeEventHandling
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -587,12 +587,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
       #region InvokeEventHandling
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -688,12 +688,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
       #region InvokeEventHandling
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -753,7 +753,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       /// Runs before the dictionary function.
       /// </summary>
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { AddEventHandler(value, AttachType.BeforeOriginal); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
       }
 
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
       /// Runs after the dictionary function.
       /// </summary>
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { AddEventHandler(value, AttachType.AfterOriginal); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
       }
       #endregion

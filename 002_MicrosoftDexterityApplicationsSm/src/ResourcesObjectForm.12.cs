@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["ResourcesObject"].Functions["Show_Window"];
+                    return root.Dictionary.Forms["ResourcesObject"].Functions["Show_Window"];
                 }
             }
 
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The form and script names must match the dictionary exactly; the lookup is
                     // by string.
-                    return this.root.Dictionary.Forms["ResourcesObject"].Functions["Tables_Installed"];
+                    return root.Dictionary.Forms["ResourcesObject"].Functions["Tables_Installed"];
                 }
             }
 
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // This binding is resolved by name at run time.
-                    return this.root.Dictionary.Forms["ResourcesObject"].Functions["Views_Installed"];
+                    return root.Dictionary.Forms["ResourcesObject"].Functions["Views_Installed"];
                 }
             }
 
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The script name has no underscore, unlike its siblings. The lookup must use
                     // this exact spelling.
-                    return this.root.Dictionary.Forms["ResourcesObject"].Functions["GrantAccess"];
+                    return root.Dictionary.Forms["ResourcesObject"].Functions["GrantAccess"];
                 }
             }
 

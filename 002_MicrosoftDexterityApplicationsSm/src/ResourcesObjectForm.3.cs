@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.SmartListBuilderDictionary.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -66,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// The script is resolved by name on each access; the key must match the form
             /// function's name exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetAnalyticalAccountingHistoryTransactionSql"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetAnalyticalAccountingHistoryTransactionSql"]; } }
     
             /// <summary>
             /// The constructor is private, so callers must go through _Instance.
@@ -169,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// <summary>
             /// The key must match the form function's name exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetAnalyticalAccountingOpenTransactionSql"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetAnalyticalAccountingOpenTransactionSql"]; } }
     
             /// <summary>
             /// The constructor is private; use _Instance.
@@ -265,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// <summary>
             /// The lookup key uses "SQL" casing and must match the dictionary name exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetAnalyticalAccountingTreeViewSQL"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetAnalyticalAccountingTreeViewSQL"]; } }
     
             /// <summary>
             /// The constructor is private; use _Instance.
@@ -350,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// <summary>
             /// The key must match the form function name, including "SQL".
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetAnalyticalAccountingTrxDimensionCodeViewSQL"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetAnalyticalAccountingTrxDimensionCodeViewSQL"]; } }
     
             private GetAnalyticalAccountingTrxDimensionCodeViewSqlFunction() { }
             private Dictionary<string, string> userProperties;
@@ -431,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// <summary>
             /// The key must match the form function name exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetAnalyticalAccountingTrxViewSQL"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetAnalyticalAccountingTrxViewSQL"]; } }
     
             private GetAnalyticalAccountingTrxViewSqlFunction() { }
             private Dictionary<string, string> userProperties;
@@ -512,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// <summary>
             /// The key must match the form function name exactly.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetApplicantEducationViewSQL"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetApplicantEducationViewSQL"]; } }
     
             private GetApplicantEducationViewSqlFunction() { }
             private Dictionary<string, string> userProperties;
@@ -589,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// The function is looked up by its exact name in the form's function collection on
             /// every access. The spelling and the "SQL" casing must match the dictionary.
             /// </summary>
-            protected override Script WrappedScript { get { return Dynamics.Forms.ResourcesObject.Functions["GetBankTrxViewSQL"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["ResourcesObject"].Functions["GetBankTrxViewSQL"]; } }
     
             /// <summary>
             /// The constructor is private; use _Instance.

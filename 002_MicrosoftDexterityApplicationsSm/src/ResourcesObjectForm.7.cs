@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 args[0] = this.PrimitiveToArgument(RtSql);
                 args[1] = this.PrimitiveToArgument(IiStatus);
                 // The host writes its result into args[0], not into RtSql directly.
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is left as it is. Only an unanchored field is refreshed from
                 // the argument slot, so the value the host wrote is picked up.
                 if ((RtSql.IsAnchored != true)) {
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPayrollTrxHistoryViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal takes only the delegate, so it detaches the handler whichever event
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPayrollTrxHistoryViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
                 // The host fills args[0], and it is copied back below.
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field is refreshed from the slot. An anchored one is left as
                 // it stands.
                 if ((RtSql.IsAnchored != true)) {
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPayrollTrxViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPayrollTrxViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Null until the host writes a value.
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies back from the slot unless the field is anchored.
                 if ((RtSql.IsAnchored != true)) {
                      RtSql.Value = ((string)(args[0].Value));
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPostDatedPayRatesViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetPostDatedPayRatesViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Null until the host writes a value.
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies back from the slot unless the field is anchored.
                 if ((RtSql.IsAnchored != true)) {
                      RtSql.Value = ((string)(args[0].Value));
@@ -530,7 +530,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxHistoryViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxHistoryViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Null until the host writes a value.
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies back from the slot unless the field is anchored.
                 if ((RtSql.IsAnchored != true)) {
                      RtSql.Value = ((string)(args[0].Value));
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxOpenViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxOpenViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Null until the host writes a value.
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies back from the slot unless the field is anchored.
                 if ((RtSql.IsAnchored != true)) {
                      RtSql.Value = ((string)(args[0].Value));
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxWorkViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectBillingTrxWorkViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -827,7 +827,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Null until the host writes a value.
                 global::Microsoft.Dexterity.Bridge.Field<string> RtSql = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(RtSql);
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies back from the slot unless the field is anchored.
                 if ((RtSql.IsAnchored != true)) {
                     RtSql.Value = ((string)(args[0].Value));
@@ -876,7 +876,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectCostCategoriesViewSqlFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -888,7 +888,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public event ResourcesObjectForm.GetProjectCostCategoriesViewSqlFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

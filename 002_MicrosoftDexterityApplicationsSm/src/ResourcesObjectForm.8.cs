@@ -147,7 +147,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -165,7 +165,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -277,7 +277,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -289,7 +289,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -391,7 +391,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -403,7 +403,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -524,7 +524,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -536,7 +536,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -645,7 +645,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -657,7 +657,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -758,7 +758,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -770,7 +770,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove
@@ -871,7 +871,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 				
 			}
 			remove
@@ -883,7 +883,7 @@ public partial class ResourcesObjectForm : FormProxy, IDisposable
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 				
 			}
 			remove

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// Options are left at their defaults. Any handlers attached through
 				// InvokeBeforeOriginal or InvokeAfterOriginal run inside this call, via
 				// FireInvokeEvent.
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// A field that is not anchored does not pick up the script's result by itself, so
 				// the value is copied back from argument 0. An anchored field already holds the
 				// result, and copying it again would be redundant.
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				// Removal takes no attach type, so the same call detaches a handler whether it was
 				// added as before or after.
 				remove { RemoveEventHandler(value); }
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				arguments[0] = PrimitiveToArgument<string>(returnField);
 				arguments[1] = PrimitiveToArgument<short>(IiProductId);
 				arguments[2] = PrimitiveToArgument<string>(IsTableName);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -281,13 +281,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Argument[] arguments = new Argument[1];
 				Field<string> returnField = (string)null;
 				arguments[0] = PrimitiveToArgument<string>(returnField);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -387,13 +387,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				arguments[1] = PrimitiveToArgument<string>(IsView1);
 				arguments[2] = PrimitiveToArgument<string>(IsView2);
 				arguments[3] = PrimitiveToArgument<string>(IsView3);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -530,13 +530,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Argument[] arguments = new Argument[1];
 				Field<string> returnField = (string)null;
 				arguments[0] = PrimitiveToArgument<string>(returnField);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -636,13 +636,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Argument[] arguments = new Argument[1];
 				Field<string> returnField = (string)null;
 				arguments[0] = PrimitiveToArgument<string>(returnField);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -742,13 +742,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -809,7 +809,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Argument[] arguments = new Argument[1];
 				Field<string> returnField = (string)null;
 				arguments[0] = PrimitiveToArgument<string>(returnField);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!returnField.IsAnchored)
 				{
 					returnField.Value = (string)arguments[0].Value;
@@ -848,13 +848,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 

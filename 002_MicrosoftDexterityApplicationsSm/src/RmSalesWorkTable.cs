@@ -84,14 +84,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // copy of the table, so a form's record buffer stays apart from the global
                     // one.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["RM_Sales_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["RM_Sales_WORK"];
                     }
                     else {
                         // The form name must match a form in the dictionary exactly. The lookup
                         // happens here on first field access, not in the constructor, so a bad
                         // name fails at the first field read or write rather than when the object
                         // is built.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["RM_Sales_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["RM_Sales_WORK"];
                     }
                 }
                 // Every field property returns a view over this one cached table. Reading or

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
-    using ScriptFunctions = Microsoft.Dexterity.Applications.DynamicsDictionary.ScriptFunctions;
 
     /// <summary>
     /// Wraps the stored statement print options (RM_Statements_ROPT) and exposes each column as a

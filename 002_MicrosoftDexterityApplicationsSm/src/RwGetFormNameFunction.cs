@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             args[0] = PrimitiveToArgument<string>(returnValue);
             args[1] = PrimitiveToArgument<System.Int16>(IiProductId);
             args[2] = PrimitiveToArgument<string>(IsForm);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The name is copied back only when the return field is not anchored.
             if ((returnValue.IsAnchored != true))
             {

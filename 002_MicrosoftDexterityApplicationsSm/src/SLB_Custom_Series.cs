@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Each access looks the field up again by its name in the dictionary instead of
                 // caching it. The names have to match the dictionary's names exactly.
-                return (FieldWithEvents<string>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Series Name"]));
+                return (FieldWithEvents<string>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Series Name"]));
             }
         }
                 
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Lookup Button 1"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Lookup Button 1"]));
             }
         }
                 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (FieldWithEvents<string>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Description"]));
+                return (FieldWithEvents<string>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Description"]));
             }
         }
                 
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (FieldWithEvents<short>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Series Number"]));
+                return (FieldWithEvents<short>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Series Number"]));
             }
         }
                 
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Save Button"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Save Button"]));
             }
         }
                 
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Clear Button"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Clear Button"]));
             }
         }
                 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Delete Button"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Delete Button"]));
             }
         }
                 
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (FieldWithEvents<bool>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Display Existing Record"]));
+                return (FieldWithEvents<bool>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Display Existing Record"]));
             }
         }
                 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (FieldWithEvents<bool>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Save Record"]));
+                return (FieldWithEvents<bool>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Save Record"]));
             }
         }
                 
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Expansion Button 1"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Custom_Series"].Fields["Expansion Button 1"]));
             }
         }
                 
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (PushButton)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Series_Used"].Fields["OK Button"]));
+                return (PushButton)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Series_Used"].Fields["OK Button"]));
             }
         }
                 
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return (FieldWithEvents<short>)(((Field)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Series_Used"].Fields["(L) Numeric2"]));
+                return (FieldWithEvents<short>)(((FieldBase)root.Dictionary.Forms["SLB_Custom_Series"].Windows["SLB_Series_Used"].Fields["(L) Numeric2"]));
             }
         }
                 
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // number.
                 Argument[] args = new Argument[1];
                 args[0] = this.PrimitiveToArgument(StartingSeriesNumber);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[1];
                 Field<short> _result = (Field<short>)0;
                 args[0] = this.PrimitiveToArgument(_result);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // If the result field is not anchored, its value is copied back from args[0]. The
                 // function takes no inputs, so the array has a single slot, for the result only.
                 if (!_result.IsAnchored)
@@ -762,7 +762,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<bool> _result = (Field<bool>)false;
                 args[0] = this.PrimitiveToArgument(_result);
                 args[1] = this.PrimitiveToArgument(SeriesNumber);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // If the result field is not anchored, its value is copied back from args[0] after
                 // the call. The result always goes in slot 0, ahead of the input parameter.
                 if (!_result.IsAnchored)
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<string> _result = (Field<string>)null;
                 args[0] = this.PrimitiveToArgument(_result);
                 args[1] = this.PrimitiveToArgument(SeriesNumber);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // If the result field is not anchored, it is not bound to the script's storage, so
                 // the value has to be copied back from args[0] by hand. An anchored field already
                 // holds the value, and copying again would be redundant.

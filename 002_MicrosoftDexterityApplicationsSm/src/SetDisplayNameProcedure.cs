@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is looked up by name on every access. The key must match the stored
                 // procedure name exactly, including case and underscores.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.SetDisplayNameProcedure.root.Dictionary.Procedures["SetDisplayName"];
+                return root.Dictionary.Procedures["SetDisplayName"];
             }
         }
 

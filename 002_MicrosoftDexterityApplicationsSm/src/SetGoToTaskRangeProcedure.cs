@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SlbGotoTasks);
                 args[1] = base.PrimitiveToArgument<string>(IsSmartlistId);
                 args[2] = base.PrimitiveToArgument<short>(IiGotoNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = base.PrimitiveToArgument<string>(IsSmartlistId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SlbKeys);
                 args[1] = base.PrimitiveToArgument<string>(IsSmartlistId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = base.PrimitiveToArgument<string>(IsSmartlistId);
                 args[2] = base.PrimitiveToArgument<short>(IiTableNumber);
                 args[3] = base.PrimitiveToArgument<short>(IiFieldNumber);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is resolved by name on each access. The name must match the stored
                 // procedure exactly.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.SetToolbarMenuStateProcedure.root.Dictionary.Procedures["Set_Toolbar_Menu_State"];
+                return root.Dictionary.Procedures["Set_Toolbar_Menu_State"];
             }
         }
 

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.ObjectModel;
-using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	/// <summary>
@@ -200,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			if (IbRunScript.Length != 10) throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "IbRunScript", "10"), "IbRunScript");
 			args[8] = ArrayOfPrimitivesToArgument(IbRunScript);
 			args[9] = PrimitiveToArgument(OiGotoNumber);
-			WrappedScript.Invoke(args, InvokeOptions.NoFocusChange);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only slot 9 is read back, since all the other parameters are in-only. If the go-to
 			// number is anchored, it is not overwritten.
 			if(!OiGotoNumber.IsAnchored) OiGotoNumber.Value=(short)args[9].Value;

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			args[0] = PrimitiveToArgument<short>(IiProductId);
 			args[1] = PrimitiveToArgument<short>(IiGotoNumber);
 			args[2] = PrimitiveToArgument<string>(IsGotoDescription);
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		// Holds the arguments of the InvokeEvent

@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using System;
-using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	/// <summary>
@@ -158,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			// The status is sent in as well, so the script receives the caller's starting value in
 			// slot 5.
 			args[5] = PrimitiveToArgument(OiStatus);
-			WrappedScript.Invoke(args, InvokeOptions.NoFocusChange);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The status is copied back only when the field is not anchored. The cast throws if
 			// the script leaves something other than a short in slot 5.
 			if(!OiStatus.IsAnchored) OiStatus.Value=(short)args[5].Value;

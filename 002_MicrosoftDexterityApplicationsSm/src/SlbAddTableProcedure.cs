@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			// The out value is also sent in as an argument, so the procedure sees whatever the
 			// field holds now.
 			args[7] = PrimitiveToArgument<short>(OiTableNumber);
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to live data and is not written back. Only an unanchored
 			// field takes the returned table number.
 			if ((OiTableNumber.IsAnchored == false)) {

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		public void Invoke() {
 			// An empty argument array, because the procedure takes no parameters.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		// Holds the arguments of the InvokeEvent

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			// The status is sent in as well as read back, so the procedure sees its starting
 			// value.
 			args[7] = PrimitiveToArgument<short>(OiStatus);
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to live data and is left alone. Only an unanchored field
 			// receives the status.
 			if ((OiStatus.IsAnchored == false)) {

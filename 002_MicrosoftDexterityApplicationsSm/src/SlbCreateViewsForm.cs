@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             if (!Disposed_) {
                 // Removes the form from the bridge's form collection by name, then clears the
                 // cached instance so Instance no longer hands back this disposed wrapper.
-                Dictionary.Forms.Remove(Dictionary.Forms["SLB_Create_Views"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["SLB_Create_Views"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// window proxies.
         /// </summary>
         protected SlbCreateViewsForm() : 
-                base(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"]) {
+                base(root.Dictionary.Forms["SLB_Create_Views"]) {
         }
         
         /// <summary>
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public class CreateViewsWindow : WindowProxy {
             
             protected internal CreateViewsWindow() : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"]) {
+                    base(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"]) {
             }
             
             /// <summary>
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // name missing from the dictionary or a field of another kind fails here, not when
                 // the window is built.
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Mark All"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Mark All"]));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Mark None")]
             public PushButton MarkNone {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Mark None"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Mark None"]));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Create Button")]
             public PushButton CreateButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Create Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Create Button"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["Cancel Button"]));
                 }
             }
             
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_Create_Views"].Windows["Create Views"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Forms["SLB_Create_Views"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["SLB_Create_Views"].Procedures["InitializeWindowRibbon"];
                 }
             }
             

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     using System.Collections.Generic;
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
-    using DictionaryBase = Microsoft.Dexterity.Applications.DynamicsDictionary.DictionaryBase;
 
     /// <summary>
     /// Represents the entry point for the SLB_Custom_Series_Lookup form.

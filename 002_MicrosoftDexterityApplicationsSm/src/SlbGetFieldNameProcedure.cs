@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			args[2] = PrimitiveToArgument<short>(IiFieldNumber);
 			// The output string is passed in as well, so the procedure receives its current value.
 			args[3] = PrimitiveToArgument<string>(OsFieldName);
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to live data and is not written back. Only an unanchored
 			// field gets the returned name.
 			if ((OsFieldName.IsAnchored == false)) {

@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				add {
 					// Pre handlers run before the dictionary script does, and Post handlers run
 					// after it; both kinds are removed through the same call.
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.Pre);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.Post);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                // Each read looks the field up by name again, so a renamed or removed field fails
                // when read, not when the window proxy is built.
-               return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["(L) Init Window"]));
+               return ((FieldWithEvents<bool>)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["(L) Init Window"]));
             }
          }
          
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Display Existing Record"]));
+               return ((FieldWithEvents<bool>)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Display Existing Record"]));
             }
          }
          
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Save Record"]));
+               return ((FieldWithEvents<bool>)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Save Record"]));
             }
          }
          
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             get
             {
                // The help button is exposed as a PushButton so add-ins can hook its click.
-               return ((PushButton)(this.root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["WindowHelp"]));
+               return ((PushButton)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["WindowHelp"]));
             }
          }
          
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return ((PushButton)(this.root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Edit Symbol Button"]));
+               return ((PushButton)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add Built-in GoTo"].Fields["Edit Symbol Button"]));
             }
          }
       }
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                // Form and procedure are looked up by name on every access; a missing name fails
                // here at call time, not at load.
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["Change_Form_View"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["Change_Form_View"];
             }
          }
          
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             // The wrapped script takes no parameters, so an empty array is passed rather than
             // null.
             Argument[] parameters = new Argument[0];
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["Change_Table_View"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["Change_Table_View"];
             }
          }
          
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          public void Invoke()
          {
             Argument[] parameters = new Argument[0];
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters"];
             }
          }
          
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             parameters[1] = this.PrimitiveToArgument(IiProductId);
             parameters[2] = this.PrimitiveToArgument(IiSmartlistNumber);
             parameters[3] = this.PrimitiveToArgument(IiGotoNumber);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_DynamicsGP"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_DynamicsGP"];
             }
          }
          
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             parameters[0] = this.PrimitiveToArgument(IiSmartlistNumber);
             parameters[1] = this.PrimitiveToArgument(IsSmartlistId);
             parameters[2] = this.PrimitiveToArgument(IiGotoNumber);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_FieldService"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_FieldService"];
             }
          }
          
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             parameters[0] = this.PrimitiveToArgument(IiSmartlistNumber);
             parameters[1] = this.PrimitiveToArgument(IsSmartlistId);
             parameters[2] = this.PrimitiveToArgument(IiGotoNumber);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_Project"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["DefaultBuiltInGoToParameters_Project"];
             }
          }
          
@@ -884,7 +884,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             parameters[0] = this.PrimitiveToArgument(IiSmartlistNumber);
             parameters[1] = this.PrimitiveToArgument(IsSmartlistId);
             parameters[2] = this.PrimitiveToArgument(IiGotoNumber);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
          }
          
          public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          {
             get
             {
-               return this.root.Dictionary.Forms["SLB_GoTos"].Procedures["Default_SmartList_GoTo_Columns"];
+               return root.Dictionary.Forms["SLB_GoTos"].Procedures["Default_SmartList_GoTo_Columns"];
             }
          }
          

@@ -53,12 +53,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// the dictionary or the form are not seen by an existing instance.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables[@"SLB_GoTos"];
+						this.wrappedTable = root.Dictionary.Tables[@"SLB_GoTos"];
 					}
 					else {
 						// The form is looked up by name at first access, so it must exist in the
 						// dictionary by then.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"SLB_GoTos"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SLB_GoTos"];
 					}
 				}
 				return this.wrappedTable;

@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// form to exist by the time a field is first read.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables[@"SLB_Goto_Tasks"];
+						this.wrappedTable = root.Dictionary.Tables[@"SLB_Goto_Tasks"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"SLB_Goto_Tasks"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SLB_Goto_Tasks"];
 					}
 				}
 				return this.wrappedTable;

@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// existing at first field access.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables[@"SLB_Key_Values_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables[@"SLB_Key_Values_TEMP"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"SLB_Key_Values_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SLB_Key_Values_TEMP"];
 					}
 				}
 				return this.wrappedTable;

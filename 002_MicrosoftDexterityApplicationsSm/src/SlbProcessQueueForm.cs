@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             if (this.Disposed_ == false) {
                 // Dispose of managed resources.
                 Microsoft.Dexterity.Bridge.DictionaryForm removeForm =
-                    Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"];
+                    root.Dictionary.Forms["SLB_Process_Queue"];
                 
                 // Remove the form attachments
                 //
-                Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms.Remove(removeForm);
+                root.Dictionary.Forms.Remove(removeForm);
                 // The flag and the static reset are set only after Remove returns. If Remove
                 // throws, the wrapper stays registered and Dispose can be tried again.
                 this.Disposed_ = true;
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         /// Constructs a strongly-typed wrapper of the form instance.
         /// </summary>
         protected SlbProcessQueueForm() : 
-                base(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"]) {
+                base(root.Dictionary.Forms["SLB_Process_Queue"]) {
         }
         
         private ProcessQueueWindow ProcessQueue_;
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// Constructs a strongly-typed wrapper of the form's window instance.
             /// </summary>
             protected internal ProcessQueueWindow() : 
-                    base(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"]) {
+                    base(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"]) {
             }
             
             /// <summary>
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Each field getter looks the field up by its dictionary name on every access,
                 // with nothing cached. If the name is absent, the lookup fails at access time. If
                 // the field's kind differs, the cast throws InvalidCastException.
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Add Symbol Button"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Add Symbol Button"])); }
             }
             
             /// <summary>
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Subtract Symbol Button")]
             public Microsoft.Dexterity.Bridge.PushButton SubtractSymbolButton {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Subtract Symbol Button"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Subtract Symbol Button"])); }
             }
             
             /// <summary>
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["OK Button"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["OK Button"])); }
             }
             
             /// <summary>
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Note Absent Button - Toolbar"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Note Absent Button - Toolbar"])); }
             }
             
             /// <summary>
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Note Present Button - Toolbar"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Note Present Button - Toolbar"])); }
             }
             
             /// <summary>
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyNoteShowHide {
                 // The value is exposed as a short even though the field is a check box. Callers
                 // should compare it with numbers, not treat it as a bool.
-                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Dummy Note Show Hide"])); }
+                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["Dummy Note Show Hide"])); }
             }
             
             /// <summary>
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["WindowHelp"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Process Queue"].Fields["WindowHelp"])); }
             }
          }
         
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// Constructs a strongly-typed wrapper of the form's window instance.
             /// </summary>
             protected internal AddProcessWindow() : 
-                    base(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"]) {
+                    base(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"]) {
             }
             
             /// <summary>
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalSmartListType {
                 // The value is a short holding the selected item's position in the popup list, not
                 // its text.
-                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) SmartList Type"])); }
+                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) SmartList Type"])); }
             }
             
             /// <summary>
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SmartList ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> SmartListId {
-                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList ID"])); }
+                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList ID"])); }
             }
             
             /// <summary>
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Existing SmartList")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalExistingSmartList {
-                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) Existing SmartList"])); }
+                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) Existing SmartList"])); }
             }
             
             /// <summary>
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SmartList Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> SmartListName {
-                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList Name"])); }
+                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList Name"])); }
             }
             
             /// <summary>
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SmartList Change Type")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SmartListChangeType {
-                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList Change Type"])); }
+                get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["SmartList Change Type"])); }
             }
             
             /// <summary>
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton SaveButton {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Save Button"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Save Button"])); }
             }
             
             /// <summary>
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Cancel Button"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Cancel Button"])); }
             }
             
             /// <summary>
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButtons1 {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Lookup Buttons[1]"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["Lookup Buttons[1]"])); }
             }
             
             /// <summary>
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
-                get { return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["WindowHelp"])); }
+                get { return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["WindowHelp"])); }
             }
             
             /// <summary>
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Init Window")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalInitWindow {
                 // This field is typed bool, unlike DummyNoteShowHide, which is exposed as a short.
-                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) Init Window"])); }
+                get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["SLB_Process_Queue"].Windows["Add Process"].Fields["(L) Init Window"])); }
             }
         }
         
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The script is resolved by name on every access, so no stale Script reference
                     // is held across sessions.
-                    return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Procedures["Display_Processes"];
+                    return root.Dictionary.Forms["SLB_Process_Queue"].Procedures["Display_Processes"];
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Display_Processes takes no parameters, so an empty argument array is passed.
                 // Passing arguments here would not match the script's signature.
                 Microsoft.Dexterity.Bridge.Argument[] Arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(Arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["SLB_Process_Queue"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Arguments[2] = this.PrimitiveToArgument(WindowId);
                 Arguments[3] = this.PrimitiveToArgument(WindowType);
                 Arguments[4] = this.PrimitiveToArgument(RibbonTag);
-                this.WrappedScript.Invoke(Arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                this.WrappedScript.Invoke(Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound directly to a dictionary field, which the script has
                 // already updated. Copying back is needed only for a detached value. For example,
                 // RibbonTag 0 passed in and 3 set by the script leaves RibbonTag.Value at 3.
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public Microsoft.Dexterity.Bridge.Command CmdAdd {
                 // Commands are resolved by name on each access rather than cached. A missing
                 // command name fails when the property is read.
-                get { return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Commands["cmdAdd"]; }
+                get { return root.Dictionary.Forms["SLB_Process_Queue"].Commands["cmdAdd"]; }
             }
             
             /// <summary>
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("cmdRemove")]
             public Microsoft.Dexterity.Bridge.Command CmdRemove {
-                get { return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.root.Dictionary.Forms["SLB_Process_Queue"].Commands["cmdRemove"]; }
+                get { return root.Dictionary.Forms["SLB_Process_Queue"].Commands["cmdRemove"]; }
             }
 
         }

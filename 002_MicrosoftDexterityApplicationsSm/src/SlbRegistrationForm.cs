@@ -263,13 +263,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             private static InitializeWindowRibbonProcedure instance;
     
             /// <summary>
-            /// Handlers attached here run before the script body (AttachType.pre); removal does not
+            /// Handlers attached here run before the script body (AttachType.Before); removal does not
             /// name the attach type, so the same delegate is removed whichever event it was added
             /// through.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -277,11 +277,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             /// <summary>
-            /// Handlers attached here run after the script body (AttachType.post).
+            /// Handlers attached here run after the script body (AttachType.After).
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
     
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

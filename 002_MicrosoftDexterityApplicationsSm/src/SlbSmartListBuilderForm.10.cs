@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Add_Restriction_To_List"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Add_Restriction_To_List"];
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Add_Restriction_User"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Add_Restriction_User"];
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["ChangeColumnOrder"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["ChangeColumnOrder"];
                 }
             }
             
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_Form_View"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_Form_View"];
                 }
             }
             
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_Table_View"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_Table_View"];
                 }
             }
             
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_User_Restriction_Apply_Method"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["Change_User_Restriction_Apply_Method"];
                 }
             }
             
@@ -783,7 +783,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["CloseOpenTabs"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["CloseOpenTabs"];
                 }
             }
             
@@ -872,7 +872,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The name is looked up exactly as "CreateSmartList". The same per-access
                     // lookup applies here as for the other wrappers.
-                    return SlbSmartListBuilderForm.root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["CreateSmartList"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Procedures["CreateSmartList"];
                 }
             }
             

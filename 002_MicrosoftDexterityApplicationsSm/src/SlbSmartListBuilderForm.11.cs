@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 					// The form and procedure are looked up by name on every access. The strings
 					// must match the dictionary spelling exactly, or the lookup fails when the
 					// script is first used.
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Display_Restrictions"];
 				}
 			}
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Display_Summary_Fields"];
 				}
 			}
@@ -297,7 +297,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Fill_Used_Fields_Table"];
 				}
 			}
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Initialise_Fields"];
 				}
 			}
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["InitializeWindowRibbon"];
 				}
 			}
@@ -746,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Load_ListView_Columns"];
 				}
 			}
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Load_Summary_Fields_ListView"];
 				}
 			}
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			protected override Script WrappedScript
 			{
 				get {
-					return this.root.Dictionary.Forms["SLB_SmartList_Builder"].
+					return root.Dictionary.Forms["SLB_SmartList_Builder"].
 						    Procedures["Match_Additional_Fields"];
 				}
 			}

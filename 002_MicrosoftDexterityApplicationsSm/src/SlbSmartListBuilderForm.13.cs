@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Application.Dynamics;
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
   public partial class SlbSmartListBuilderForm : FormProxy, IDisposable {
     public partial class RemoveNegativeValuesProcedure : ProcedureBase {

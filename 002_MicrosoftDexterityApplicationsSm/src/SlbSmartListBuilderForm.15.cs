@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				/// function names must match the dictionary exactly. A lookup that fails surfaces
 				/// here at call time, not when the singleton is built.
 				/// </summary>
-				protected override Script WrappedScript { get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Additional_Tables_Exist"]; } }
+				protected override Script WrappedScript { get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Additional_Tables_Exist"]; } }
 				[CLSCompliant(false)]
 				public static AdditionalTablesExistFunction _Instance {
 					get {
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					args[0] = PrimitiveToArgument(RbTablesExist);
 					args[1] = PrimitiveToArgument(IsSmartlistId);
 					args[2] = PrimitiveToArgument(IiTableNumber);
-					this.WrappedScript.Invoke(args, default(InvokeOptions));
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// An anchored field is bound to its source and already holds the script's
 					// result. Only an unanchored local needs the value copied back out of slot 0.
 					// The cast unboxes, so anything but a boxed bool in slot 0 throws.
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					remove { this.RemoveEventHandler(value); }
 				}
 
-				protected override Script WrappedScript { get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Calculated_Fields_Exist"]; } }
+				protected override Script WrappedScript { get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Calculated_Fields_Exist"]; } }
 				[CLSCompliant(false)]
 				public static CalculatedFieldsExistFunction _Instance {
 					get {
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					Field<System.Boolean> RbFieldsExist = false;
 					args[0] = PrimitiveToArgument(RbFieldsExist);
 					args[1] = PrimitiveToArgument(IsSmartlistId);
-					this.WrappedScript.Invoke(args, default(InvokeOptions));
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// Same copy-back rule as the other Invoke methods: an anchored field already
 					// carries the script's value.
 					if (!RbFieldsExist.IsAnchored) {
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					remove { this.RemoveEventHandler(value); }
 				}
 
-				protected override Script WrappedScript { get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Child_Tables_Exist"]; } }
+				protected override Script WrappedScript { get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Child_Tables_Exist"]; } }
 				[CLSCompliant(false)]
 				public static ChildTablesExistFunction _Instance {
 					get {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					args[0] = PrimitiveToArgument(RbTablesExist);
 					args[1] = PrimitiveToArgument(IsSmartlistId);
 					args[2] = PrimitiveToArgument(IiTableNumber);
-					this.WrappedScript.Invoke(args, default(InvokeOptions));
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// An unanchored result is read back from slot 0 after the script returns.
 					if (!RbTablesExist.IsAnchored) {
 						RbTablesExist.Value = (bool)args[0].Value;
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					remove { this.RemoveEventHandler(value); }
 				}
 
-				protected override Script WrappedScript { get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Default_Fields_Exist"]; } }
+				protected override Script WrappedScript { get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Default_Fields_Exist"]; } }
 				[CLSCompliant(false)]
 				public static DefaultFieldsExistFunction _Instance {
 					get {
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					Field<System.Boolean> RbFieldsExist = false;
 					args[0] = PrimitiveToArgument(RbFieldsExist);
 					args[1] = PrimitiveToArgument(IsSmartlistId);
-					this.WrappedScript.Invoke(args, default(InvokeOptions));
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// Only an unanchored local needs the value copied back.
 					if (!RbFieldsExist.IsAnchored) {
 						RbFieldsExist.Value = (bool)args[0].Value;
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				/// The name must match the function on the SLB_SmartList_Builder form in the
 				/// dictionary.
 				/// </summary>
-				protected override Script WrappedScript { get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Field_Exists"]; } }
+				protected override Script WrappedScript { get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Field_Exists"]; } }
 				[CLSCompliant(false)]
 				public static FieldExistsFunction _Instance {
 					get {

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				args[3] = PrimitiveToArgument(IsFieldName);
 				// Slot 0 of args holds the return value and the caller's inputs start at slot 1,
 				// so the argument order here must match the script's parameter order exactly.
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is tied to a live dictionary field that the script already
 				// wrote. Only an unanchored local needs the result copied back from slot 0.
 				if (!RbFieldExists.IsAnchored)
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Field<short> RiDefaultFields = 0;
 				args[0] = PrimitiveToArgument(RiDefaultFields);
 				args[1] = PrimitiveToArgument(IsSmartlistId);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// A local Field is never anchored, so in practice the count is copied back from
 				// args[0] here.
 				if (!RiDefaultFields.IsAnchored)
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Field<string> RsDescription = (string)null;
 				args[0] = PrimitiveToArgument(RsDescription);
 				args[1] = PrimitiveToArgument(IiViewNumber);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsDescription.IsAnchored)
 				{
 					RsDescription.Value = (string)args[0].Value;
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// Tables go through Table.ToArgument instead of PrimitiveToArgument so that the
 				// script gets the caller's table reference.
 				args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(LbCalculatedAliasFieldsTemp);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RtCalculatedField.IsAnchored)
 				{
 					RtCalculatedField.Value = (string)args[0].Value;
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				Field<string> RsDateOption = (string)null;
 				args[0] = PrimitiveToArgument(RsDateOption);
 				args[1] = PrimitiveToArgument(IiDateOption);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsDateOption.IsAnchored)
 				{
 					RsDateOption.Value = (string)args[0].Value;
@@ -746,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// The order of fields then tables must match the script's parameter order.
 				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(SlbFields);
 				args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(SlbTables);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!RsDisplayName.IsAnchored)
 				{
 					RsDisplayName.Value = (string)args[0].Value;

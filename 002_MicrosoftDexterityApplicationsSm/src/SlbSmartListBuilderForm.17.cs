@@ -149,7 +149,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The form and function are looked up by name on every access. Both names must
                 // match the dictionary exactly, or the lookup fails when the script is needed.
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Function_Text"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Function_Text"];}
             }
             
             /// <summary>
@@ -336,7 +336,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // Looked up by name on each access; the name must match the dictionary entry.
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Matched_Field_Usage_Warning"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Matched_Field_Usage_Warning"];}
             }
             
             /// <summary>
@@ -504,7 +504,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The function name must match the dictionary entry, or the lookup fails on use.
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Additional_Table_Number"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Additional_Table_Number"];}
             }
             
             /// <summary>
@@ -666,7 +666,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The function name must match the dictionary entry.
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Field_Number"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Field_Number"];}
             }
             
             /// <summary>
@@ -828,7 +828,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The function name must match the dictionary entry.
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Link_Number"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Link_Number"];}
             }
             
             /// <summary>
@@ -993,7 +993,7 @@ public partial class SlbSmartListBuilderForm : Microsoft.Dexterity.Bridge.FormPr
             /// The function name must match the dictionary entry, or the lookup fails on use.
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Restriction_Number"];}
+                get { return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Next_Restriction_Number"];}
             }
             
             /// <summary>

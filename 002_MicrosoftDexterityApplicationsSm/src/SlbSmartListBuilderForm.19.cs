@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_String_Format_Description"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_String_Format_Description"];
                 }
             }
 
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[1] = PrimitiveToArgument(IiStringFormat);
                 // Handlers attached as before or after run around this call, and an after-handler
                 // may have changed the value left in the return slot.
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is already bound to the value behind the argument, so copying
                 // would be redundant; only a loose field needs the result copied back from the
                 // return slot.
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Summary_Method_Description"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Summary_Method_Description"];
                 }
             }
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<string> _RsSummaryMethod = (string)null;
                 args[0] = PrimitiveToArgument(_RsSummaryMethod);
                 args[1] = PrimitiveToArgument(IiSummaryMethod);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only a field not bound to the argument needs the result copied back.
                 if (!_RsSummaryMethod.IsAnchored)
                 {
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Table_Icon"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Table_Icon"];
                 }
             }
 
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Table.ToArgument passes the table itself rather than a copy of a value, unlike
                 // the primitive parameters.
                 args[1] = Table.ToArgument(SlbTables);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_RiIconNumber.IsAnchored)
                 {
                     // The cast to short throws if the return slot holds a value of any other type.
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Table_Name"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Get_Table_Name"];
                 }
             }
 
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[0] = PrimitiveToArgument(_RsTableName);
                 args[1] = PrimitiveToArgument(IsSmartlistId);
                 args[2] = PrimitiveToArgument(IiTableNumber);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_RsTableName.IsAnchored)
                 {
                     _RsTableName.Value = (string)args[0].Value;
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["HasSQLScript"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["HasSQLScript"];
                 }
             }
 
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<bool> _RbHasSqlScript = false;
                 args[0] = PrimitiveToArgument(_RbHasSqlScript);
                 args[1] = PrimitiveToArgument(IsSmartlistId);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_RbHasSqlScript.IsAnchored)
                 {
                     // The bool cast throws if the return slot holds any other type.
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["HasSmartListTable"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["HasSmartListTable"];
                 }
             }
 
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<bool> _RbHasSmartlistTable = false;
                 args[0] = PrimitiveToArgument(_RbHasSmartlistTable);
                 args[1] = PrimitiveToArgument(IsSmartlistId);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_RbHasSmartlistTable.IsAnchored)
                 {
                     _RbHasSmartlistTable.Value = (bool)args[0].Value;
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Has_Additional_Tables"];
+                    return root.Dictionary.Forms["SLB_SmartList_Builder"].Functions["Has_Additional_Tables"];
                 }
             }
 
@@ -959,7 +959,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Field<bool> _RbHasAdditionalTables = false;
                 args[0] = PrimitiveToArgument(_RbHasAdditionalTables);
                 args[1] = PrimitiveToArgument(IsSmartlistId);
-                this.WrappedScript.Invoke(args, default(InvokeOptions));
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!_RbHasAdditionalTables.IsAnchored)
                 {
                     // Only needed when the field is not already bound to the argument.

@@ -16,14 +16,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // The cast assumes the dictionary field is a push button; a field of another
                     // kind fails here with an invalid cast when the property is read.
-                    return ((PushButton)(this.root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Save Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Save Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Cancel Button"]));
                 }
             }
             
@@ -36,14 +36,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Each read resolves the field anew through the dictionary, so holding the
                     // returned object is no cheaper than reading the property again.
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["(L) Table Descriptions"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["(L) Table Descriptions"]));
                 }
             }
             
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["SLB_SmartList_Builder"].Windows["Additional Tables"].Fields["Save Record"]));
                 }
             }
         }

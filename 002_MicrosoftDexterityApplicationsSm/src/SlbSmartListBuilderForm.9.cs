@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       {
           add
           {
-              AddEventHandler(value, AttachType.Prefix);
+              AddEventHandler(value, AttachType.Before);
           }
           // Removal passes no attach type. The same call undoes a handler whether it was added
           // through the before event or the after event.
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       {
           add
           {
-              AddEventHandler(value, AttachType.Postfix);
+              AddEventHandler(value, AttachType.After);
           }
           remove
           {
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
           args[0] = PrimitiveToArgument(IiDateOption);
           // NoOptions runs the script with default invocation behavior. Any prefix and postfix
           // handlers attached above fire around this call.
-          WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+          WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       }
       public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
           private System.Int16 _IiDateOption;
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       {
           add
           {
-              AddEventHandler(value, AttachType.Prefix);
+              AddEventHandler(value, AttachType.Before);
           }
           remove
           {
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       {
           add
           {
-              AddEventHandler(value, AttachType.Postfix);
+              AddEventHandler(value, AttachType.After);
           }
           remove
           {
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
           args[4] = PrimitiveToArgument(IbExternalTable);
           // This runs the script with default options. Attached before and after handlers fire
           // around it.
-          WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+          WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       }
     }
     #endregion

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             
             if (!this.Disposed_)
             {
-                Dex.Dictionary.Forms.Remove(Dex.Dictionary.Forms["SLB_SmartList_Summary"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["SLB_SmartList_Summary"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         private FormCommands commands = new FormCommands();
 
         protected SlbSmartListSummaryForm() : 
-                base(Dex.Dictionary.Forms["SLB_SmartList_Summary"])
+                base(root.Dictionary.Forms["SLB_SmartList_Summary"])
         {
         }
 
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         public class SlbSmartListSummaryWindow : WindowProxy
         {
             protected internal SlbSmartListSummaryWindow() : 
-                    base(Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"])
+                    base(root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"])
             {
             }
             private LineScrollScrollingWindow _LineScroll;
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["OK Button"]));
                 }
             }
 
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<String>)(Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["(L) String1"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["(L) String1"]));
                 }
             }
 
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Int16>)(Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["(L) ProgressIndicator1"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["(L) ProgressIndicator1"]));
                 }
             }
 
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Boolean>)(Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].Fields["Display Existing Record"]));
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    return Dex.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].ScrollingWindows["Line_Scroll"];
+                    return root.Dictionary.Forms["SLB_SmartList_Summary"].Windows["SLB_SmartList_Summary"].ScrollingWindows["Line_Scroll"];
                 }
             }
 

@@ -57,10 +57,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_SmartLists"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_SmartLists"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_SmartLists"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_SmartLists"];
                     }
                 }
                 return this.wrappedTable;

@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_Sort_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_Sort_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_Sort_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_Sort_TEMP"];
                     }
                 }
                 return this.wrappedTable;

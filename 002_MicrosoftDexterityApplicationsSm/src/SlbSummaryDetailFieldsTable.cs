@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_Summary_Detail_Fields"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_Summary_Detail_Fields"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_Summary_Detail_Fields"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_Summary_Detail_Fields"];
                     }
                 }
                 return this.wrappedTable;

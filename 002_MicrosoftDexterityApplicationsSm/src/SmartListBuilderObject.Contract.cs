@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Microsoft.Dexterity.Bridge.Field<string> RsErrorMessage = default(string);
                 funcCallArguments[0] = base.PrimitiveToArgument(RsErrorMessage);
                 funcCallArguments[1] = base.PrimitiveToArgument(IiErrorNumber);
-                WrappedScript.Invoke(funcCallArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(funcCallArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The message is copied from slot 0 only if the local field is not anchored;
                 // otherwise the field keeps its value.
                 if ((RsErrorMessage.IsAnchored != true))
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 funcCallArguments[15] = base.PrimitiveToArgument(ObHasRestriction);
                 // The script runs only after every argument slot from 0 to 15 has been filled; an
                 // unset slot would reach the dictionary function as null.
-                WrappedScript.Invoke(funcCallArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(funcCallArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The restriction flag is read back from slot 15 only when the caller's field is
                 // not anchored; an anchored field is left as it is and is not overwritten with the
                 // returned slot value.

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 argArray[2] = this.PrimitiveToArgument(IsSmartlistId);
                 argArray[3] = this.PrimitiveToArgument(IiTableNumber);
                 argArray[4] = this.PrimitiveToArgument(IiFieldNumber);
-                this.WrappedScript.Invoke(argArray, InvokeOptions.DoNotNotify);
+                this.WrappedScript.Invoke(argArray, InvokeOptions.None);
                 // When the result field is anchored to a live dictionary field, the script has
                 // already written into it. Only a free-standing field needs the value copied back
                 // from slot 0.
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The table goes in through Table.ToArgument, not PrimitiveToArgument, so the
                 // script works on that table buffer and can fill it with the list's values.
                 argArray[6] = Table.ToArgument(SlbListItemsTemp);
-                this.WrappedScript.Invoke(argArray, InvokeOptions.DoNotNotify);
+                this.WrappedScript.Invoke(argArray, InvokeOptions.None);
                 // Only a field not anchored to a dictionary field needs the script's result copied
                 // back from slot 0.
                 if ((((FieldReadOnly<string>)(field)).IsAnchored == false)) {
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 argArray[2] = this.PrimitiveToArgument(IiTableNumber);
                 argArray[3] = this.PrimitiveToArgument(IiFieldNumber);
                 argArray[4] = this.PrimitiveToArgument(IsListItem);
-                this.WrappedScript.Invoke(argArray, InvokeOptions.DoNotNotify);
+                this.WrappedScript.Invoke(argArray, InvokeOptions.None);
                 // Only a field not anchored to a dictionary field needs the number copied back
                 // from slot 0.
                 if ((((FieldReadOnly<int>)(field)).IsAnchored == false)) {
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 argArray[1] = this.PrimitiveToArgument(IsWindowId);
                 argArray[2] = this.PrimitiveToArgument(IiFieldNumber);
                 argArray[3] = this.PrimitiveToArgument(IsListItem);
-                this.WrappedScript.Invoke(argArray, InvokeOptions.DoNotNotify);
+                this.WrappedScript.Invoke(argArray, InvokeOptions.None);
                 // Only a field not anchored to a dictionary field needs the number copied back
                 // from slot 0.
                 if ((((FieldReadOnly<int>)(field)).IsAnchored == false)) {
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 argArray[6] = this.PrimitiveToArgument(IsSearchTo);
                 argArray[7] = this.PrimitiveToArgument(IsFieldName);
                 argArray[8] = this.PrimitiveToArgument(IbExtenderField);
-                this.WrappedScript.Invoke(argArray, InvokeOptions.DoNotNotify);
+                this.WrappedScript.Invoke(argArray, InvokeOptions.None);
                 // Only a field not anchored to a dictionary field needs the string copied back
                 // from slot 0.
                 if ((((FieldReadOnly<string>)(field)).IsAnchored == false)) {

@@ -10,7 +10,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
         public partial class GetSmartListRestrictionSqlFunction : FunctionBase {
 
+#if DUPLICATE_COPY // built copy: Microsoft/Dexterity/Applications/SmartListBuilderObjectForm.cs
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+#endif
 
             [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
             public string Invoke(

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -823,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -983,7 +983,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -995,7 +995,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1142,7 +1142,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1154,7 +1154,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 add
                 {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {

@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] _arguments = new Argument[2];
                 // A fresh composite is created on each call, so callers never share one result
                 // object.
-                AccountNumberComposite _LAccountNumber = new AccountNumberCompositeData();
+                AccountNumberComposite _LAccountNumber = (AccountNumberComposite)new AccountNumberCompositeData();
                 _arguments[0] = _LAccountNumber.ToArgument();
                 _arguments[1] = PrimitiveToArgument(IlAccountIndex);
                 WrappedScript.Invoke(_arguments, InvokeOptions.None);

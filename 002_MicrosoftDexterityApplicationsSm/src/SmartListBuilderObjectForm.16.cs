@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The form and function are looked up by name on every read, so these names
                     // must match the entries in the dictionary.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDateOptionValue"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDateOptionValue"];
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The name matches the dictionary entry "GetDefaultFieldsSQL" exactly,
                     // including its capitalization, which differs from this class name.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDefaultFieldsSQL"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDefaultFieldsSQL"];
                 }
             }
 
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // This looks up the dictionary function "GetDexFieldType" by name each time
                     // the property is read.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDexFieldType"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDexFieldType"];
                 }
             }
 
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // The dictionary name "GetDisplayFieldsSQL" must match exactly, because it is
                     // looked up by string.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplayFieldsSQL"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplayFieldsSQL"];
                 }
             }
 
@@ -958,7 +958,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // This looks up the dictionary function "GetDisplayRestrictionSQL" by name.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplayRestrictionSQL"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplayRestrictionSQL"];
                 }
             }
 
@@ -1175,15 +1175,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             private static GetDisplaySqlFunction instance;
+#if DUPLICATE_COPY // built copy: GetDisplaySqlFunction.cs
             protected override Script WrappedScript
             {
                 get
                 {
                     // This looks up the dictionary function "GetDisplaySQL" by name, and the
                     // shared hooks below all attach to that function.
-                    return base.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplaySQL"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetDisplaySQL"];
                 }
             }
+#endif
 
             private GetDisplaySqlFunction() { }
             [CLSCompliant(false)]

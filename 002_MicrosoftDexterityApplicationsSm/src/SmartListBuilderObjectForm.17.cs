@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				// Handlers added here run before the original script and can change inputs or
 				// results first.
-				add { base.AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.Before); }
 				// Removal takes no attach type, so it detaches the delegate whether it was added
 				// as a before or after handler.
 				remove { base.RemoveEventHandler((Delegate)value); }
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			public event InvokeEventHandler InvokeAfterOriginal {
 				// Handlers added here run after the original script and see the values it
 				// produced.
-				add { base.AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.After); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs before the original function is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.Before); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs after the original procedure is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.After); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs before the original function is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.Before); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs after the original procedure is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.After); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -655,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs before the original function is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.Before); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs after the original procedure is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.After); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -796,7 +796,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs before the original function is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.Before); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			/// Occurs after the original procedure is invoked.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler((Delegate)value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler((Delegate)value, AttachType.After); }
 				remove { base.RemoveEventHandler((Delegate)value); }
 			}
 

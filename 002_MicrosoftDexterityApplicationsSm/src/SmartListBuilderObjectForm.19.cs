@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     		{
     			// The script is looked up by name on every access. If the form or function name
     			// does not match the dictionary, the call fails here rather than at construction.
-    			return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetIntercompanyAccountAsString"];
+    			return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetIntercompanyAccountAsString"];
     		}
     	}
 
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	{
     		get
     		{
-    			return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetKeyFieldTypes"];
+    			return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetKeyFieldTypes"];
     		}
     	}
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	{
     		get
     		{
-    			return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetKeySQL"];
+    			return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetKeySQL"];
     		}
     	}
 
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	{
     		get
     		{
-    			return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetLinkTable"];
+    			return root.Dictionary.Forms["SmartListBuilderObject"].Functions["GetLinkTable"];
     		}
     	}
 

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     // Pre handlers run before the procedure's own code, so they see the argument
                     // as the caller passed it.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Post handlers run after the procedure's own code.
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

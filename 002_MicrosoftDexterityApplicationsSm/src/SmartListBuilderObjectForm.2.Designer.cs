@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             public event SmartListBuilderObjectForm.GetCompanyRecordsExtenderProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 
             public event SmartListBuilderObjectForm.GetCompanyRecordsExtenderProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

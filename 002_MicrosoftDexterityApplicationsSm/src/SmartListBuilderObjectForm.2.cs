@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 					// through the singleton's Clone, so handlers see a table object built around
 					// the value the script passed. The value is indexed by position, so it must
 					// stay the last slot of the array that Invoke builds.
-					_LbFieldsTemp = (LbFieldsTempTable._Instance.Clone(args[2].Value));
+					_LbFieldsTemp = (LbFieldsTempTable._Instance.Clone((TableReferenceValue)args[2].Value));
 				}
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					_IiFieldNumber = (short)System.Convert.ChangeType(args[0].Value, typeof(short));
 					_IiSmartlistField = (short)System.Convert.ChangeType(args[1].Value, typeof(short));
-					_SlbListItemsTemp = (SlbListItemsTempTable._Instance.Clone(args[2].Value));
+					_SlbListItemsTemp = (SlbListItemsTempTable._Instance.Clone((TableReferenceValue)args[2].Value));
 				}
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 					_IsSmartlistId = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
 					_IiTableNumber = (short)System.Convert.ChangeType(args[1].Value, typeof(short));
 					_IiFieldNumber = (short)System.Convert.ChangeType(args[2].Value, typeof(short));
-					_SlbListItemsTemp = (SlbListItemsTempTable._Instance.Clone(args[3].Value));
+					_SlbListItemsTemp = (SlbListItemsTempTable._Instance.Clone((TableReferenceValue)args[3].Value));
 				}
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

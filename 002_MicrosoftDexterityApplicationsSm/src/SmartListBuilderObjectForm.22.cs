@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 				// The second argument of 0 is passed straight to the bridge; handlers attached
 				// through InvokeBeforeOriginal and InvokeAfterOriginal run around this call.
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				// The script writes its result into slot 0; copy it back only when the field is
 				// not anchored, since an anchored field already reflects the script's write.
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				_args[7] = PrimitiveToArgument(IsField3);
 				_args[8] = PrimitiveToArgument(IsValue3);
 
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				if(!_RtScript.IsAnchored)
 				{
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				_args[3] = PrimitiveToArgument(IbAssignValues);
 				_args[4] = PrimitiveToArgument(IsKey);
 
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				if(!_RtParameters.IsAnchored)
 				{
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				_args[0] = PrimitiveToArgument(_RlParentNode);
 				_args[1] = PrimitiveToArgument(IlNode);
 
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				if(!_RlParentNode.IsAnchored)
 				{
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// cross as table references.
 				_args[4] = Table.ToArgument(SlbRestrictionValues);
 
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				if(!_RtSql.IsAnchored)
 				{
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				_args[2] = Table.ToArgument(SlbTableTypesTemp);
 				_args[3] = PrimitiveToArgument(IbIgnoreIsnull);
 
-				WrappedScript.Invoke(_args, 0);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 
 				if(!_RsFullyQualifiedFieldName.IsAnchored)
 				{

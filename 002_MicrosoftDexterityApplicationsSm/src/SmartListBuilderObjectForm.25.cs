@@ -1,9 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {

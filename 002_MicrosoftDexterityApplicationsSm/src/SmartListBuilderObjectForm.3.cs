@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] procedureArgs = new global::Microsoft.Dexterity.Bridge.Argument[3];
                 // The table goes through ToArgument rather than PrimitiveToArgument because it is
                 // passed as a table reference, not as a field value.
-                procedureArgs[0] = ToArgument(SyCustomRemindersSetup);
+                procedureArgs[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyCustomRemindersSetup);
                 procedureArgs[1] = PrimitiveToArgument<short>(IiNewSmartlistNumber);
                 procedureArgs[2] = PrimitiveToArgument<string>(IsSmartlistId);
                 this.WrappedScript.Invoke(procedureArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);

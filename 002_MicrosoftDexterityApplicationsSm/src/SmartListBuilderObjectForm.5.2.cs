@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Pre handlers run before the procedure's own code.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Post handlers run after the procedure's own code.
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

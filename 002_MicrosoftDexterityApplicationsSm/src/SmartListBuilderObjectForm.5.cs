@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Shell;
 	
 	
 	public partial class SmartListBuilderObjectForm : FormProxy, IDisposable {

@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get {
                     // The script is looked up by form and procedure name on every access, so these
                     // names must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["SmartListBuilderObject"].Procedures["GetSearchFields"];
+                    return root.Dictionary.Forms["SmartListBuilderObject"].Procedures["GetSearchFields"];
                 }
             }
 

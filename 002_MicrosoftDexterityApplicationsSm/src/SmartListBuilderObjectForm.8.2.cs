@@ -7,6 +7,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         public partial class SplitKeyValuesProcedure : ProcedureBase
         {
             private static SplitKeyValuesProcedure instance;
+#if DUPLICATE_COPY // built copy: InvokeEventArgs and InvokeEventHandler in Application.Forms.SmartListBuilder.cs
             /// <summary>
             /// This procedure has no parameters, so handlers get no typed values beyond the base
             /// arguments.
@@ -20,6 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+#endif
 
             /// <summary>
             /// Add an event handler that will be invoked before the original
@@ -30,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Pre handlers run before the procedure's own code.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -46,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 add
                 {
                     // Post handlers run after the procedure's own code.
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -112,8 +114,6 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
                 InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
-                // This class has no Invoke method; handlers only run when the procedure is called
-                // from elsewhere.
                 eventHandler(this, new InvokeEventArgs(args));
             }
         }

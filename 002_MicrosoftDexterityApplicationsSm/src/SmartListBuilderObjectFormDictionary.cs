@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				argumentArray[3] = base.PrimitiveToArgument<int>(IlParentNode);
 				// The script writes its return value into slot 0 and the parameters occupy slots 1
 				// to 3, so this order must match the Dexterity function signature.
-				this.WrappedScript.Invoke(argumentArray, 0);
+				this.WrappedScript.Invoke(argumentArray, InvokeOptions.None);
 				// An anchored field is bound to live form data and already reflects what the
 				// script wrote, so copying back is only needed for the unanchored local created
 				// above.

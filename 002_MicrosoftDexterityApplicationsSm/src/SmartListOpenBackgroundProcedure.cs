@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is looked up by name each time. A mismatch with the stored procedure
                 // name breaks every call.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.SmartListOpenBackgroundProcedure.root.Dictionary.Procedures["SmartList_Open_Background"];
+                return root.Dictionary.Procedures["SmartList_Open_Background"];
             }
         }
 

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         {
             get
             {
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.SplitProductSmartListProcedure.root.Dictionary.Procedures["Split_Product_SmartList"];
+                return root.Dictionary.Procedures["Split_Product_SmartList"];
             }
         }
 

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is looked up by name each time. The key must match the stored
                 // procedure name.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.StartupProcedure.root.Dictionary.Procedures["Startup"];
+                return root.Dictionary.Procedures["Startup"];
             }
         }
 

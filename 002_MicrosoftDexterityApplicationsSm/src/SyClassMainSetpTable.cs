@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // A null formName selects the dictionary-level table; otherwise the table
                     // belongs to that named form, with its own buffer.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Tables["SY_Class_Main_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Class_Main_SETP"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Forms[this.formName].Tables["SY_Class_Main_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Class_Main_SETP"];
                     }
                 }
                 return this.wrappedTable;

@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // A null formName means the global table; a form name means that form's own
                     // copy of the table, with its own row buffer.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Tables["syListViewCmdBar"];
+                        this.wrappedTable = root.Dictionary.Tables["syListViewCmdBar"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Forms[this.formName].Tables["syListViewCmdBar"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syListViewCmdBar"];
                     }
                 }
                 return this.wrappedTable;

@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // With no formName this binds to the table at dictionary level; with one, to
                     // the table owned by that form, whose buffer is separate.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Tables["syListViewColumns"];
+                        this.wrappedTable = root.Dictionary.Tables["syListViewColumns"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Forms[this.formName].Tables["syListViewColumns"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syListViewColumns"];
                     }
                 }
                 return this.wrappedTable;

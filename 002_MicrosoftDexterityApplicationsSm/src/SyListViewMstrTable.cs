@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Null formName chooses the global table; otherwise the named form's table and
                     // its separate buffer are used.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Tables["syListViewMstr"];
+                        this.wrappedTable = root.Dictionary.Tables["syListViewMstr"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dex.Instance.Dictionary.Forms[this.formName].Tables["syListViewMstr"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syListViewMstr"];
                     }
                 }
                 return this.wrappedTable;

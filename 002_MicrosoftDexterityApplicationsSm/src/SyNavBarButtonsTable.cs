@@ -41,10 +41,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // the table is used, and an unknown form name fails here rather than in the
                     // constructor.
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["syNavBarButtons"];
+                        this.wrappedTable = root.Dictionary.Tables["syNavBarButtons"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["syNavBarButtons"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["syNavBarButtons"];
                     }
                 }
                 return this.wrappedTable;

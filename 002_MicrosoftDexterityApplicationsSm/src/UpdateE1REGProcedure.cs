@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using ModifierInfo = Microsoft.Dexterity.Bridge.ModifierInfo;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The script is looked up by name each time. The key must match the stored name
                 // exactly, including case.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.UpdateErB10100Procedure.root.Dictionary.Procedures["UpdateERB10100"];
+                return root.Dictionary.Procedures["UpdateERB10100"];
             }
         }
 

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             get
             {
                 // The script is resolved by name on every access. The name must match exactly.
-                return Microsoft.Dexterity.Applications.SmartListBuilderDictionary.UsPayrollTransactionsGoToButtonProcedure.root.Dictionary.Procedures["US_Payroll_Transactions_GoTo_Button"];
+                return root.Dictionary.Procedures["US_Payroll_Transactions_GoTo_Button"];
             }
         }
 

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {
@@ -40,10 +38,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     		}
     
     		// This guard makes a second Dispose a no-op, so the form entry is removed from
-    		// Dictionary.Forms only once.
+    		// root.Dictionary.Forms only once.
     		if (!this.Disposed_)
     		{
-    			Dictionary.Forms.Remove(Dictionary.Forms["XMLImportExportObject"]);
+    			root.Dictionary.Forms.Remove(root.Dictionary.Forms["XMLImportExportObject"]);
     			
     			this.Disposed_ = true;
     			// Clearing the static field is what lets Instance build a new wrapper after
@@ -80,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	/// <summary>
     	/// Dummy Constructor
     	/// </summary>
-    	protected XmlImportExportObjectForm() : base(Dictionary.Forms["XMLImportExportObject"])
+    	protected XmlImportExportObjectForm() : base(root.Dictionary.Forms["XMLImportExportObject"])
     	{
     
     	}
@@ -90,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     		get
     		{
     			// Lazy creation with no locking; the first reader builds the wrapper against
-    			// Dictionary.Forms["XMLImportExportObject"].
+    			// root.Dictionary.Forms["XMLImportExportObject"].
     			if (instance == null)
     			{
     				instance = new XmlImportExportObjectForm();
@@ -131,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     	public class DummyWindow : WindowProxy
     	{
     
-    		protected internal DummyWindow() : base(Dictionary.Forms["XMLImportExportObject"].Windows["dummy"])
+    		protected internal DummyWindow() : base(root.Dictionary.Forms["XMLImportExportObject"].Windows["dummy"])
     		{
     		}
     

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(NColumnNumber);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((string)(parameters[0].Value));
 				}
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Microsoft.Dexterity.Bridge.Field<int> returnValue = 0;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbSharedStringsTemp);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((int)(parameters[0].Value));
 				}
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> returnValue = ((short)(0));
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbColumnsTemp);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((short)(parameters[0].Value));
 				}
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(IiWorksheetNumber);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((string)(parameters[0].Value));
 				}
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(IiWorksheetNumber);
 				parameters[2] = this.PrimitiveToArgument(IsReportId);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((string)(parameters[0].Value));
 				}
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
-				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {
 					returnValue.Value = ((string)(parameters[0].Value));
 				}

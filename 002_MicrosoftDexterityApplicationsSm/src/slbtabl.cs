@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_Table_Security"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_Table_Security"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_Table_Security"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_Table_Security"];
                     }
                 }
                 return this.wrappedTable;
@@ -125,10 +125,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_Table_Security_Roles"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_Table_Security_Roles"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_Table_Security_Roles"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_Table_Security_Roles"];
                     }
                 }
                 return this.wrappedTable;
@@ -198,10 +198,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SLB_Table_Types_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["SLB_Table_Types_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SLB_Table_Types_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SLB_Table_Types_TEMP"];
                     }
                 }
                 return this.wrappedTable;

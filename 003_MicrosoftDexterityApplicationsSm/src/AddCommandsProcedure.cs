@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             add {
                 // AtBeginning runs the handler before the procedure body; AtEnd, below, runs it
                 // after.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
 			    // The procedure is looked up by name on every access. The string must match the
 			    // dictionary's procedure name exactly.
-			    return this.root.Dictionary.Procedures["AddCommands"];
+			    return root.Dictionary.Procedures["AddCommands"];
 			}
         }
 

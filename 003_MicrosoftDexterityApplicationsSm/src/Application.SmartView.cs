@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The procedure is looked up by name on the form on every access, so this
                     // string must match the dictionary's procedure name exactly; it differs in
                     // casing from the class name and must not be renamed to match it.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddHistRTVLineFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddHistRTVLineFields"];
                 }
             }
 
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The lookup is by name on every access; the string must match the
                     // dictionary's casing, which differs from the class name.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddIVTrxFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddIVTrxFields"];
                 }
             }
 
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The procedure name must match the dictionary exactly; it is resolved on
                     // every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddItemFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddItemFields"];
                 }
             }
 
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             protected override Script WrappedScript {
                 get {
                     // The name must match the dictionary exactly and is resolved on every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddItemQtyFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddItemQtyFields"];
                 }
             }
 
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The trailing 2 is part of the dictionary name; dropping it would target the
                     // other procedure.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddItemQtyFields2"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddItemQtyFields2"];
                 }
             }
 
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             protected override Script WrappedScript {
                 get {
                     // The name must match the dictionary exactly and is resolved on every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddLandedCostFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddLandedCostFields"];
                 }
             }
 
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             protected override Script WrappedScript {
                 get {
                     // The name must match the dictionary exactly and is resolved on every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddLandedCostGroupFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddLandedCostGroupFields"];
                 }
             }
 
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             protected override Script WrappedScript {
                 get {
                     // The name must match the dictionary exactly and is resolved on every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddListItems"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddListItems"];
                 }
             }
 
@@ -916,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The trailing 2 is part of the dictionary name; dropping it would call
                     // AddListItems instead.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddListItems2"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddListItems2"];
                 }
             }
 
@@ -1009,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The dictionary spells the name with MDA in capitals; the lookup is by this
                     // exact string on every access.
-                    return this.root.Dictionary.Forms["SV_Install"].Procedures["AddMDAFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddMDAFields"];
                 }
             }
 

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// The dictionary name uses underscores and must match exactly, although the class name is
         /// in Pascal case.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["ASI_Purchasing_Transactions_GoTo_Button"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["ASI_Purchasing_Transactions_GoTo_Button"]; } }
         /// <summary>Gets the singleton instance of the ASI_Purchasing_Transactions_GoTo_Button procedure.</summary>
         [System.CLSCompliant(false)]
         public static AsiPurchasingTransactionsGoToButtonProcedure _Instance {
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[2] = this.PrimitiveToArgument(InVendor);
             slArgs[3] = this.PrimitiveToArgument(InGoToType);
             // CallOnly runs the procedure; before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             private string _InPopPo;

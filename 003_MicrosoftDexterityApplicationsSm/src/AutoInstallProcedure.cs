@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             add {
                 // AtBeginning attaches the handler before the procedure body; AtEnd attaches it
                 // after.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
 			    // Looked up by name on each access. A renamed or missing procedure would fail
 			    // here, not when the object is created.
-			    return this.root.Dictionary.Procedures["AutoInstall"];
+			    return root.Dictionary.Procedures["AutoInstall"];
 			}
         }
 

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Before-handlers attach at the beginning; after-handlers attach at the end.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Script WrappedScript {
             get {
 			    // The name must match the procedure in the dictionary exactly.
-			    return this.root.Dictionary.Procedures["BuildTempTextFieldList"];
+			    return root.Dictionary.Procedures["BuildTempTextFieldList"];
 			}
         }
 

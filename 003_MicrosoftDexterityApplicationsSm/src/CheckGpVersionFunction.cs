@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // The handler is attached to run before the procedure body.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // The handler is attached to run after the procedure body.
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
 			    // The procedure is resolved by name on every access, so the string must match the
 			    // dictionary.
-			    return this.root.Dictionary.Procedures["CloseCommandForm"];
+			    return root.Dictionary.Procedures["CloseCommandForm"];
 			}
         }
 

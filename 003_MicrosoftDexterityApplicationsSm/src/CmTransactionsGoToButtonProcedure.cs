@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // AtBeginning means the handler runs before the procedure; AtEnd means after.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
 			    // The lookup string includes underscores and must match the dictionary name
 			    // exactly.
-			    return this.root.Dictionary.Procedures["CM_Transactions_GoTo_Button"];
+			    return root.Dictionary.Procedures["CM_Transactions_GoTo_Button"];
 			}
         }
 

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             e[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)));
             e[1] = PrimitiveToArgument(IiFieldType);
             // Options value 0 passes no special invoke options.
-            WrappedScript.Invoke(e, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(e, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0. An anchored field
             // keeps the value it already holds.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored != true)) {

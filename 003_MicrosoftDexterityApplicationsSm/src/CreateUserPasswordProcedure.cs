@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // The handler runs before the procedure body.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // The handler runs after the procedure body.
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Script WrappedScript {
             get {
 			    // Resolved by name on each access; the name must match the dictionary entry.
-			    return this.root.Dictionary.Procedures["CreateUserPassword"];
+			    return root.Dictionary.Procedures["CreateUserPassword"];
 			}
         }
 

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // AtBeginning means the handler runs before the procedure.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // AtEnd means the handler runs after the procedure.
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Script WrappedScript {
             get {
 			    // The name must match the dictionary procedure exactly.
-			    return this.root.Dictionary.Procedures["DeleteFavorite"];
+			    return root.Dictionary.Procedures["DeleteFavorite"];
 			}
         }
 

@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // The handler runs before the procedure body.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // The handler runs after the procedure body.
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Script WrappedScript {
             get {
 			    // Looked up by name on each access; the name must match the dictionary.
-			    return this.root.Dictionary.Procedures["DeleteReminder"];
+			    return root.Dictionary.Procedures["DeleteReminder"];
 			}
         }
 

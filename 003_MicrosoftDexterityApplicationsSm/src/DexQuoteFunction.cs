@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Microsoft.Dexterity.Bridge.Field<string> returnValue = (default(string));
             a[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)));
             a[1] = PrimitiveToArgument(IsString);
-            WrappedScript.Invoke(a, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(a, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(returnValue)).IsAnchored != true)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(returnValue)).Value = ((string)(a[0].Value));

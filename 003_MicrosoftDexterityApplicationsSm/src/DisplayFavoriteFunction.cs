@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             e[1] = PrimitiveToArgument(IlFavoriteNumber);
             e[2] = PrimitiveToArgument(IiCompanyNumber);
             e[3] = PrimitiveToArgument(IsUserId);
-            WrappedScript.Invoke(e, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(e, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(returnValue)).IsAnchored != true)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(returnValue)).Value = ((bool)(e[0].Value));

@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // The handler runs before the procedure body.
-                this.AddEventHandler(value, AttachType.AtBeginning);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // The handler runs after the procedure body.
-                this.AddEventHandler(value, AttachType.AtEnd);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Script WrappedScript {
             get {
 			    // The name must match the dictionary procedure exactly.
-			    return this.root.Dictionary.Procedures["FillDynamicsList"];
+			    return root.Dictionary.Procedures["FillDynamicsList"];
 			}
         }
 

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             a[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)));
             a[1] = PrimitiveToArgument(IiSmartlistNumber);
             a[2] = PrimitiveToArgument(IbIncludeKeys);
-            WrappedScript.Invoke(a, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(a, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored != true)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(a[0].Value));

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // value to the other parameter.
             a[2] = PrimitiveToArgument(IbIncludeBody);
             a[3] = PrimitiveToArgument(IbIncludeDetails);
-            WrappedScript.Invoke(a, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(a, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored != true)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(a[0].Value));

@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			Microsoft.Dexterity.Bridge.Argument[] fieldNames = new Microsoft.Dexterity.Bridge.Argument[1];
 			fieldNames[0] = base.PrimitiveToArgument(IlFieldId);
 			Script invokeTarget = WrappedScript;
-			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.ReturnNone);
+			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

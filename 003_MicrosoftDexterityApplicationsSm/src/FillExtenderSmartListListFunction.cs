@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // Starts at 0, so a script that never writes slot 0 yields 0.
             Microsoft.Dexterity.Bridge.Field<short> returnValue = ((short)(0));
             a[0] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)));
-            WrappedScript.Invoke(a, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            WrappedScript.Invoke(a, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the script's result from slot 0.
             if ((((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(returnValue)).IsAnchored != true)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(returnValue)).Value = ((short)(a[0].Value));

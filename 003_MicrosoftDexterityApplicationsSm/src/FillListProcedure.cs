@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			fieldNames[9] = base.PrimitiveToArgument(IsListItem9);
 			fieldNames[10] = base.PrimitiveToArgument(IsListItem10);
 			Script invokeTarget = WrappedScript;
-			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.ReturnNone);
+			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

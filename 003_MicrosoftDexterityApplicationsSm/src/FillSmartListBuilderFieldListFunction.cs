@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Field<int> returnField = (Field<int>)0;
             args[0] = PrimitiveToArgument<int>(returnField);
             args[1] = PrimitiveToArgument<string>(IsSmartlistId);
-            WrappedScript.Invoke(args, default(InvokeOptions));
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if (!returnField.IsAnchored)
             {

@@ -21,14 +21,14 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Handlers run before the host script runs.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers run after the host script, so they can read or replace its result.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Argument[] args = new Argument[1];
             Field<short> returnField = (Field<short>)(short)0;
             args[0] = PrimitiveToArgument<short>(returnField);
-            WrappedScript.Invoke(args, default(InvokeOptions));
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if (!returnField.IsAnchored)
             {

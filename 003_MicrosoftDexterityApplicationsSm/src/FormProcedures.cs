@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 					// Resolved by name on each access, so the script must exist on the form under
 					// exactly this name.
-					return Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Procedures[@"SaveQuickLink"];
+					return root.Dictionary.Forms[@"SV_Add_Quick_Link"].Procedures[@"SaveQuickLink"];
 				}
 			}
 
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 					// Looked up by name on each access; the name must match the script on the
 					// form.
-					return Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Procedures[@"InitializeWindowRibbon"];
+					return root.Dictionary.Forms[@"SV_Add_Quick_Link"].Procedures[@"InitializeWindowRibbon"];
 				}
 			}
 

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			// ReturnNone means the call passes nothing back.
 			Microsoft.Dexterity.Bridge.Argument[] fieldNames = new Microsoft.Dexterity.Bridge.Argument[0];
 			Script invokeTarget = WrappedScript;
-			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.ReturnNone);
+			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

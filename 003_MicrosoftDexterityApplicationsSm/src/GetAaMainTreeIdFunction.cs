@@ -21,14 +21,14 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Handlers run before the host script runs.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers run after the host script, so they can read or replace the tree id.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Field<int> returnField = (Field<int>)0;
             args[0] = PrimitiveToArgument<int>(returnField);
             args[1] = PrimitiveToArgument<string>(IsDimensionId);
-            WrappedScript.Invoke(args, default(InvokeOptions));
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if (!returnField.IsAnchored)
             {

@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Handlers run before the host script runs.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers run after the host script and can inspect the composite it returned.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             AccountNumberComposite returnField = (AccountNumberComposite)default(AccountNumberCompositeData);
             args[0] = ((AccountNumberCompositeReadOnly)returnField).ToArgument();
             args[1] = PrimitiveToArgument<int>(IAccountIndex);
-            WrappedScript.Invoke(args, default(InvokeOptions));
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The components are copied back from slot 0 only when the composite is not anchored.
             if (!((AccountNumberCompositeReadOnly)returnField).IsAnchored)
             {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using stdole;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
     /// <summary>
@@ -37,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                     this.RemoveEventHandler(value);
@@ -46,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
             }
             remove {
                     this.RemoveEventHandler(value);

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.Pre); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         /// <summary>
@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.Post); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         private static GetFieldTypeFunction instance;

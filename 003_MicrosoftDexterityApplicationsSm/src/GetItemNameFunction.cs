@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 // Looked up by name on every access; the string must match the function name in
                 // the dictionary exactly.
-                return this.root.Dictionary.Functions["GetItemName"];
+                return root.Dictionary.Functions["GetItemName"];
             }
         }
         

@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Field<string> field = (Field<string>)(string)null;
             invokeArgs[0] = PrimitiveToArgument(field);
 
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             // When the field is anchored, its own value is returned and slot 0 is not copied back.
             if (!field.IsAnchored)

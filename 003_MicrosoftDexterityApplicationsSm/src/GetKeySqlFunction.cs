@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 // The lookup name must match the dictionary function exactly; it is resolved again
                 // on each access.
-                return this.root.Dictionary.Functions["GetKeySQL"];
+                return root.Dictionary.Functions["GetKeySQL"];
             }
         }
         

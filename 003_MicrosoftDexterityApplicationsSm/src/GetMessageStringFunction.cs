@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The lookup name must match the dictionary function name exactly.
-                return this.root.Dictionary.Functions["GetMessageString"];
+                return root.Dictionary.Functions["GetMessageString"];
             }
         }
         

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArgs[1] = PrimitiveToArgument(IiProductId);
             invokeArgs[2] = PrimitiveToArgument(IiSmartlistNumber);
 
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             // When the field is anchored, its own value is returned and slot 0 is not copied back.
             if (!field.IsAnchored)

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on every access to WrappedScript.
-                return this.root.Dictionary.Functions["GetNegativeFieldSQL"];
+                return root.Dictionary.Functions["GetNegativeFieldSQL"];
             }
         }
         

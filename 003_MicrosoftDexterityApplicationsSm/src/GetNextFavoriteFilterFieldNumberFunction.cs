@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary function exactly.
-                return this.root.Dictionary.Functions["GetNextFavoriteFilterFieldNumber"];
+                return root.Dictionary.Functions["GetNextFavoriteFilterFieldNumber"];
             }
         }
         

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetNextRestrictionNumber"];
+                return root.Dictionary.Functions["GetNextRestrictionNumber"];
             }
         }
 
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Field<short> riRestrictionNumber = ((short)(0));
             args[0] = this.PrimitiveToArgument(((FieldReadOnly<short>)(riRestrictionNumber)));
             args[1] = this.PrimitiveToArgument(IlFavoriteNumber);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is assumed to be updated in place by the call, so copying args[0]
             // back is skipped for it.
             if ((riRestrictionNumber.IsAnchored != true)) {

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetNullValue"];
+                return root.Dictionary.Functions["GetNullValue"];
             }
         }
 
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Field<string> rsNullSql = ((string)(null));
             args[0] = this.PrimitiveToArgument(((FieldReadOnly<string>)(rsNullSql)));
             args[1] = this.PrimitiveToArgument(IiFieldType);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only a detached field takes its value back from args[0]; an anchored one keeps what
             // the call wrote to it.
             if ((rsNullSql.IsAnchored != true)) {

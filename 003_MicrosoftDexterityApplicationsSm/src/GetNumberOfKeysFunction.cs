@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetNumberOfKeys"];
+                return root.Dictionary.Functions["GetNumberOfKeys"];
             }
         }
 
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             args[0] = this.PrimitiveToArgument(((FieldReadOnly<short>)(riNumberOfKeys)));
             // The list id goes in slot 1 because slot 0 is reserved for the returned count.
             args[1] = this.PrimitiveToArgument(IsSmartlistId);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Values are read back from the argument array only for fields that are not anchored.
             if ((riNumberOfKeys.IsAnchored != true)) {
                 riNumberOfKeys.Value = ((short)(args[0].Value));

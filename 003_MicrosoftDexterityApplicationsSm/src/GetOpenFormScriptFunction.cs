@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetOpenFormScript"];
+                return root.Dictionary.Functions["GetOpenFormScript"];
             }
         }
 
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             args[6] = this.PrimitiveToArgument(IsValue2);
             args[7] = this.PrimitiveToArgument(IsField3);
             args[8] = this.PrimitiveToArgument(IsValue3);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copying back only for unanchored fields keeps an anchored field from being
             // overwritten with the raw argument value.
             if ((rtScript.IsAnchored != true)) {

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetOpenSmartListFilter"];
+                return root.Dictionary.Functions["GetOpenSmartListFilter"];
             }
         }
 
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // 32767.
             args[2] = this.PrimitiveToArgument(IiGotoNumber);
             args[3] = this.PrimitiveToArgument(IsKey);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Unanchored fields take their final value from args[0]; anchored ones are updated
             // through the call itself.
             if ((rtFilter.IsAnchored != true)) {

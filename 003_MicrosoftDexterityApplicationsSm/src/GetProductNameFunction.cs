@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["GetProductName"];
+                return root.Dictionary.Functions["GetProductName"];
             }
         }
 
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             args[0] = this.PrimitiveToArgument(((FieldReadOnly<string>)(rsProductName)));
             // The product id is the only input and sits after the result slot.
             args[1] = this.PrimitiveToArgument(IiProductId);
-            this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The name is copied back from args[0] only when the field is not anchored to script
             // storage.
             if ((rsProductName.IsAnchored != true)) {

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             fieldList[0] = PrimitiveToArgument<short>(local_OutDocStatus);
             fieldList[1] = PrimitiveToArgument<short>(InType);
             fieldList[2] = PrimitiveToArgument<string>(InDoc);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copy the result back only when the field is not anchored to the dictionary value.
             if ((local_OutDocStatus.IsAnchored == false))
             {

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.SmartViewDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
@@ -266,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       args[22] = PrimitiveToArgument(ObEmptyDateAsBlank);
       // Runs with standard options, so the before and after handlers attached to this script run
       // around the call.
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // A field anchored to a live window or table field is left alone here; a plain field is
       // given the returned value. The casts expect the procedure to hand back exactly Int16,
       // String or Boolean, and throw if it does not. Results are copied from the last slot back to

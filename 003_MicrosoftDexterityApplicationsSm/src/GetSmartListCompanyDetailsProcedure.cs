@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.SmartViewDictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
@@ -165,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       args[0] = PrimitiveToArgument(IiListItem);
       args[1] = PrimitiveToArgument(OsCompanyId);
       args[2] = PrimitiveToArgument(OsCompanyName);
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Standard);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // Anchored fields keep their own value; any other field gets the returned string, written
       // from slot 2 back to slot 1.
       if (!(OsCompanyName.IsAnchored)) OsCompanyName.Value = (System.String)args[2].Value;

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[5] = PrimitiveToArgument(OiSeriesNumber);
             // Runs at once rather than being queued, so the copy-back below sees the script's
             // results.
-            WrappedScript.Invoke(invokeArguments, InvokeOptions.Immediate);
+            WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
 			// A field anchored to a live window field already reflects the script's change, so
 			// only unanchored fields are written back. Order does not matter; each slot is
 			// independent.

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[1] = PrimitiveToArgument(OsDescription);
             invokeArguments[2] = PrimitiveToArgument(OiGotoNumber);
             // Runs at once, so the results are in the argument array when the copy-back starts.
-            WrappedScript.Invoke(invokeArguments, InvokeOptions.Immediate);
+            WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
 			// Anchored fields track the window field directly and are left untouched; only
 			// unanchored ones get the script's value.
 			if (!OiGotoNumber.IsAnchored) {

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             fieldList[3] = PrimitiveToArgument<short>(IiFieldNumber);
             fieldList[4] = PrimitiveToArgument<short>(IiDdlType);
             fieldList[5] = PrimitiveToArgument<string>(ItFieldName);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to the dictionary value and already updated, so the copy
             // back is needed only for unanchored fields.
             if ((local_RtSql.IsAnchored == false)) {

@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			fieldNames[5] = base.PrimitiveToArgument(InTrxYear);
 			fieldNames[6] = base.PrimitiveToArgument(InGoToType);
 			Script invokeTarget = WrappedScript;
-			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.ReturnNone);
+			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

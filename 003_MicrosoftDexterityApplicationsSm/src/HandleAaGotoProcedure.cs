@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[2] = PrimitiveToArgument(IsKey1);
             invokeArguments[3] = PrimitiveToArgument(IsKey2);
             // Immediate, so the call returns only after the script has run.
-            WrappedScript.Invoke(invokeArguments, InvokeOptions.Immediate);
+            WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// <summary>
         /// The name must match the dictionary procedure exactly.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["HandleCanadianPayrollGoTo"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["HandleCanadianPayrollGoTo"]; } }
         /// <summary>Gets the singleton instance of the HandleCanadianPayrollGoTo procedure.</summary>
         [System.CLSCompliant(false)]
         public static HandleCanadianPayrollGoToProcedure _Instance {
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[3] = this.PrimitiveToArgument(IsKey2);
             slArgs[4] = this.PrimitiveToArgument(IsKey3);
             // CallOnly runs the procedure; before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             private short _IiSmartlistNumber;

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[3] = PrimitiveToArgument(IsFieldId2);
             invokeArguments[4] = PrimitiveToArgument(IiGotoNumber);
             // Runs at once; no arguments are copied back, since all are inputs.
-            WrappedScript.Invoke(invokeArguments, InvokeOptions.Immediate);
+            WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[3] = PrimitiveToArgument(IsKey2);
             invokeArguments[4] = PrimitiveToArgument(IsKey3);
             // Immediate, so the script has finished when this returns.
-            WrappedScript.Invoke(invokeArguments, InvokeOptions.Immediate);
+            WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             callargs[0] = PrimitiveToArgument(IsSmartlistId);
             callargs[1] = PrimitiveToArgument(IiGotoNumber);
             callargs[2] = PrimitiveToArgument(IsKey);
-            WrappedScript.Invoke(callargs, InvokeOptions.Normal);
+            WrappedScript.Invoke(callargs, InvokeOptions.None);
         }
         
         /// <summary>

@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             callargs[2] = PrimitiveToArgument(IsKey1);
             callargs[3] = PrimitiveToArgument(IsKey2);
             callargs[4] = PrimitiveToArgument(IsKey3);
-            WrappedScript.Invoke(callargs, InvokeOptions.Normal);
+            WrappedScript.Invoke(callargs, InvokeOptions.None);
         }
         
         /// <summary>

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             callargs[1] = PrimitiveToArgument(IiGotoNumber);
             callargs[2] = PrimitiveToArgument(IsKey1);
             callargs[3] = PrimitiveToArgument(IsKey2);
-            WrappedScript.Invoke(callargs, InvokeOptions.Normal);
+            WrappedScript.Invoke(callargs, InvokeOptions.None);
         }
         
         /// <summary>

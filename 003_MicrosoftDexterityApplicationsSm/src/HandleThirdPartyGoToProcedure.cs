@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             callargs[1] = PrimitiveToArgument(IiSmartlistId);
             callargs[2] = PrimitiveToArgument(IlGotoNumber);
             callargs[3] = PrimitiveToArgument(IsKey);
-            WrappedScript.Invoke(callargs, InvokeOptions.Normal);
+            WrappedScript.Invoke(callargs, InvokeOptions.None);
         }
         
         /// <summary>

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Microsoft.Dexterity.Bridge.Field<bool> local_RbHasSecondPrompt = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
             fieldList[0] = PrimitiveToArgument<bool>(local_RbHasSecondPrompt);
             fieldList[1] = PrimitiveToArgument<string>(IsFormId);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored result needs its value read back from the argument array.
             if ((local_RbHasSecondPrompt.IsAnchored == false))
             {

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             callargs[1] = PrimitiveToArgument(InDocument);
             callargs[2] = PrimitiveToArgument(InItem);
             callargs[3] = PrimitiveToArgument(InGoToType);
-            WrappedScript.Invoke(callargs, InvokeOptions.Normal);
+            WrappedScript.Invoke(callargs, InvokeOptions.None);
         }
         
         /// <summary>

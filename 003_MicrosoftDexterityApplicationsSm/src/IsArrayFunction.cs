@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // The depth passes through the argument array so the dictionary function can write to
             // it; its value is read back once the call returns.
             fieldList[4] = PrimitiveToArgument<short>(OiArrayDepth);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The depth is copied back before the result, and each is copied only if its field is
             // not anchored.
             if ((OiArrayDepth.IsAnchored == false))

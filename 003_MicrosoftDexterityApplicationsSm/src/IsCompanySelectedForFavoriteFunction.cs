@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             fieldList[0] = PrimitiveToArgument<bool>(local_RbSelected);
             fieldList[1] = PrimitiveToArgument<int>(IlFavoriteNumber);
             fieldList[2] = PrimitiveToArgument<short>(IiCompanyId);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copy the result back only for an unanchored field.
             if ((local_RbSelected.IsAnchored == false))
             {

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             fieldList[0] = PrimitiveToArgument<bool>(local_RbDefaultField);
             fieldList[1] = PrimitiveToArgument<string>(IsSmartlistId);
             fieldList[2] = PrimitiveToArgument<short>(IiFieldNumber);
-            this.WrappedScript.Invoke(fieldList, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+            this.WrappedScript.Invoke(fieldList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copy the result back only when the field is not anchored.
             if ((local_RbDefaultField.IsAnchored == false))
             {

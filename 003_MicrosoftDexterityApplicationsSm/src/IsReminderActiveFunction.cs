@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsReminderActive"];
+                return root.Dictionary.Functions["IsReminderActive"];
             }
         }
         
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             arguments[3] = this.PrimitiveToArgument(LiReminderComparison);
             arguments[4] = this.PrimitiveToArgument(LcComparisonAmount);
             arguments[5] = this.PrimitiveToArgument(LiColumnNumber);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored. An
             // anchored field is left to the bridge, so writing it here too would be a second
             // write.

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsRoleSelectedForFavorite"];
+                return root.Dictionary.Functions["IsRoleSelectedForFavorite"];
             }
         }
         
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             arguments[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(_RbSelected_)));
             arguments[1] = this.PrimitiveToArgument(IlFavoriteNumber);
             arguments[2] = this.PrimitiveToArgument(IsRole);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is read back from the argument array unless the field is anchored, in
             // which case the bridge keeps it current.
             if ((_RbSelected_.IsAnchored == false)) {

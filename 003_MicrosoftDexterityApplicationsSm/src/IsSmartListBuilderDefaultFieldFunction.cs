@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSmartListBuilderDefaultField"];
+                return root.Dictionary.Functions["IsSmartListBuilderDefaultField"];
             }
         }
         
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             arguments[1] = this.PrimitiveToArgument(IsSmartlistId);
             arguments[2] = this.PrimitiveToArgument(IiTableNumber);
             arguments[3] = this.PrimitiveToArgument(IiFieldNumber);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied back from slot 0 only for an unanchored field, since an
             // anchored one is updated by the bridge.
             if ((_RbDefaultField_.IsAnchored == false)) {

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSmartListEnabled"];
+                return root.Dictionary.Functions["IsSmartListEnabled"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> _RbIsSmartlistEnabled_ = false;
             arguments[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(_RbIsSmartlistEnabled_)));
             arguments[1] = this.PrimitiveToArgument(IsSmartlistId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is read back only when the field is unanchored. For an anchored field the
             // bridge already holds the value.
             if ((_RbIsSmartlistEnabled_.IsAnchored == false)) {

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSmartListFieldText"];
+                return root.Dictionary.Functions["IsSmartListFieldText"];
             }
         }
         
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             arguments[1] = this.PrimitiveToArgument(IiTableNumber);
             arguments[2] = this.PrimitiveToArgument(IiFieldNumber);
             arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvTextFieldsTemp);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied back from slot 0 only when the field is not anchored.
             if ((_RbIsText_.IsAnchored == false)) {
                 _RbIsText_.Value = ((bool)(arguments[0].Value));

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["IsSmartViewUserSelectedForFavorite"];
+                return root.Dictionary.Functions["IsSmartViewUserSelectedForFavorite"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             arguments[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(_RbSelected_)));
             arguments[1] = this.PrimitiveToArgument(IlFavoriteNumber);
             arguments[2] = this.PrimitiveToArgument(IsUser);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result comes back from the argument array unless the field is anchored and so
             // already bound by the bridge.
             if ((_RbSelected_.IsAnchored == false)) {

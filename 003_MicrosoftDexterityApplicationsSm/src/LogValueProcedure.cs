@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 using SWS = Microsoft.Dexterity.Applications.SmartViewDictionary;
 

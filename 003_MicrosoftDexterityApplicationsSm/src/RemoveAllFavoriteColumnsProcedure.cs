@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Dex.Argument[] args = new Dex.Argument[1];
             // The single argument sits at index 0, matching the position InvokeEventArgs reads.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // Position 0 is the only argument and is read back from args[0] by the event
             // arguments.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Dex.Argument[] args = new Dex.Argument[1];
             // Argument order must match the order InvokeEventArgs reads them in.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

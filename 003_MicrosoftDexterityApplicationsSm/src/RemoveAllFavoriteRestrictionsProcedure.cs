@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Dex.Argument[] args = new Dex.Argument[1];
             // The single argument goes at index 0, the slot the event arguments read.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// The dictionary name must match the procedure name exactly, or the lookup fails when the
         /// script is used.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["RemoveAllFavoriteStatuses"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["RemoveAllFavoriteStatuses"]; } }
         /// <summary>Gets the singleton instance of the RemoveAllFavoriteStatuses procedure.</summary>
         [System.CLSCompliant(false)]
         public static RemoveAllFavoriteStatusesProcedure _Instance {
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[1];
             slArgs[0] = this.PrimitiveToArgument(IlFavoriteNumber);
             // CallOnly runs the procedure itself; any before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             private int _IlFavoriteNumber;

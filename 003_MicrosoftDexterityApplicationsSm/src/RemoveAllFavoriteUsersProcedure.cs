@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Dex.Argument[] args = new Dex.Argument[1];
             // Index 0 must match the args[0] read in InvokeEventArgs.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Dex.Argument[] args = new Dex.Argument[1];
             // The one argument sits at index 0, matching the event arguments.
             args[0] = PrimitiveToArgument(IlFavoriteNumber);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

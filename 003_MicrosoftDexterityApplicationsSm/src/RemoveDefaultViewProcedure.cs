@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // to the other parameter.
             args[0] = PrimitiveToArgument(IsUserId);
             args[1] = PrimitiveToArgument(IsSmartlistId);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

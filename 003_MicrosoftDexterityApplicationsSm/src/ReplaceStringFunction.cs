@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 
             // Slots 1 to 3 must stay in this order, target, text to replace and replacement, or
             // the script reads the wrong values.
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             // When the field is not anchored, the result is copied back from slot 0; when it is
             // anchored, the field's own value is returned as it is.

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				// The form is looked up by name again rather than taken from the constructor's
 				// argument.
-				Microsoft.Dexterity.Bridge.DictionaryForm form = Microsoft.Dexterity.Applications.SmartViewDictionary.root.Dictionary.Forms[@"ResourcesObject"];
+				Microsoft.Dexterity.Bridge.DictionaryForm form = root.Dictionary.Forms[@"ResourcesObject"];
 				root.Dictionary.Forms.Remove(form);
 				// The flag is set before the static reference is cleared. A later call on this
 				// same object still sees itself as disposed.

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// The underscore in SV10000_ConvertPassword belongs to the dictionary name, although the
         /// class name omits it.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["SV10000_ConvertPassword"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["SV10000_ConvertPassword"]; } }
         /// <summary>Gets the singleton instance of the SV10000_ConvertPassword procedure.</summary>
         [System.CLSCompliant(false)]
         public static SV10000ConvertPasswordProcedure _Instance {
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // The procedure takes no parameters, so an empty array is passed rather than null.
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[0];
             // CallOnly runs the procedure; before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// Carries no fields, because the procedure has no parameters for the handler to read.

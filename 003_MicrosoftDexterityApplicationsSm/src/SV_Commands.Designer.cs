@@ -1,9 +1,6 @@
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
 	using System;
-	using Dict = Microsoft.Dexterity.Bridge.Dictionary;
-	using DexApp = Microsoft.Dexterity.Applications.DexterityApplication;
-	using DexDef = Microsoft.Dexterity.Applications.DynamicsDictionary.DexterityDefinitions;
 	using Microsoft.Dexterity.Bridge;
 
 	
@@ -27,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			// Check to see if Dispose has already been called.
 			if (!managedResources) return;
 			if (!this.Disposed_) {
-				DexApp.Dictionary.Forms.Remove(DexApp.Dictionary.Forms["SV_Commands"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["SV_Commands"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -49,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 		private FormCommands commands = new FormCommands();
 
 		protected SvCommandsForm()
-			: base(DexApp.Dictionary.Forms["SV_Commands"]) {}
+			: base(root.Dictionary.Forms["SV_Commands"]) {}
 
 
 		/// <summary>
@@ -87,13 +84,13 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 		class DataWindow : Microsoft.Dexterity.Bridge.WindowProxy
 		{
 			protected internal DataWindow()
-				: base(DexApp.Dictionary.Forms["SV_Commands"].Windows["Data"]) {}
+				: base(root.Dictionary.Forms["SV_Commands"].Windows["Data"]) {}
 
 				[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SmartList ID")]
 				public FieldWithEvents<string> SmartListId
 				{
 					get {
-						return (FieldWithEvents<string>)DexApp.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["SmartList ID"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["SmartList ID"];
 					}
 				}
 
@@ -101,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 				public FieldWithEvents<string> LocalOldDisplayName
 				{
 					get {
-						return (FieldWithEvents<string>)DexApp.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["(L) old_display_name"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["(L) old_display_name"];
 					}
 				}
 
@@ -109,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 				public FieldWithEvents<string> LocalNewDisplayName
 				{
 					get {
-						return (FieldWithEvents<string>)DexApp.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["(L) new_display_name"];
+						return (FieldWithEvents<string>)root.Dictionary.Forms["SV_Commands"].Windows["Data"].Fields["(L) new_display_name"];
 					}
 				}
 		}
@@ -160,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 				protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 				{
 					get {
-						return DexApp.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_SmartListID"];
+						return root.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_SmartListID"];
 					}
 				}
 
@@ -295,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 				protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 				{
 					get {
-						return DexApp.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_old_display_name"];
+						return root.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_old_display_name"];
 					}
 				}
 
@@ -430,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 				protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 				{
 					get {
-						return DexApp.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_new_display_name"];
+						return root.Dictionary.Forms["SV_Commands"].Procedures["Update_SLB_new_display_name"];
 					}
 				}
 
@@ -589,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 			{
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Functions["SQ"];
+					return root.Dictionary.Forms["SV_Commands"].Functions["SQ"];
 				}
 			}
 			/// <summary>
@@ -721,73 +718,73 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Convert_Favorites")]
 			public Command SvConvertFavorites {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Convert_Favorites"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Convert_Favorites"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_External_Users")]
 			public Command SvExternalUsers {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_External_Users"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_External_Users"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Favorite_Maintenance")]
 			public Command SvFavoriteMaintenance {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Favorite_Maintenance"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Favorite_Maintenance"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Field_Maintenance")]
 			public Command SvFieldMaintenance {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Field_Maintenance"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Field_Maintenance"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Multicompany_Install")]
 			public Command SvMulticompanyInstall {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Multicompany_Install"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Multicompany_Install"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Registration")]
 			public Command SvRegistration {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Registration"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Registration"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Setup")]
 			public Command SvSetup {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Setup"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Setup"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_SmartList_Maintenance")]
 			public Command SvSmartListMaintenance {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_SmartList_Maintenance"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_SmartList_Maintenance"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SmartView")]
 			public Command SmartView {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SmartView"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SmartView"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Custom_Export_Formats")]
 			public Command SvCustomExportFormats {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Custom_Export_Formats"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Custom_Export_Formats"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_SmartConnect_Setup")]
 			public Command SvSmartConnectSetup {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_SmartConnect_Setup"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_SmartConnect_Setup"];
 				}
 			}
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SV_Tracking")]
 			public Command SvTracking {
 				get {
-					return DexApp.Dictionary.Forms["SV_Commands"].Commands["SV_Tracking"];
+					return root.Dictionary.Forms["SV_Commands"].Commands["SV_Tracking"];
 				}
 			}
 		}

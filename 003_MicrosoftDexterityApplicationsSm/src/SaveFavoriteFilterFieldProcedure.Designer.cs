@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 	using System;
 	
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Shell;
 	
 	
 	public class SaveFavoriteFilterFieldProcedure : Microsoft.Dexterity.Bridge.ProcedureBase

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
@@ -114,12 +113,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Handlers attached here run before the dictionary procedure's own code; those on
             // InvokeAfterOriginal run after it.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

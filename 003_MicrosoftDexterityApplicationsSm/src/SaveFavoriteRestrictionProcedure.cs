@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
@@ -111,12 +110,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Before handlers run ahead of the procedure body; after handlers run once it has
             // finished.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

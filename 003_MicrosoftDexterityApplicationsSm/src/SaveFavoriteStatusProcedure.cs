@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// The procedure is looked up by its dictionary name on each access, so the string must
         /// match the name in the SmartView dictionary exactly.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["SaveFavoriteStatus"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["SaveFavoriteStatus"]; } }
         /// <summary>Gets the singleton instance of the SaveFavoriteStatus procedure.</summary>
         [System.CLSCompliant(false)]
         public static SaveFavoriteStatusProcedure _Instance {
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[1] = this.PrimitiveToArgument(IiStatus);
             // CallOnly runs the procedure; handlers attached before or after run around it through
             // FireInvokeEvent.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             private int _IlFavoriteNumber;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
@@ -104,12 +103,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Handlers run before the procedure's own code here and after it on
             // InvokeAfterOriginal.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

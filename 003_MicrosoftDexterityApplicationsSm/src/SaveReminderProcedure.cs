@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
@@ -130,12 +129,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Before handlers run ahead of the procedure; after handlers run once it returns.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

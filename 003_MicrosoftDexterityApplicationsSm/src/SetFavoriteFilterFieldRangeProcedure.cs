@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SqlTypes;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
@@ -101,12 +100,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Before handlers can change the table before the procedure acts on it; after handlers
             // see what it left.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

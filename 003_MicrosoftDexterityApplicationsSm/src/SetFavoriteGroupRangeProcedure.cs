@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 // The lookup is by name on every access, so the name must match the procedure in
                 // the host dictionary exactly.
-                return this.root.Dictionary.Procedures["SetFavoriteGroupRange"];
+                return root.Dictionary.Procedures["SetFavoriteGroupRange"];
             }
         }
 
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // The table goes in by reference, so the procedure works on the caller's buffer.
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvFavoriteGrouping);
             args[1] = this.PrimitiveToArgument<int>(IlFavoriteNumber);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

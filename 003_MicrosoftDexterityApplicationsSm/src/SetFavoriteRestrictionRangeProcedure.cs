@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name each time; a rename in the host dictionary breaks this lookup.
-                return this.root.Dictionary.Procedures["SetFavoriteRestrictionRange"];
+                return root.Dictionary.Procedures["SetFavoriteRestrictionRange"];
             }
         }
 
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // number second.
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvFavoriteRestrictions);
             args[1] = this.PrimitiveToArgument<int>(IlFavoriteNumber);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

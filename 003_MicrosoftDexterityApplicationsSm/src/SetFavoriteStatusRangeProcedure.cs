@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// <summary>
         /// The name must match the dictionary procedure exactly.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["SetFavoriteStatusRange"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["SetFavoriteStatusRange"]; } }
         /// <summary>Gets the singleton instance of the SetFavoriteStatusRange procedure.</summary>
         [System.CLSCompliant(false)]
         public static SetFavoriteStatusRangeProcedure _Instance {
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvFavoriteStatuses);
             slArgs[1] = this.PrimitiveToArgument(IlFavoriteNumber);
             // CallOnly runs the procedure; before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             private SvFavoriteStatusesTable _SvFavoriteStatuses;

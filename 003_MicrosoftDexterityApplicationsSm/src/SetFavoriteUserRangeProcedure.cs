@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Must match the host procedure name exactly.
-                return this.root.Dictionary.Procedures["SetFavoriteUserRange"];
+                return root.Dictionary.Procedures["SetFavoriteUserRange"];
             }
         }
 
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             args[1] = this.PrimitiveToArgument<int>(IlFavoriteNumber);
             // Converted as short to match the host parameter type.
             args[2] = this.PrimitiveToArgument<short>(IiUserType);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name on each access.
-                return this.root.Dictionary.Procedures["SetReminderRange"];
+                return root.Dictionary.Procedures["SetReminderRange"];
             }
         }
 
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // caller's buffer.
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvReminders);
             args[1] = this.PrimitiveToArgument<int>(IlFavoriteNumber);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Must match the host procedure name exactly.
-                return this.root.Dictionary.Procedures["SetUserPasswordGlobals"];
+                return root.Dictionary.Procedures["SetUserPasswordGlobals"];
             }
         }
 
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public void Invoke() {
             // An empty array, not null, is passed because the procedure has no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary{
 		///</summary>
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Functions["SmartListExists"];
+				return root.Dictionary.Functions["SmartListExists"];
 			}
 		}
 		

@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 
             invokeArgs[1] = PrimitiveToArgument(IiProductId);
 
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             if (!field.IsAnchored)
             {

@@ -52,10 +52,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["E1_Registration"];
+                        this.wrappedTable = root.Dictionary.Tables["E1_Registration"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["E1_Registration"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["E1_Registration"];
                     }
                 }
                 return this.wrappedTable;
@@ -153,10 +153,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_Connection_String"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_Connection_String"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_Connection_String"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_Connection_String"];
                     }
                 }
                 return this.wrappedTable;
@@ -231,10 +231,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_Default_Views"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_Default_Views"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_Default_Views"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_Default_Views"];
                     }
                 }
                 return this.wrappedTable;
@@ -316,10 +316,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_Export_Formats"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_Export_Formats"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_Export_Formats"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_Export_Formats"];
                     }
                 }
                 return this.wrappedTable;
@@ -411,10 +411,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_External_Company_Access"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_External_Company_Access"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_External_Company_Access"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_External_Company_Access"];
                     }
                 }
                 return this.wrappedTable;
@@ -503,10 +503,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_External_Company_Interfaces"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_External_Company_Interfaces"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_External_Company_Interfaces"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_External_Company_Interfaces"];
                     }
                 }
                 return this.wrappedTable;
@@ -602,10 +602,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_External_User_Interfaces"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_External_User_Interfaces"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_External_User_Interfaces"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_External_User_Interfaces"];
                     }
                 }
                 return this.wrappedTable;
@@ -690,10 +690,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = base.root.Dictionary.Tables["SV_External_Users"];
+                        this.wrappedTable = root.Dictionary.Tables["SV_External_Users"];
                     }
                     else {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["SV_External_Users"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SV_External_Users"];
                     }
                 }
                 return this.wrappedTable;

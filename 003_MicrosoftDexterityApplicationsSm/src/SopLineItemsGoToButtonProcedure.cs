@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             args[2] = PrimitiveToArgument(InComponentSequence);
             args[3] = PrimitiveToArgument(InLineSequence);
             args[4] = PrimitiveToArgument(InGoToType);
-            WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
     }
 }

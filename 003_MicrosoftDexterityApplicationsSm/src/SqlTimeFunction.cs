@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 
             invokeArgs[1] = PrimitiveToArgument(ItTime);
 
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             // When the field is anchored, its own value is returned and slot 0 is not copied back.
             if (!field.IsAnchored)

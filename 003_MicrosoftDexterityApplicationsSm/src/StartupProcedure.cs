@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name on every access.
-                return this.root.Dictionary.Procedures["Startup"];
+                return root.Dictionary.Procedures["Startup"];
             }
         }
 
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public void Invoke() {
             // An empty argument array matches a procedure that takes no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			/// <summary>
 			/// Initializes a new instance of the <see cref=@"AddSmartViewFavoriteWindow"/> class.
 			/// </summary>
-			protected internal AddSmartViewFavoriteWindow() : base(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"])
+			protected internal AddSmartViewFavoriteWindow() : base(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"])
 			{
 			}
 
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 					// Each access looks the field up again by form, window and field name rather
 					// than caching it, so a renamed field fails here at call time.
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartLists"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartLists"]);
 				}
 			}
 
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 					// The cast assumes the named field is a single-select list with short values;
 					// a different field type throws InvalidCastException.
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) Favorites"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) Favorites"]);
 				}
 			}
 
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				get
 				{
 					// Same lookup pattern as the lists, cast to a push button.
-					return (PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"OK Button"]);
+					return (PushButton)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"OK Button"]);
 				}
 			}
 
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"Cancel Button"]);
+					return (PushButton)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"Cancel Button"]);
 				}
 			}
 
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 					// The Temp lists sit beside their non-Temp counterparts on the same window;
 					// both are exposed so handlers can read either one.
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList Temp"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList Temp"]);
 				}
 			}
 
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) Products"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) Products"]);
 				}
 			}
 
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				get
 				{
 					// Looked up fresh on every access, like the other fields of this window.
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList IDs"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList IDs"]);
 				}
 			}
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList IDs Temp"]);
+					return (SingleSelectList<short>)(root.Dictionary.Forms[@"SV_Add_Quick_Link"].Windows[@"Add SmartView Favorite"].Fields[@"(L) SmartList IDs Temp"]);
 				}
 			}
 		}

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			// Guards against removing the form entry twice when Dispose is called more than once.
 			if (!this.Disposed_)
 			{
-				Microsoft.Dexterity.Bridge.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"SV_Add_Quick_Link"]);
 				this.Disposed_ = true;
 				// Dropping the cached instance means a later Instance call constructs a new
 				// wrapper over a form looked up again by name.
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 		/// <summary>
 		/// Initializes a new instance of the <see cref=@"SvAddQuickLinkForm"/> class.
 		/// </summary>
-		protected SvAddQuickLinkForm() : base(Microsoft.Dexterity.Bridge.Dictionary.Forms[@"SV_Add_Quick_Link"])
+		protected SvAddQuickLinkForm() : base(root.Dictionary.Forms[@"SV_Add_Quick_Link"])
 		{
 		}
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using RTE = Microsoft.Dexterity.Bridge.RuntimeEngine;
 
 
 /// <summary>
@@ -34,7 +33,7 @@ public class SvBackgroundForm : FormProxy, IDisposable
 			// Removes the form from the runtime dictionary's form collection by its dictionary
 			// name, so this proxy and any field accessors built on it should not be used
 			// afterwards.
-			RTE.Dictionary.Forms.Remove(RTE.Dictionary.Forms["SV_Background"]);
+			root.Dictionary.Forms.Remove(root.Dictionary.Forms["SV_Background"]);
 			Disposed_ = true;
 			// Clearing the cached singleton lets the next Instance read build a fresh proxy over a
 			// newly looked-up form instead of returning the disposed one.
@@ -57,7 +56,7 @@ public class SvBackgroundForm : FormProxy, IDisposable
 	/// depends on "SV_Background" being present in the dictionary.
 	/// </summary>
 	protected SvBackgroundForm() :
-		base(RTE.Dictionary.Forms["SV_Background"])
+		base(root.Dictionary.Forms["SV_Background"])
 	{
 	}
 
@@ -104,71 +103,71 @@ public class SvBackgroundForm : FormProxy, IDisposable
 	public class BackgroundWindow : WindowProxy
 	{
 		protected internal BackgroundWindow() :
-			base(RTE.Dictionary.Forms["SV_Background"].Windows["background"]) {}
+			base(root.Dictionary.Forms["SV_Background"].Windows["background"]) {}
 
 			// (L) Extender Field Types
 			[OriginalName("(L) Extender Field Types")]
-			public SingleSelectList<short>                LocalExtenderFieldTypes => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Types"];
+			public SingleSelectList<short>                LocalExtenderFieldTypes => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Types"];
 
 			// (L) Extender Fields
 			[OriginalName("(L) Extender Fields")]
-			public SingleSelectList<short>                       LocalExtenderFields => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Fields"];
+			public SingleSelectList<short>                       LocalExtenderFields => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Fields"];
 
 			// (L) Extender Resource IDs
 			[OriginalName("(L) Extender Resource IDs")]
-			public SingleSelectList<short>                LocalExtenderResourceIDs => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource IDs"];
+			public SingleSelectList<short>                LocalExtenderResourceIDs => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource IDs"];
 
 			// (L) List Items
 			[OriginalName("(L) List Items")]
-			public SingleSelectList<short>                        LocalListItems => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) List Items"];
+			public SingleSelectList<short>                        LocalListItems => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) List Items"];
 
 			// (L) Extender Resource Names
 			[OriginalName("(L) Extender Resource Names")]
-			public SingleSelectList<short>          LocalExtenderResourceNames => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource Names"];
+			public SingleSelectList<short>          LocalExtenderResourceNames => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource Names"];
 
 			// (L) Extender Field Resources
 			[OriginalName("(L) Extender Field Resources")]
-			public SingleSelectList<short>          LocalExtenderFieldResources => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Resources"];
+			public SingleSelectList<short>          LocalExtenderFieldResources => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Resources"];
 
 			// (L) Extender Resource Types
 			[OriginalName("(L) Extender Resource Types")]
-			public SingleSelectList<short>          LocalExtenderResourceTypes => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource Types"];
+			public SingleSelectList<short>          LocalExtenderResourceTypes => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Resource Types"];
 
 			// (L) List Items 2
 			[OriginalName("(L) List Items 2")]
-			public SingleSelectList<short>                      LocalListItems2 => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) List Items 2"];
+			public SingleSelectList<short>                      LocalListItems2 => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) List Items 2"];
 
 			// (L) Selected Fields
 			[OriginalName("(L) Selected Fields")]
-			public SingleSelectList<short>                   LocalSelectedFields => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Selected Fields"];
+			public SingleSelectList<short>                   LocalSelectedFields => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Selected Fields"];
 
 			// (L) Extender Field Decimals
 			[OriginalName("(L) Extender Field Decimals")]
-			public SingleSelectList<short>          LocalExtenderFieldDecimals => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Decimals"];
+			public SingleSelectList<short>          LocalExtenderFieldDecimals => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Field Decimals"];
 
 			// (L) SmartList Gotos
 			[OriginalName("(L) SmartList Gotos")]
-			public SingleSelectList<short>                    LocalSmartListGotos => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) SmartList Gotos"];
+			public SingleSelectList<short>                    LocalSmartListGotos => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) SmartList Gotos"];
 
 			// (L) Extender Windows
 			[OriginalName("(L) Extender Windows")]
-			public SingleSelectList<short>                  LocalExtenderWindows => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Windows"];
+			public SingleSelectList<short>                  LocalExtenderWindows => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Extender Windows"];
 
 			// (L) Company IDs
 			[OriginalName("(L) Company IDs")]
-			public SingleSelectList<short>                     LocalCompanyIDs => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Company IDs"];
+			public SingleSelectList<short>                     LocalCompanyIDs => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Company IDs"];
 
 			// (L) Company Names
 			[OriginalName("(L) Company Names")]
-			public SingleSelectList<short>                   LocalCompanyNames => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Company Names"];
+			public SingleSelectList<short>                   LocalCompanyNames => (SingleSelectList<short>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) Company Names"];
 
 			// Text Field
 			[OriginalName("Text Field")]
-			public FieldWithEvents<String>                          TextField => (FieldWithEvents<String>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["Text Field"];
+			public FieldWithEvents<String>                          TextField => (FieldWithEvents<String>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["Text Field"];
 
 			// (L) ASI_Purchasing_Return
 			[OriginalName("(L) ASI_Purchasing_Return")]
-			public FieldWithEvents<Int16>                  LocalAsiPurchasingReturn => (FieldWithEvents<Int16>)((BaseNamedCollection<FieldBase>)(RTE.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) ASI_Purchasing_Return"];
+			public FieldWithEvents<Int16>                  LocalAsiPurchasingReturn => (FieldWithEvents<Int16>)((BaseNamedCollection<FieldBase>)(root.Dictionary.Forms["SV_Background"].Windows["background"].Fields))["(L) ASI_Purchasing_Return"];
 	}
 	/// <summary>
 	/// Wrapper for the form procedure "AddSelectedField", which takes one Int16 field number; a
@@ -184,7 +183,7 @@ public class SvBackgroundForm : FormProxy, IDisposable
 		/// Looked up by name on each use rather than stored, so the script resolves against the
 		/// current dictionary.
 		/// </summary>
-		protected override Script WrappedScript => RTE.Dictionary.Forms["SV_Background"].Procedures["AddSelectedField"];
+		protected override Script WrappedScript => root.Dictionary.Forms["SV_Background"].Procedures["AddSelectedField"];
 
 		[CLSCompliant(false)]
 		public static AddSelectedFieldProcedure _Instance
@@ -283,7 +282,7 @@ public class SvBackgroundForm : FormProxy, IDisposable
 
 		private ClearSelectedFieldsProcedure() {}
 
-		protected override Script WrappedScript => RTE.Dictionary.Forms["SV_Background"].Procedures["ClearSelectedFields"];
+		protected override Script WrappedScript => root.Dictionary.Forms["SV_Background"].Procedures["ClearSelectedFields"];
 
 		[CLSCompliant(false)]
 		public static ClearSelectedFieldsProcedure _Instance

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Dict = global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
     /// <summary>
@@ -24,13 +23,13 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected virtual void Dispose(bool managedResources) {
             if (!managedResources) return;
             if (!Disposed_) {
-                Dict.Forms.Remove(Dict.Forms["SV_External_User_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["SV_External_User_Lookup"]);
                 Disposed_ = true;
                 instance = null;
             }
         }
 
-        protected SvExternalUserLookupForm() : base(Dict.Forms["SV_External_User_Lookup"]) { }
+        protected SvExternalUserLookupForm() : base(root.Dictionary.Forms["SV_External_User_Lookup"]) { }
 
         internal static SvExternalUserLookupForm Instance {
             get {
@@ -108,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         [OriginalName("External User Lookup")]
         public class ExternalUserLookupWindow : WindowProxy {
-            protected internal ExternalUserLookupWindow() : base(Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"]) { }
+            protected internal ExternalUserLookupWindow() : base(root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"]) { }
 
             #region ScrollingWindow class
 
@@ -133,61 +132,61 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// Field Find Prompt
             /// </summary>
             [OriginalName("Find Prompt")]
-            public FieldWithEvents<string> FindPrompt { get { return (FieldWithEvents<string>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Find Prompt"]; } }
+            public FieldWithEvents<string> FindPrompt { get { return (FieldWithEvents<string>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Find Prompt"]; } }
 
             /// <summary>
             /// Field Find String
             /// </summary>
             [OriginalName("Find String")]
-            public FieldWithEvents<string> FindString { get { return (FieldWithEvents<string>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Find String"]; } }
+            public FieldWithEvents<string> FindString { get { return (FieldWithEvents<string>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Find String"]; } }
 
             /// <summary>
             /// Field View Button
             /// </summary>
             [OriginalName("View Button")]
-            public SingleSelectList<short> ViewButton { get { return (SingleSelectList<short>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["View Button"]; } }
+            public SingleSelectList<short> ViewButton { get { return (SingleSelectList<short>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["View Button"]; } }
 
             /// <summary>
             /// Field PB_Refresh_Scrolling_Window
             /// </summary>
             [OriginalName("PB_Refresh_Scrolling_Window")]
-            public PushButton PbRefreshScrollingWindow { get { return (PushButton)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["PB_Refresh_Scrolling_Window"]; } }
+            public PushButton PbRefreshScrollingWindow { get { return (PushButton)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["PB_Refresh_Scrolling_Window"]; } }
 
             /// <summary>
             /// Field Search Description
             /// </summary>
             [OriginalName("Search Description")]
-            public FieldWithEvents<string> SearchDescription { get { return (FieldWithEvents<string>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Search Description"]; } }
+            public FieldWithEvents<string> SearchDescription { get { return (FieldWithEvents<string>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Search Description"]; } }
 
             /// <summary>
             /// Field Select Button
             /// </summary>
             [OriginalName("Select Button")]
-            public PushButton SelectButton { get { return (PushButton)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Select Button"]; } }
+            public PushButton SelectButton { get { return (PushButton)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Select Button"]; } }
 
             /// <summary>
             /// Field Cancel Button
             /// </summary>
             [OriginalName("Cancel Button")]
-            public PushButton CancelButton { get { return (PushButton)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Cancel Button"]; } }
+            public PushButton CancelButton { get { return (PushButton)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Cancel Button"]; } }
 
             /// <summary>
             /// Field Column Buttons(1)
             /// </summary>
             [OriginalName("Column Buttons[1]")]
-            public PushButton ColumnButtons1 { get { return (PushButton)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Column Buttons[1]"]; } }
+            public PushButton ColumnButtons1 { get { return (PushButton)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Column Buttons[1]"]; } }
 
             /// <summary>
             /// Field Column Buttons(2)
             /// </summary>
             [OriginalName("Column Buttons[2]")]
-            public PushButton ColumnButtons2 { get { return (PushButton)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Column Buttons[2]"]; } }
+            public PushButton ColumnButtons2 { get { return (PushButton)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Column Buttons[2]"]; } }
 
             /// <summary>
             /// Field Display Item
             /// </summary>
             [OriginalName("Display Item")]
-            public FieldWithEvents<short> DisplayItem { get { return (FieldWithEvents<short>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Display Item"]; } }
+            public FieldWithEvents<short> DisplayItem { get { return (FieldWithEvents<short>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].Fields["Display Item"]; } }
         }
 
         #endregion
@@ -204,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
 
             private ScrollingWindow scroll {
-                get { return Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"]; }
+                get { return root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"]; }
             }
 
             /// <summary>
@@ -379,13 +378,13 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// Scrolling Window field User ID
             /// </summary>
             [OriginalName("User ID")]
-            public FieldWithEvents<string> UserId { get { return (FieldWithEvents<string>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"].Fields["User ID"]; } }
+            public FieldWithEvents<string> UserId { get { return (FieldWithEvents<string>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"].Fields["User ID"]; } }
 
             /// <summary>
             /// Scrolling Window field User Name
             /// </summary>
             [OriginalName("User Name")]
-            public FieldWithEvents<string> UserName { get { return (FieldWithEvents<string>)Dict.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"].Fields["User Name"]; } }
+            public FieldWithEvents<string> UserName { get { return (FieldWithEvents<string>)root.Dictionary.Forms["SV_External_User_Lookup"].Windows["External User Lookup"].ScrollingWindows["Users"].Fields["User Name"]; } }
         }
 
         #region Procedures class definition

@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 args[1] = PrimitiveToArgument(IsToUserId);
                 // The arguments were already converted by PrimitiveToArgument, so the bridge is
                 // told to skip its own conversion.
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsFromUserId);
                 args[1] = PrimitiveToArgument(IsToUserId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsUserId);
                 args[1] = PrimitiveToArgument(IsPassword);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsUserId);
                 args[1] = PrimitiveToArgument(IsGpUserId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 // This procedure takes a single argument, so the array has one slot.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(IsUserId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(IsUserId);
                 // This procedure takes a single argument, the login's user ID.
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -886,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsUserId);
                 args[1] = PrimitiveToArgument(IsDatabase);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -1011,7 +1011,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 // This procedure takes a single argument, the user ID.
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = PrimitiveToArgument(IsUserId);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoArgumentConversionRequired);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public partial class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {

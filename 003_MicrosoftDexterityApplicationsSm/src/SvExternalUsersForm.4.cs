@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The script is looked up by form and procedure name each time this property
                     // is read. Those names must match the dictionary exactly, or the lookup fails
                     // when the script is called or hooked.
-                    return this.root.Dictionary.Forms[@"SV_External_Users"].Procedures[@"InitializeWindowRibbon"];
+                    return root.Dictionary.Forms[@"SV_External_Users"].Procedures[@"InitializeWindowRibbon"];
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Functions are looked up in the form's Functions collection, not in
                     // Procedures. The name must match the dictionary exactly.
-                    return this.root.Dictionary.Forms[@"SV_External_Users"].Functions[@"BrowseCheck"];
+                    return root.Dictionary.Forms[@"SV_External_Users"].Functions[@"BrowseCheck"];
                 }
             }
             
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"SV_External_Users"].Functions[@"CompaniesSelectedForUser"];
+                    return root.Dictionary.Forms[@"SV_External_Users"].Functions[@"CompaniesSelectedForUser"];
                 }
             }
             
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms[@"SV_External_Users"].Functions[@"DefaultCompanySelectedForUser"];
+                    return root.Dictionary.Forms[@"SV_External_Users"].Functions[@"DefaultCompanySelectedForUser"];
                 }
             }
             
@@ -842,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The function is looked up by name on the SV_External_Users form. Renaming it
                     // in the dictionary would break this lookup.
-                    return this.root.Dictionary.Forms[@"SV_External_Users"].Functions[@"GetInterfaceTypeDescription"];
+                    return root.Dictionary.Forms[@"SV_External_Users"].Functions[@"GetInterfaceTypeDescription"];
                 }
             }
             

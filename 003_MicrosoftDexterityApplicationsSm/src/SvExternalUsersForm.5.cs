@@ -1,9 +1,6 @@
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 {
 
-	using EnumValue = Microsoft.Dexterity.Bridge.EnumValue;
-	using Field = Microsoft.Dexterity.Bridge.Field;
-	using FieldReadWrite = Microsoft.Dexterity.Bridge.FieldReadWrite;
 	using Microsoft.Dexterity.Bridge;
 
 	public partial class SvExternalUsersForm : FormProxy
@@ -11,6 +8,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 		#region Functions
 		public partial class GetInterfaceTypeDescriptionFunction : FunctionBase
 		{
+#if DUPLICATE_COPY // the copy built is in SvExternalUsersForm.4.cs (GetInterfaceTypeDescriptionFunction.WrappedScript)
 			protected override Script WrappedScript
 			{
 				get
@@ -18,9 +16,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 					// The function is looked up by its dictionary name on every access, so
 					// renaming it in the dictionary breaks this lookup at run time rather than at
 					// compile time.
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["GetInterfaceTypeDescription"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["GetInterfaceTypeDescription"];
 				}
 			}
+#endif
 			/// <summary>
 			/// Called once for each attached handler. The delegate is cast to this class's own
 			/// handler type, so only handlers of this nested delegate type can be attached.
@@ -105,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["GetUserCount"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["GetUserCount"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -233,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["SqlLoginExists"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["SqlLoginExists"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -352,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["SqlUserExists"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["SqlUserExists"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -481,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["UserExists"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["UserExists"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -598,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["Encrypt"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["Encrypt"];
 				}
 			}
 			[System.CLSCompliant(false)]
@@ -718,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				get
 				{
-					return (Script) this.root.Dictionary.Forms["SV_External_Users"].Functions["Decrypt"];
+					return (Script) root.Dictionary.Forms["SV_External_Users"].Functions["Decrypt"];
 				}
 			}
 			[System.CLSCompliant(false)]

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPaProjectFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal takes no attach type, so one call serves handlers added through
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPaProjectFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPaTimesheetHistTrxFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPaTimesheetHistTrxFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPaTimesheetTrxFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPaTimesheetTrxFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPmTrxFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPmTrxFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPmTrxFields2Procedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPmTrxFields2Procedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -607,7 +607,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields2Procedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields2Procedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields3Procedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields3Procedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields4Procedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -886,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             public event AddPopLineFields4Procedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPopTrxFieldsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event AddPopTrxFieldsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				{
 				};
 
-				WrappedScript.Invoke(args, default(InvokeOptions));
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 	}

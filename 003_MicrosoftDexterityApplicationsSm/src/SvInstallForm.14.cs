@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The procedure is looked up by name on every access rather than cached, so
                     // this string must match the procedure name in the SV_Install form exactly,
                     // including the upper-case "SOP".
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields2"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields2"];
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 // The wrapped procedure takes no parameters, so an empty argument array is passed;
                 // every Invoke call allocates a fresh one.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the
                     // AddSOPLineFields3 procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields3"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields3"];
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the
                     // AddSOPLineFields4 procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields4"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPLineFields4"];
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the AddSOPTrxFields
                     // procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields"];
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the AddSOPTrxFields2
                     // procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields2"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields2"];
                 }
             }
             
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the AddSOPTrxFields3
                     // procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields3"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSOPTrxFields3"];
                 }
             }
             
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -727,7 +727,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // The name keeps the lower-case "to" of the procedure on SV_Install; lookup is
                     // by this exact string on each access.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSalesDocumentsNotLinkedtoManufacturingFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSalesDocumentsNotLinkedtoManufacturingFields"];
                 }
             }
             
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -833,7 +833,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the
                     // AddSmartListBuilderSmartLists procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSmartListBuilderSmartLists"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSmartListBuilderSmartLists"];
                 }
             }
             
@@ -883,7 +883,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -938,7 +938,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the AddSmartLists
                     // procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSmartLists"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSmartLists"];
                 }
             }
             
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public void Invoke() {
                 // The procedure takes no parameters, so an empty argument array is passed.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         
@@ -1033,7 +1033,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Looked up by name on each access; the string must match the
                     // AddSuggestedOutsourcingPurchaseOrderFields procedure on SV_Install exactly.
-                    return SvInstallForm.root.Dictionary.Forms["SV_Install"].Procedures["AddSuggestedOutsourcingPurchaseOrderFields"];
+                    return root.Dictionary.Forms["SV_Install"].Procedures["AddSuggestedOutsourcingPurchaseOrderFields"];
                 }
             }
             

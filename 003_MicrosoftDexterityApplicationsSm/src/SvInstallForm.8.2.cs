@@ -132,7 +132,7 @@ Dictionary<string, string> userProperties = null;
 				{
 				};
 
-				WrappedScript.Invoke(args, default(InvokeOptions));
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 	}

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -702,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 eventHandler(this, new InvokeEventArgs(args));
             }
 
-            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), default(Dex::InvokeOptions)); 
+            public void Invoke() => WrappedScript.Invoke(GetArgumentsForInvoke(), Dex::InvokeOptions.None); 
 
             private Dex::Argument[] GetArgumentsForInvoke() => new Dex::Argument[0];
         }

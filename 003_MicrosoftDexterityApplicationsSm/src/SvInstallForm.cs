@@ -145,12 +145,12 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       
       /// <summary>
       /// Runs the procedure with an empty argument array, because it takes no parameters.
-      /// InvokeOptions.Normal is passed through unchanged.
+      /// InvokeOptions.None is passed through unchanged.
       /// </summary>
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     
@@ -932,7 +932,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
       public void Invoke()
       {
         Argument[] args = new Argument[0];
-        WrappedScript.Invoke(args, InvokeOptions.Normal);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
     

@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 add {
                     // Pre handlers run before the Dexterity script. Both events unregister through
                     // the same RemoveEventHandler call, whatever attach type was used to add them.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -5,7 +5,6 @@ using Microsoft.Dexterity.Bridge;
 
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
     /// <summary>

@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 {
                     // Handlers added here run before the dictionary procedure body executes, so
                     // they see the arguments as passed in.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 {
                     // Handlers added here run after the dictionary procedure body, so they see the
                     // ribbon tag as the procedure left it.
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

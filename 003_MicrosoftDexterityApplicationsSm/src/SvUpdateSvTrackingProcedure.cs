@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			// Removal takes no attach type, so one call detaches the handler whichever event it
 			// was added through.
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArgs[1] = PrimitiveToArgument(IiProductId);
             invokeArgs[2] = PrimitiveToArgument(IsTableTechnicalName);
 
-            WrappedScript.Invoke(invokeArgs, default(InvokeOptions));
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
             if (!field.IsAnchored)
             {

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// <summary>
         /// The dictionary name is UpdateE1REG in capitals, which differs from the class name.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return Microsoft.Dexterity.Applications.SmartView.root.Dictionary.Procedures["UpdateE1REG"]; } }
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript { get { return root.Dictionary.Procedures["UpdateE1REG"]; } }
         /// <summary>Gets the singleton instance of the UpdateE1REG procedure.</summary>
         [System.CLSCompliant(false)]
         public static UpdateE1RegProcedure _Instance {
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // The procedure takes no parameters, so an empty array is passed rather than null.
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[0];
             // CallOnly runs the procedure; before and after handlers run around it.
-            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.CallOnly);
+            this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// Carries no fields, because the procedure has no parameters for the handler to read.

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             get {
                 // The underscore name must match the host dictionary exactly, unlike the class
                 // name.
-                return this.root.Dictionary.Procedures["US_Payroll_Transactions_GoTo_Button"];
+                return root.Dictionary.Procedures["US_Payroll_Transactions_GoTo_Button"];
             }
         }
 
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             args[0] = this.PrimitiveToArgument<string>(InEmployee);
             args[1] = this.PrimitiveToArgument<int>(InTrxNumber);
             args[2] = this.PrimitiveToArgument<short>(InGoToType);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

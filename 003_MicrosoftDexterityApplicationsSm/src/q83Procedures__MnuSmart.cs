@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Must match the host procedure name exactly.
-                return this.root.Dictionary.Procedures["OpenAddQuickLink"];
+                return root.Dictionary.Procedures["OpenAddQuickLink"];
             }
         }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public void Invoke() {
             // An empty array matches the procedure's empty parameter list.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name; must match the host dictionary.
-                return this.root.Dictionary.Procedures["OpenModifyQuickLink"];
+                return root.Dictionary.Procedures["OpenModifyQuickLink"];
             }
         }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public void Invoke() {
             // No parameters, so an empty argument array is passed.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -211,7 +211,8 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    /// <summary>The resource's name in the dictionary; each piece of a partial proxy may carry it.</summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class OriginalNameAttribute : Attribute
     {
         public OriginalNameAttribute(string name) { Name = name; }

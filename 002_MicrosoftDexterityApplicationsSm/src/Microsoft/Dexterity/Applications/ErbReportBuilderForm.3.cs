@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsAddInDictionary;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace SmartListBuilderDictionary {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
@@ -86,7 +85,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbLinks);
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
 					args[2] = PrimitiveToArgument<System.Int16>(IiTableNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public class SetListRangeProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -180,7 +179,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
 					args[2] = PrimitiveToArgument<System.Int16>(IiTableNumber);
 					args[3] = PrimitiveToArgument<System.Int16>(IiFieldNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public class SetNegativeValuesRangeProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -274,7 +273,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
 					args[2] = PrimitiveToArgument<System.Int16>(IiTableNumber);
 					args[3] = PrimitiveToArgument<System.Int16>(IiFieldNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public class SetRestrictionRangeProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -352,7 +351,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[2];
 					args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbRestrictions);
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public class SetRestrictionValueRangeProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -438,7 +437,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbRestrictionValues);
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
 					args[2] = PrimitiveToArgument<System.Int32>(IlRestrictionNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public class SetTableRangeProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -524,7 +523,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(ErbTables);
 					args[1] = PrimitiveToArgument<System.String>(IsReportId);
 					args[2] = PrimitiveToArgument<System.Int16>(IiTableNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 			}
 			public partial class SplitTableFieldProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
@@ -584,7 +583,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = PrimitiveToArgument<System.Int16>(IiFieldId);
 					args[1] = PrimitiveToArgument<System.Int16>(OiTableNumber);
 					args[2] = PrimitiveToArgument<System.Int16>(OiFieldNumber);
-					WrappedScript.Invoke(args, InvokeOptions.Default);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					if (!OiFieldNumber.IsAnchored) {
 						OiFieldNumber.Value = (short)args[2].Value;
 					}

@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications {
                     // SuppressErrors is the option the summary describes as letting the host
                     // handle script errors gracefully. Nothing is read back afterwards, because
                     // every parameter of this procedure is input only.
-                    WrappedScript.Invoke(args, InvokeOptions.SuppressErrors);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 /// <summary>
                 /// Forms.ExcelReportObject.SwapExtenderFields Event Arguments
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications {
                     // script works on the table buffer the caller supplies.
                     args[0] = Table.ToArgument(ErbTables);
                     args[1] = PrimitiveToArgument<bool>(ObFieldsRemoved);
-                    WrappedScript.Invoke(args, InvokeOptions.SuppressErrors);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The flag is written back only for an unanchored field. The ByRef overload
                     // relies on this to return what the script set. The unboxing cast throws if
                     // slot 1 no longer holds a Boolean.
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications {
                     // if the layout changes.
                     args[0] = PrimitiveToArgument<bool>(RbObjectsExist);
                     args[1] = PrimitiveToArgument(IsReportId);
-                    WrappedScript.Invoke(args, InvokeOptions.SuppressErrors);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The script's result is copied back only when the field is not anchored.
                     // Otherwise the field already holds its own value and the copy is skipped. The
                     // cast is a plain unbox, so it throws if the script leaves anything other than
@@ -675,7 +675,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[0] = PrimitiveToArgument<bool>(RbScriptOk);
                     args[1] = PrimitiveToArgument(ItScript);
                     args[2] = PrimitiveToArgument<short>(OiError);
-                    WrappedScript.Invoke(args, InvokeOptions.SuppressErrors);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The ByRef error code is copied back before the return value, and each copy
                     // happens only when that field is not anchored. Both values are read from the
                     // same argument slots the script wrote into, so the order between these two

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications {
                 Microsoft.Dexterity.Bridge.Field<String> _RsCustomerName = ((Microsoft.Dexterity.Bridge.Field<String>)((String)(null)));
                 _arguments [0] = base.PrimitiveToArgument(_RsCustomerName);
                 _arguments [1] = base.PrimitiveToArgument(IsCustomerId);
-                WrappedScript.Invoke(_arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 // The result is copied back from slot 0 only when the field is not anchored to the
                 // call.

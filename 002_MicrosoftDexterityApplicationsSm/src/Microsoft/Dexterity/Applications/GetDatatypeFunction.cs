@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications {
                 _arguments [1] = base.PrimitiveToArgument(IiProductId);
                 _arguments [2] = base.PrimitiveToArgument(IsTableName);
                 _arguments [3] = base.PrimitiveToArgument(IsFieldName);
-                WrappedScript.Invoke(_arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 // When unanchored, the short is unboxed from slot 0. That cast requires the slot
                 // to hold a boxed short.

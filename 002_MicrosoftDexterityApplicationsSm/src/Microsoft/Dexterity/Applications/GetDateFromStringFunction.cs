@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications {
                 _arguments [2] = base.PrimitiveToArgument(OiDay);
                 _arguments [3] = base.PrimitiveToArgument(OiMonth);
                 _arguments [4] = base.PrimitiveToArgument(OiYear);
-                WrappedScript.Invoke(_arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Each out field is refreshed from its slot only when it is not anchored to the
                 // call. Slot 2 is day, slot 3 is month and slot 4 is year.
                 if ((OiDay.IsAnchored == false)) {

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications {
                 Microsoft.Dexterity.Bridge.Field<String> _RsDayOfWeekName = ((Microsoft.Dexterity.Bridge.Field<String>)((String)(null)));
                 _arguments [0] = base.PrimitiveToArgument(_RsDayOfWeekName);
                 _arguments [1] = base.PrimitiveToArgument(IiDayOfWeek);
-                WrappedScript.Invoke(_arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 // The name is copied back from slot 0 only when the field is not anchored.
                 if ((_RsDayOfWeekName.IsAnchored == false)) {

@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications {
                 _arguments [10] = base.PrimitiveToArgument(IiFieldNumber8);
                 _arguments [11] = base.PrimitiveToArgument(IiFieldNumber9);
                 _arguments [12] = base.PrimitiveToArgument(IiFieldNumber10);
-                WrappedScript.Invoke(_arguments, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                 // An anchored field is bound directly to the call and already holds the result.
                 // Only an unanchored one needs the value copied back from slot 0.

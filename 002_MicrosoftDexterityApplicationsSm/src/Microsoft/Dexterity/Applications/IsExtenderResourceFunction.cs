@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // Looked up by name on each access, so the form and function names must match
                     // the dictionary exactly.
-                    get {return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsExtenderResource"];}
+                    get {return root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsExtenderResource"];}
                 }
                 #endregion // FunctionBase
                 #region public members
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications
                     arguments[3] = PrimitiveToArgument<short>(OiExtenderType);
                     arguments[4] = PrimitiveToArgument<string>(OsExtenderId);
 
-                    WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                     // An anchored field is bound to a live script field, so it is not overwritten
                     // here.

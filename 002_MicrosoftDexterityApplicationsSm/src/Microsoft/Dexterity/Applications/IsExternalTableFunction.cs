@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications
                 protected override Script WrappedScript
                 {
                     // Resolved by name on each access, so the names must match the dictionary.
-                    get {return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsExternalTable"];}
+                    get {return root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsExternalTable"];}
                 }
                 #endregion // FunctionBase
                 #region public members
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications
                     arguments[1] = PrimitiveToArgument<string>(IsSmartlistId);
                     arguments[2] = PrimitiveToArgument<short>(IiTableNumber);
 
-                    WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                     // Anchored fields stay bound to the script field and are not overwritten.
                     if(!RbIsExternal.IsAnchored)

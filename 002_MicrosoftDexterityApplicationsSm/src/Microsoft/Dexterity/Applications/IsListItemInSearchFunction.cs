@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications
                 protected override Script WrappedScript
                 {
                     // Resolved by name on each access, so the names must match the dictionary.
-                    get {return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsListItemInSearch"];}
+                    get {return root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsListItemInSearch"];}
                 }
                 #endregion // FunctionBase
                 #region public members
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications
                     arguments[2] = PrimitiveToArgument<string>(IsListItem);
                     arguments[3] = PrimitiveToArgument<string>(IsSearchValue);
 
-                    WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                     // Anchored fields stay bound to the script field and are not overwritten.
                     if(!RbInSearch.IsAnchored)

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications
                 protected override Script WrappedScript
                 {
                     // Resolved by name on each access, so the names must match the dictionary.
-                    get {return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsMulticompanySmartList"];}
+                    get {return root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsMulticompanySmartList"];}
                 }
                 #endregion // FunctionBase
                 #region public members
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications
                     arguments[0] = PrimitiveToArgument<bool>(RbIsMulticompany);
                     arguments[1] = PrimitiveToArgument<string>(IsSmartlistId);
 
-                    WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+                    WrappedScript.Invoke(arguments, InvokeOptions.None);
 
                     // Anchored fields stay bound to the script field and are not overwritten.
                     if(!RbIsMulticompany.IsAnchored)

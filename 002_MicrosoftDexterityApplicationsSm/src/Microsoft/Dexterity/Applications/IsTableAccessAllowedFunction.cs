@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // Resolved by name on each access, so the form and function names must match
                     // the dictionary.
-                    get {return this.root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsTableAccessAllowed"];}
+                    get {return root.Dictionary.Forms["SmartListBuilderObject"].Functions["IsTableAccessAllowed"];}
                 }
                 #endregion // FunctionBase
                 #region public members

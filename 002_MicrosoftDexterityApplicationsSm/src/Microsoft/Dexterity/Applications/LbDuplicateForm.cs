@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications
             /// form named LB_Duplicate in the SmartListBuilder dictionary, and that name must match
             /// the dictionary exactly.
             /// </summary>
-            protected LbDuplicateForm() : base(SmartListBuilder.Dictionary.Forms["LB_Duplicate"]) { }
+            protected LbDuplicateForm() : base(root.Dictionary.Forms["LB_Duplicate"]) { }
             /// <summary>
             /// This lazy singleton is not guarded by a lock. Two threads reaching it at the same
             /// time could each construct a proxy, and the last assignment wins.
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications
                         // Disposal removes the whole LB_Duplicate form from the dictionary's form
                         // collection. Any proxy obtained earlier that still refers to this form
                         // should not be used afterwards.
-                        SmartListBuilder.Dictionary.Forms.Remove(SmartListBuilder.Dictionary.Forms["LB_Duplicate"]);
+                        root.Dictionary.Forms.Remove(root.Dictionary.Forms["LB_Duplicate"]);
                         Disposed_ = true;
                         // Clearing the cached singleton means the next access to Instance builds a
                         // fresh proxy against the form again, instead of returning the disposed
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications
                 /// The script is looked up by name on every access rather than cached, so it always
                 /// reflects the form currently held by the dictionary.
                 /// </summary>
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopyExcelReportToNavigationList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopyExcelReportToNavigationList"]; } }
                 [System.CLSCompliant(false)]
                 public static CopyExcelReportToNavigationListProcedure _Instance { get { if ((object)instance == null) { instance = new CopyExcelReportToNavigationListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopyExcelReportToSmartListProcedure() { }
                 private static CopyExcelReportToSmartListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopyExcelReportToSmartList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopyExcelReportToSmartList"]; } }
                 [System.CLSCompliant(false)]
                 public static CopyExcelReportToSmartListProcedure _Instance { get { if ((object)instance == null) { instance = new CopyExcelReportToSmartListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopyListProcedure() { }
                 private static CopyListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopyList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopyList"]; } }
                 [System.CLSCompliant(false)]
                 public static CopyListProcedure _Instance { get { if ((object)instance == null) { instance = new CopyListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopyNavigationListToExcelReportProcedure() { }
                 private static CopyNavigationListToExcelReportProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopyNavigationListToExcelReport"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopyNavigationListToExcelReport"]; } }
                 [System.CLSCompliant(false)]
                 public static CopyNavigationListToExcelReportProcedure _Instance { get { if ((object)instance == null) { instance = new CopyNavigationListToExcelReportProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopyNavigationListToSmartListProcedure() { }
                 private static CopyNavigationListToSmartListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopyNavigationListToSmartList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopyNavigationListToSmartList"]; } }
                 [System.CLSCompliant(false)]
                 public static CopyNavigationListToSmartListProcedure _Instance { get { if ((object)instance == null) { instance = new CopyNavigationListToSmartListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopySmartListToExcelReportProcedure() { }
                 private static CopySmartListToExcelReportProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopySmartListToExcelReport"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopySmartListToExcelReport"]; } }
                 [System.CLSCompliant(false)]
                 public static CopySmartListToExcelReportProcedure _Instance { get { if ((object)instance == null) { instance = new CopySmartListToExcelReportProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private CopySmartListToNavigationListProcedure() { }
                 private static CopySmartListToNavigationListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["CopySmartListToNavigationList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["CopySmartListToNavigationList"]; } }
                 [System.CLSCompliant(false)]
                 public static CopySmartListToNavigationListProcedure _Instance { get { if ((object)instance == null) { instance = new CopySmartListToNavigationListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private DuplicateExcelReportProcedure() { }
                 private static DuplicateExcelReportProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateExcelReport"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateExcelReport"]; } }
                 [System.CLSCompliant(false)]
                 public static DuplicateExcelReportProcedure _Instance { get { if ((object)instance == null) { instance = new DuplicateExcelReportProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private DuplicateNavigationListProcedure() { }
                 private static DuplicateNavigationListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateNavigationList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateNavigationList"]; } }
                 [System.CLSCompliant(false)]
                 public static DuplicateNavigationListProcedure _Instance { get { if ((object)instance == null) { instance = new DuplicateNavigationListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private DuplicateSmartListProcedure() { }
                 private static DuplicateSmartListProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateSmartList"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["DuplicateSmartList"]; } }
                 [System.CLSCompliant(false)]
                 public static DuplicateSmartListProcedure _Instance { get { if ((object)instance == null) { instance = new DuplicateSmartListProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private OpenProcedure() { }
                 private static OpenProcedure instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Procedures["Open"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Procedures["Open"]; } }
                 [System.CLSCompliant(false)]
                 public static OpenProcedure _Instance { get { if ((object)instance == null) { instance = new OpenProcedure(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private DoesListExistFunction() { }
                 private static DoesListExistFunction instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Functions["DoesListExist"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Functions["DoesListExist"]; } }
                 [System.CLSCompliant(false)]
                 public static DoesListExistFunction _Instance { get { if ((object)instance == null) { instance = new DoesListExistFunction(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -715,7 +715,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 private GetListNameFunction() { }
                 private static GetListNameFunction instance = null;
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Functions["GetListName"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Functions["GetListName"]; } }
                 [System.CLSCompliant(false)]
                 public static GetListNameFunction _Instance { get { if ((object)instance == null) { instance = new GetListNameFunction(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -779,7 +779,7 @@ namespace Microsoft.Dexterity.Applications
                 /// proxy's name uses different casing, and the two must not be aligned by renaming
                 /// the key.
                 /// </summary>
-                protected override Script WrappedScript { get { return SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Functions["ListContainsSQLScript"]; } }
+                protected override Script WrappedScript { get { return root.Dictionary.Forms["LB_Duplicate"].Functions["ListContainsSQLScript"]; } }
                 [System.CLSCompliant(false)]
                 public static ListContainsSqlScriptFunction _Instance { get { if ((object)instance == null) { instance = new ListContainsSqlScriptFunction(); } return instance; } }
                 private System.Collections.Generic.Dictionary<string, string> userProperties;
@@ -1065,29 +1065,29 @@ namespace Microsoft.Dexterity.Applications
                 /// The binding uses the Duplicate window on LB_Duplicate. Both names must match the
                 /// dictionary exactly.
                 /// </summary>
-                protected internal DuplicateWindow() : base(SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"]) { }
+                protected internal DuplicateWindow() : base(root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"]) { }
                 [OriginalName("(L) New List Type")]
-                public SingleSelectList<System.Int16> LocalNewListType { get { return (SingleSelectList<System.Int16>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List Type"]; } }
+                public SingleSelectList<System.Int16> LocalNewListType { get { return (SingleSelectList<System.Int16>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List Type"]; } }
                 [OriginalName("(L) New List ID")]
-                public FieldWithEvents<System.String> LocalNewListId { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List ID"]; } }
+                public FieldWithEvents<System.String> LocalNewListId { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List ID"]; } }
                 [OriginalName("(L) New List Name")]
-                public FieldWithEvents<System.String> LocalNewListName { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List Name"]; } }
+                public FieldWithEvents<System.String> LocalNewListName { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) New List Name"]; } }
                 [OriginalName("Duplicate Button")]
-                public PushButton DuplicateButton { get { return (PushButton)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["Duplicate Button"]; } }
+                public PushButton DuplicateButton { get { return (PushButton)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["Duplicate Button"]; } }
                 [OriginalName("Cancel Button")]
-                public PushButton CancelButton { get { return (PushButton)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["Cancel Button"]; } }
+                public PushButton CancelButton { get { return (PushButton)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["Cancel Button"]; } }
                 [OriginalName("SmartList ID")]
-                public FieldWithEvents<System.String> SmartListId { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["SmartList ID"]; } }
+                public FieldWithEvents<System.String> SmartListId { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["SmartList ID"]; } }
                 [OriginalName("SmartList Name")]
-                public FieldWithEvents<System.String> SmartListName { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["SmartList Name"]; } }
+                public FieldWithEvents<System.String> SmartListName { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["SmartList Name"]; } }
                 [OriginalName("(L) Status")]
-                public FieldWithEvents<System.String> LocalStatus { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) Status"]; } }
+                public FieldWithEvents<System.String> LocalStatus { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) Status"]; } }
                 [OriginalName("WindowHelp")]
-                public PushButton WindowHelp { get { return (PushButton)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["WindowHelp"]; } }
+                public PushButton WindowHelp { get { return (PushButton)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["WindowHelp"]; } }
                 [OriginalName("(L) List Type Description")]
-                public FieldWithEvents<System.String> LocalListTypeDescription { get { return (FieldWithEvents<System.String>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) List Type Description"]; } }
+                public FieldWithEvents<System.String> LocalListTypeDescription { get { return (FieldWithEvents<System.String>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) List Type Description"]; } }
                 [OriginalName("(L) List Type")]
-                public FieldWithEvents<System.Int16> LocalListType { get { return (FieldWithEvents<System.Int16>)SmartListBuilder.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) List Type"]; } }
+                public FieldWithEvents<System.Int16> LocalListType { get { return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["LB_Duplicate"].Windows["Duplicate"].Fields["(L) List Type"]; } }
             }
             #endregion
         }

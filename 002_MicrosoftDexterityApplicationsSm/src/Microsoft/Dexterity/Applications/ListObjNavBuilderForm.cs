@@ -3,7 +3,6 @@ using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.SmartListBuilderDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace SmartListBuilderDictionary {

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = NlbTables.ToArgument();
 					args[1] = PrimitiveToArgument(ObFieldsRemoved);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// An anchored field is bound to a live form or table field; the value the
 					// procedure wrote back is copied only into unanchored fields, so an anchored
 					// one is left as the procedure set it.
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications {
 				/// </summary>
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshNavigationList"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshNavigationList"];
 					}
 				}
 				
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = PrimitiveToArgument(IsListId);
 					
 					// The second argument to Invoke is 0 for every procedure in this form.
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public class InvokeEventArgs: ProcedureEventArgs {
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshNavigationLists"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshNavigationLists"];
 					}
 				}
 				
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = PrimitiveToArgument(IsFromSmartlistId);
 					args[1] = PrimitiveToArgument(IsToSmartlistId);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public class InvokeEventArgs: ProcedureEventArgs {
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshTable"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["RefreshTable"];
 					}
 				}
 				
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = NlbTables.ToArgument();
 					args[1] = PrimitiveToArgument(ObFieldsRemoved);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 					// The returned boolean is copied only into unanchored fields, as in the
 					// external-table version.
 					if (!ObFieldsRemoved.IsAnchored) {
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["RemoveCommandsFromNavigationList"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["RemoveCommandsFromNavigationList"];
 					}
 				}
 				
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[1];
 					args[0] = PrimitiveToArgument(IiNlbListNumber);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public class InvokeEventArgs: ProcedureEventArgs {
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["RemoveFieldsFromNavigationList"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["RemoveFieldsFromNavigationList"];
 					}
 				}
 				
@@ -634,7 +634,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] args = new Argument[1];
 					args[0] = PrimitiveToArgument(IiNlbListNumber);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public class InvokeEventArgs: ProcedureEventArgs {
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionParameterRange"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionParameterRange"];
 					}
 				}
 				
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[2] = PrimitiveToArgument(IiGroupNumber);
 					args[3] = PrimitiveToArgument(IiCommandNumber);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public class InvokeEventArgs: ProcedureEventArgs {
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications {
 				
 				protected override Script WrappedScript {
 					get {
-						return this.root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionRange"];
+						return root.Dictionary.Forms["NavigationListObject"].Procedures["SetActionRange"];
 					}
 				}
 				
@@ -869,7 +869,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[1] = PrimitiveToArgument(IsListId);
 					args[2] = PrimitiveToArgument(IiGroup);
 					
-					this.WrappedScript.Invoke(args, 0);
+					this.WrappedScript.Invoke(args, InvokeOptions.None);
 				}
 				
 				public partial class InvokeEventArgs: ProcedureEventArgs {

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications {
     namespace SmartListBuilderDictionary {
         using System;
         using System.Collections.Generic;
-        using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
         using Microsoft.Dexterity.Bridge;
         
         [OriginalName("ResourcesObject")]
@@ -25,7 +24,7 @@ namespace Microsoft.Dexterity.Applications {
                     // dictionary's Forms collection by name, marks this proxy disposed so a second
                     // Dispose does nothing, and clears the shared instance so the next Instance
                     // call builds a new proxy.
-                    Dynamics.Globals.root.Dictionary.Forms.Remove(Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["ResourcesObject"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -64,7 +63,7 @@ namespace Microsoft.Dexterity.Applications {
             /// first access to Instance.
             /// </summary>
             protected ResourcesObjectForm() : 
-                    base(Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"]) {
+                    base(root.Dictionary.Forms["ResourcesObject"]) {
             }
             /// <summary>
             /// This is a lazily built, process-wide proxy for the form. The check and the
@@ -128,7 +127,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// names must match the dictionary exactly, case and spacing included.
                 /// </summary>
                 protected internal DummyWindow() : 
-                        base(Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Windows["dummy"]) {
+                        base(root.Dictionary.Forms["ResourcesObject"].Windows["dummy"]) {
                 }
             }
             
@@ -139,7 +138,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// name exactly.
                 /// </summary>
                 protected internal BackgroundWindow() : 
-                        base(Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Windows["Background"]) {
+                        base(root.Dictionary.Forms["ResourcesObject"].Windows["Background"]) {
                 }
                 
                 [OriginalName("(L) Table DDL")]
@@ -148,7 +147,7 @@ namespace Microsoft.Dexterity.Applications {
                         // This getter is not cached; every read walks form, window and field by
                         // name again. The cast assumes the field is a single-select list holding
                         // short values, so a different field type throws InvalidCastException.
-                        return ((SingleSelectList<short>)(Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Windows["Background"].Fields["(L) Table DDL"]));
+                        return ((SingleSelectList<short>)(root.Dictionary.Forms["ResourcesObject"].Windows["Background"].Fields["(L) Table DDL"]));
                     }
                 }
             }
@@ -200,7 +199,7 @@ namespace Microsoft.Dexterity.Applications {
                     get {
                         // The script is looked up by name on every access rather than held, so it
                         // always reflects the currently loaded dictionary.
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["AssignTaskOperation"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["AssignTaskOperation"];
                     }
                 }
                 
@@ -254,9 +253,9 @@ namespace Microsoft.Dexterity.Applications {
                     args[1] = this.PrimitiveToArgument(IiResourceType);
                     args[2] = this.PrimitiveToArgument(IiDictId);
                     args[3] = this.PrimitiveToArgument(IiSecurityId);
-                    // InvokeOptions.Default runs the script with the registered Before and After
+                    // InvokeOptions.None runs the script with the registered Before and After
                     // handlers attached.
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -350,7 +349,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["AssignTaskRole"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["AssignTaskRole"];
                     }
                 }
                 
@@ -397,7 +396,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = this.PrimitiveToArgument(IsRoleId);
                     args[1] = this.PrimitiveToArgument(IsTaskId);
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -464,7 +463,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllProcs"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllProcs"];
                     }
                 }
                 
@@ -506,7 +505,7 @@ namespace Microsoft.Dexterity.Applications {
                     // An empty array is passed because the procedure declares no parameters;
                     // sending any arguments would not match its parameter list.
                     Argument[] args = new Argument[0];
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -554,7 +553,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllTables"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllTables"];
                     }
                 }
                 
@@ -595,7 +594,7 @@ namespace Microsoft.Dexterity.Applications {
                 public void Invoke() {
                     // An empty array is passed because the procedure declares no parameters.
                     Argument[] args = new Argument[0];
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -639,7 +638,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllViews"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllViews"];
                     }
                 }
                 
@@ -680,7 +679,7 @@ namespace Microsoft.Dexterity.Applications {
                 public void Invoke() {
                     // An empty array is passed because the procedure declares no parameters.
                     Argument[] args = new Argument[0];
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -725,7 +724,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllViewsForCompany"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateAllViewsForCompany"];
                     }
                 }
                 
@@ -770,7 +769,7 @@ namespace Microsoft.Dexterity.Applications {
                 public void Invoke(FieldReadOnly<string> IsDatabase) {
                     Argument[] args = new Argument[1];
                     args[0] = this.PrimitiveToArgument(IsDatabase);
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -825,7 +824,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                     get {
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateProcSearchAllTablesForDate"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateProcSearchAllTablesForDate"];
                     }
                 }
                 
@@ -869,7 +868,7 @@ namespace Microsoft.Dexterity.Applications {
                 public void Invoke(FieldReadOnly<string> IsDatabase) {
                     Argument[] args = new Argument[1];
                     args[0] = this.PrimitiveToArgument(IsDatabase);
-                    this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(args, InvokeOptions.None);
                 }
                 
                 public class InvokeEventArgs : ProcedureEventArgs {
@@ -930,7 +929,7 @@ namespace Microsoft.Dexterity.Applications {
                         // The procedure is looked up by the name
                         // "CreateProcSearchAllTablesForNumber" on each access, so the name must
                         // match the dictionary exactly.
-                        return Dynamics.Globals.root.Dictionary.Forms["ResourcesObject"].Procedures["CreateProcSearchAllTablesForNumber"];
+                        return root.Dictionary.Forms["ResourcesObject"].Procedures["CreateProcSearchAllTablesForNumber"];
                     }
                 }
             }

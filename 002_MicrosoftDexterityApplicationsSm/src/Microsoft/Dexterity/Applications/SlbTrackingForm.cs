@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications {
 					// The form is removed from the dictionary's form collection by name, so after
 					// Dispose other code looking up this form through that collection no longer
 					// finds it there.
-					Dictionary.Forms.Remove(Dictionary.Forms["SLB_Tracking"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["SLB_Tracking"]);
 					// The flag makes a second Dispose call do nothing, so Remove does not run
 					// twice on a form that is already gone.
 					Disposed_ = true;
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// through Instance.
 			/// </summary>
 			protected SlbTrackingForm()
-				: base(Dictionary.Forms["SLB_Tracking"]) {
+				: base(root.Dictionary.Forms["SLB_Tracking"]) {
 
 			}
 
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications {
 			public class SlbTrackingWindow : WindowProxy {
 
 				protected internal SlbTrackingWindow()
-					: base(Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"]) {
+					: base(root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"]) {
 				}
 
 				#region Fields
@@ -150,25 +150,25 @@ namespace Microsoft.Dexterity.Applications {
 				public PushButton OkButton {
 					// Each read looks up the field again through the dictionary instead of caching
 					// it. The cast fails if the field's Dexterity type no longer matches.
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["OK Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["OK Button"]; }
 				}
 
 
 				[OriginalName("Clear Button")]
 				public PushButton ClearButton {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Clear Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Clear Button"]; }
 				}
 
 
 				[OriginalName("Redisplay Button")]
 				public PushButton RedisplayButton {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Redisplay Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Redisplay Button"]; }
 				}
 
 
 				[OriginalName("Excel Button")]
 				public PushButton ExcelButton {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Excel Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Excel Button"]; }
 				}
 
 
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications {
 				public ExcelObjStateCompositeWithEvents ExcelObjState {
 					// A new composite wrapper is created on every read, so handlers attached
 					// through one instance are not tied to the object identity of the next.
-					get { return new ExcelObjStateCompositeWithEvents((CompositeField) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["ExcelObjState"]); }
+					get { return new ExcelObjStateCompositeWithEvents((CompositeField) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["ExcelObjState"]); }
 				}
 
 
@@ -184,56 +184,56 @@ namespace Microsoft.Dexterity.Applications {
 				public FieldWithEvents<System.Boolean> LocalExporting {
 					// Like the other field properties, this is resolved again on every read. The
 					// generic type must match the field's storage type or the cast throws.
-					get { return (FieldWithEvents<System.Boolean>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) Exporting"]; }
+					get { return (FieldWithEvents<System.Boolean>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) Exporting"]; }
 				}
 
 
 				[OriginalName("(L) StopExport")]
 				public FieldWithEvents<System.Boolean> LocalStopExport {
-					get { return (FieldWithEvents<System.Boolean>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) StopExport"]; }
+					get { return (FieldWithEvents<System.Boolean>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) StopExport"]; }
 				}
 
 
 				[OriginalName("(L) ObjectString")]
 				public FieldWithEvents<System.String> LocalObjectString {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) ObjectString"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) ObjectString"]; }
 				}
 
 
 				[OriginalName("Count")]
 				public FieldWithEvents<System.Int32> Count {
-					get { return (FieldWithEvents<System.Int32>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Count"]; }
+					get { return (FieldWithEvents<System.Int32>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["Count"]; }
 				}
 
 
 				[OriginalName("(L) PushButton8")]
 				public PushButton LocalPushButton8 {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) PushButton8"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) PushButton8"]; }
 				}
 
 
 				[OriginalName("DeleteButtonDropList")]
 				public SingleSelectList<System.Int16> DeleteButtonDropList {
 					// The list's value is an Int16 position and not the item text.
-					get { return (SingleSelectList<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["DeleteButtonDropList"]; }
+					get { return (SingleSelectList<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["DeleteButtonDropList"]; }
 				}
 
 
 				[OriginalName("(L) SortColumn")]
 				public FieldWithEvents<System.Int16> LocalSortColumn {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) SortColumn"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) SortColumn"]; }
 				}
 
 
 				[OriginalName("(L) SortDirection")]
 				public FieldWithEvents<System.Int16> LocalSortDirection {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) SortDirection"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) SortDirection"]; }
 				}
 
 
 				[OriginalName("(L) String11")]
 				public FieldWithEvents<System.String> LocalString11 {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) String11"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["SLB_Tracking"].Fields["(L) String11"]; }
 				}
 
 				#endregion
@@ -243,32 +243,32 @@ namespace Microsoft.Dexterity.Applications {
 			public class ProgressControlWindow : WindowProxy {
 
 				protected internal ProgressControlWindow()
-					: base(Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"]) {
+					: base(root.Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"]) {
 				}
 
 				#region Fields
 
 				[OriginalName("(L) ProgressIndicator")]
 				public FieldWithEvents<System.Int16> LocalProgressIndicator {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) ProgressIndicator"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) ProgressIndicator"]; }
 				}
 
 
 				[OriginalName("(L) PercentComplete")]
 				public FieldWithEvents<System.Int16> LocalPercentComplete {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) PercentComplete"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) PercentComplete"]; }
 				}
 
 
 				[OriginalName("(L) RowsProcessed")]
 				public FieldWithEvents<System.String> LocalRowsProcessed {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) RowsProcessed"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) RowsProcessed"]; }
 				}
 
 
 				[OriginalName("(L) btnStopExport")]
 				public PushButton LocalBtnStopExport {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) btnStopExport"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["ProgressControl"].Fields["(L) btnStopExport"]; }
 				}
 
 				#endregion
@@ -278,136 +278,136 @@ namespace Microsoft.Dexterity.Applications {
 			public class EditFavoriteWindow : WindowProxy {
 
 				protected internal EditFavoriteWindow()
-					: base(Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"]) {
+					: base(root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"]) {
 				}
 
 				#region Fields
 
 				[OriginalName("(L) ProdID")]
 				public FieldWithEvents<System.Int16> LocalProdId {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) ProdID"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) ProdID"]; }
 				}
 
 
 				[OriginalName("(L) FavoriteType")]
 				public FieldWithEvents<System.Int16> LocalFavoriteType {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) FavoriteType"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) FavoriteType"]; }
 				}
 
 
 				[OriginalName("(L) SmartListName")]
 				public FieldWithEvents<System.String> LocalSmartListName {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) SmartListName"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) SmartListName"]; }
 				}
 
 
 				[OriginalName("(L) FavoriteName")]
 				public FieldWithEvents<System.String> LocalFavoriteName {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) FavoriteName"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) FavoriteName"]; }
 				}
 
 
 				[OriginalName("(L) Visibility")]
 				public SingleSelectList<System.Int16> LocalVisibility {
 					// The visibility list stores an Int16 item position.
-					get { return (SingleSelectList<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) Visibility"]; }
+					get { return (SingleSelectList<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) Visibility"]; }
 				}
 
 
 				[OriginalName("(L) VisibleTo")]
 				public FieldWithEvents<System.String> LocalVisibleTo {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) VisibleTo"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) VisibleTo"]; }
 				}
 
 
 				[OriginalName("Lookup Button 1")]
 				public PushButton LookupButton1 {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Lookup Button 1"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Lookup Button 1"]; }
 				}
 
 
 				[OriginalName("(L) pwd")]
 				public FieldWithEvents<System.String> LocalPwd {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) pwd"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) pwd"]; }
 				}
 
 
 				[OriginalName("(L) pwd2")]
 				public FieldWithEvents<System.String> LocalPwd2 {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) pwd2"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) pwd2"]; }
 				}
 
 
 				[OriginalName("(L) dex_row_id_smartlist")]
 				public FieldWithEvents<System.Int32> LocalDexRowIdSmartlist {
-					get { return (FieldWithEvents<System.Int32>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) dex_row_id_smartlist"]; }
+					get { return (FieldWithEvents<System.Int32>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) dex_row_id_smartlist"]; }
 				}
 
 
 				[OriginalName("(L) dex_row_id_slb")]
 				public FieldWithEvents<System.Int32> LocalDexRowIdSlb {
-					get { return (FieldWithEvents<System.Int32>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) dex_row_id_slb"]; }
+					get { return (FieldWithEvents<System.Int32>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) dex_row_id_slb"]; }
 				}
 
 
 				[OriginalName("Save Button")]
 				public PushButton SaveButton {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Save Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Save Button"]; }
 				}
 
 
 				[OriginalName("Cancel Button")]
 				public PushButton CancelButton {
-					get { return (PushButton) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Cancel Button"]; }
+					get { return (PushButton) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["Cancel Button"]; }
 				}
 
 
 				[OriginalName("(L) InterID")]
 				public SingleSelectList<System.Int16> LocalInterId {
 					// Only the Int16 selection is exposed here, not the identifier text.
-					get { return (SingleSelectList<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) InterID"]; }
+					get { return (SingleSelectList<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) InterID"]; }
 				}
 
 
 				[OriginalName("(L) lv_item_index")]
 				public FieldWithEvents<System.Int32> LocalLvItemIndex {
-					get { return (FieldWithEvents<System.Int32>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) lv_item_index"]; }
+					get { return (FieldWithEvents<System.Int32>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) lv_item_index"]; }
 				}
 
 
 				[OriginalName("(L) originalFavoriteName")]
 				public FieldWithEvents<System.String> LocalOriginalFavoriteName {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalFavoriteName"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalFavoriteName"]; }
 				}
 
 
 				[OriginalName("(L) originalCompanyID")]
 				public FieldWithEvents<System.Int16> LocalOriginalCompanyId {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalCompanyID"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalCompanyID"]; }
 				}
 
 
 				[OriginalName("(L) originalUserClass")]
 				public FieldWithEvents<System.String> LocalOriginalUserClass {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalUserClass"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalUserClass"]; }
 				}
 
 
 				[OriginalName("(L) originalUserID")]
 				public FieldWithEvents<System.String> LocalOriginalUserId {
-					get { return (FieldWithEvents<System.String>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalUserID"]; }
+					get { return (FieldWithEvents<System.String>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalUserID"]; }
 				}
 
 
 				[OriginalName("(L) intFavoriteType")]
 				public FieldWithEvents<System.Int16> LocalIntFavoriteType {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) intFavoriteType"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) intFavoriteType"]; }
 				}
 
 
 				[OriginalName("(L) originalIntOriginalVisibility")]
 				public FieldWithEvents<System.Int16> LocalOriginalIntOriginalVisibility {
-					get { return (FieldWithEvents<System.Int16>) Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalIntOriginalVisibility"]; }
+					get { return (FieldWithEvents<System.Int16>) root.Dictionary.Forms["SLB_Tracking"].Windows["EditFavorite"].Fields["(L) originalIntOriginalVisibility"]; }
 				}
 
 				#endregion
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications {
 						// The script is looked up by name on every access, so renaming the
 						// procedure in the dictionary breaks this at run time and not at compile
 						// time.
-						return Dictionary.Forms["SLB_Tracking"].Procedures["ExportToExcel"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["ExportToExcel"];
 					}
 				}
 
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(ExportFile)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 				#region User defined properties
 
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["ASI_OpenExportProgress"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["ASI_OpenExportProgress"];
 					}
 				}
 
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(NApplicationType)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 				#region User defined properties
 
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["ASI_UpdateExportProgress"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["ASI_UpdateExportProgress"];
 					}
 				}
 
@@ -703,7 +703,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(InTotalRecords)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 
 				#region User defined properties
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["FillWindowOriginal"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["FillWindowOriginal"];
 					}
 				}
 
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications {
 					Argument[] arguments = new Argument[] {
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 
 				#region User defined properties
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["FillWindowNew"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["FillWindowNew"];
 					}
 				}
 
@@ -888,7 +888,7 @@ namespace Microsoft.Dexterity.Applications {
 						Table.ToArgument(SlbTrackingTemp)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 				#region User defined properties
 
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["InitializeWindowRibbon"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["InitializeWindowRibbon"];
 					}
 				}
 
@@ -1020,7 +1020,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument((FieldReadOnly<System.Int16>) RibbonTag)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 					// Only a field not anchored to a window gets the script's value copied back;
 					// an anchored field already shows what the script wrote, so assigning it again
 					// would only repeat the write.
@@ -1143,7 +1143,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["RemoveSmartListFavoriteInfo"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["RemoveSmartListFavoriteInfo"];
 					}
 				}
 
@@ -1175,7 +1175,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(FavoriteName)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 
 				#region User defined properties
@@ -1291,7 +1291,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["OpenEditWindow"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["OpenEditWindow"];
 					}
 				}
 
@@ -1325,7 +1325,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(ItemIndex)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 				#region User defined properties
 
@@ -1458,7 +1458,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["UpdateSmartListFavoriteInfo"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["UpdateSmartListFavoriteInfo"];
 					}
 				}
 
@@ -1495,7 +1495,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(OldFavoriteName)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 
 				#region User defined properties
@@ -1629,7 +1629,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Procedures["UpdateSmartListTrackingHistory"];
+						return root.Dictionary.Forms["SLB_Tracking"].Procedures["UpdateSmartListTrackingHistory"];
 					}
 				}
 
@@ -1666,7 +1666,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(OldFavoriteName)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 				}
 
 				#region User defined properties
@@ -1809,7 +1809,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				protected override Script WrappedScript {
 					get {
-						return Dictionary.Forms["SLB_Tracking"].Functions["GetCompanyIDFromInterID"];
+						return root.Dictionary.Forms["SLB_Tracking"].Functions["GetCompanyIDFromInterID"];
 					}
 				}
 
@@ -1839,7 +1839,7 @@ namespace Microsoft.Dexterity.Applications {
 						PrimitiveToArgument(Interid)
 					};
 					// Call the script.
-					WrappedScript.Invoke(arguments, 0);
+					WrappedScript.Invoke(arguments, InvokeOptions.None);
 					// The return value travels as argument 0 and the caller's parameter as
 					// argument 1, so the result is read from arguments[0] after the call. An
 					// anchored field is left as the script set it.
@@ -1974,13 +1974,13 @@ namespace Microsoft.Dexterity.Applications {
 				[OriginalName("command_delete_tracking")]
 				public Command CommandDeleteTracking {
 					// The lookup string has to match the command name in the dictionary exactly.
-					get { return Dictionary.Forms["SLB_Tracking"].Commands["command_delete_tracking"]; }
+					get { return root.Dictionary.Forms["SLB_Tracking"].Commands["command_delete_tracking"]; }
 				}
 
 
 				[OriginalName("command_delete_favorite")]
 				public Command CommandDeleteFavorite {
-					get { return Dictionary.Forms["SLB_Tracking"].Commands["command_delete_favorite"]; }
+					get { return root.Dictionary.Forms["SLB_Tracking"].Commands["command_delete_favorite"]; }
 				}
 			}
 			#endregion

@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[0] = ArrayOfPrimitivesToArgument(RsSeeds);
 					// SaveArguments keeps the values the script wrote into args, and the copy-back
 					// below reads them from there.
-					WrappedScript.Invoke(args, InvokeOptions.SaveArguments);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					// An anchored array is already bound to the script's storage and sees the
 					// changes directly. Only an unanchored one needs its values copied back one by
 					// one.
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[8] = PrimitiveToArgument(OProduct);
 					// SaveArguments keeps the script's writes in args, which the block below
 					// relies on.
-					WrappedScript.Invoke(args, InvokeOptions.SaveArguments);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					// Only the out parameters and the result are copied back. IsProduct and
 					// AccountCode are read-only and are left alone. Anchored fields skip the copy
 					// because they already share the script's storage.
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications {
 					Field<bool> __result = (bool)false;
 					args[0] = PrimitiveToArgument(__result);
 					args[1] = PrimitiveToArgument(LbDisplayErrorMessage);
-					WrappedScript.Invoke(args, InvokeOptions.SaveArguments);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					if ( !__result.IsAnchored ) {
 						__result.Value = (bool)args[0].Value;
 					}
@@ -836,7 +836,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[2] = PrimitiveToArgument(IiNumberOfUsers);
 					args[3] = PrimitiveToArgument(IsProduct);
 					args[4] = PrimitiveToArgument(IsTestKey);
-					WrappedScript.Invoke(args, InvokeOptions.SaveArguments);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					if ( !__result.IsAnchored ) {
 						__result.Value = (bool)args[0].Value;
 					}
@@ -1008,7 +1008,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[3] = PrimitiveToArgument(IsProduct);
 					args[4] = PrimitiveToArgument(IsTestKey);
 					args[5] = PrimitiveToArgument(IdExpiryDate);
-					WrappedScript.Invoke(args, InvokeOptions.SaveArguments);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 					if ( !__result.IsAnchored ) {
 						__result.Value = (bool)args[0].Value;
 					}

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications {
             private bool disposed = false;
 
             // constructor used by singleton provider
-            protected SvSmartListMaintenanceForm() : base(Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"]) {
+            protected SvSmartListMaintenanceForm() : base(root.Dictionary.Forms["SV_SmartList_Maintenance"]) {
             }
 
             internal static SvSmartListMaintenanceForm Instance {
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications {
                 if (managedResources) {
                     if (!Disposed_) {
                         // dispose of the proxy object
-                        Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["SV_SmartList_Maintenance"]);
+                        root.Dictionary.Forms.Remove(root.Dictionary.Forms["SV_SmartList_Maintenance"]);
                         Disposed_ = true;
                         instance = null;
                     }
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             [Dex.OriginalName("SmartList Maintenance")]
             public class SmartListMaintenanceWindow : Dex.WindowProxy {
-                protected internal SmartListMaintenanceWindow() : base(Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"]) {
+                protected internal SmartListMaintenanceWindow() : base(root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"]) {
                 }
                 private SmartListsScrollingWindow _SmartLists = null;
                 [Dex.OriginalName("SmartLists")]
@@ -63,11 +63,11 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 [Dex.OriginalName("OK Button")]
                 public Dex.PushButton OkButton {
-                    get { return (Dexterity.Bridge.PushButton) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].Fields["OK Button"]); }
+                    get { return (Dexterity.Bridge.PushButton) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].Fields["OK Button"]); }
                 }
                 [Dex.OriginalName("(L) SmartConnect button")]
                 public Dex.PushButton LocalSmartConnectButton {
-                    get { return (Dexterity.Bridge.PushButton) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].Fields["(L) SmartConnect button"]); }
+                    get { return (Dexterity.Bridge.PushButton) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].Fields["(L) SmartConnect button"]); }
                 }
             }
 
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             [Dex.OriginalName("SmartConnect List Maintenance")]
             public class SmartConnectListMaintenanceWindow : Dex.WindowProxy {
-                protected internal SmartConnectListMaintenanceWindow() : base(Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"]) {
+                protected internal SmartConnectListMaintenanceWindow() : base(root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"]) {
                 }
                 private SmartConnectListsScrollingWindow _SmartConnectLists = null;
                 [Dex.OriginalName("SmartConnect Lists")]
@@ -89,15 +89,15 @@ namespace Microsoft.Dexterity.Applications {
                 }
                 [Dex.OriginalName("OK Button")]
                 public Dex.PushButton OkButton {
-                    get { return (Dexterity.Bridge.PushButton) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["OK Button"]); }
+                    get { return (Dexterity.Bridge.PushButton) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["OK Button"]); }
                 }
                 [Dex.OriginalName("Mark All")]
                 public Dex.PushButton MarkAll {
-                    get { return (Dexterity.Bridge.PushButton) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["Mark All"]); }
+                    get { return (Dexterity.Bridge.PushButton) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["Mark All"]); }
                 }
                 [Dex.OriginalName("Mark None")]
                 public Dex.PushButton MarkNone {
-                    get { return (Dexterity.Bridge.PushButton) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["Mark None"]); }
+                    get { return (Dexterity.Bridge.PushButton) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].Fields["Mark None"]); }
                 }
             }
 
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications {
             [Dex.OriginalName("SmartLists")]
             public class SmartListsScrollingWindow {
                 protected internal SmartListsScrollingWindow() { }
-                private Dex.ScrollingWindow scroll { get { return Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"]; } }
+                private Dex.ScrollingWindow scroll { get { return root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"]; } }
 
                 /// <summary>Occurs before the user fires the ‘Change’ reaction.</summary>
                 public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal { add { scroll.LineChangeBeforeOriginal += value; } remove { scroll.LineChangeBeforeOriginal -= value; } }
@@ -138,19 +138,19 @@ namespace Microsoft.Dexterity.Applications {
 
                 [Dex.OriginalName("SmartList Name")]
                 public Dex.FieldWithEvents<string> SmartListName {
-                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartList Name"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartList Name"]); }
                 }
                 [Dex.OriginalName("SmartList Enabled")]
                 public Dex.FieldWithEvents<bool> SmartListEnabled {
-                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartList Enabled"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartList Enabled"]); }
                 }
                 [Dex.OriginalName("SmartView Large List")]
                 public Dex.FieldWithEvents<bool> SmartViewLargeList {
-                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartView Large List"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartView Large List"]); }
                 }
                 [Dex.OriginalName("SmartView Default Number Of Records")]
                 public Dex.FieldWithEvents<int> SmartViewDefaultNumberOfRecords {
-                    get { return (Dexterity.Bridge.FieldWithEvents<int>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartView Default Number Of Records"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<int>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartList Maintenance"].ScrollingWindows["SmartLists"].Fields["SmartView Default Number Of Records"]); }
                 }
             }
 
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications {
             [Dex.OriginalName("SmartConnect Lists")]
             public class SmartConnectListsScrollingWindow {
                 protected internal SmartConnectListsScrollingWindow() { }
-                private Dex.ScrollingWindow scroll { get { return Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"]; } }
+                private Dex.ScrollingWindow scroll { get { return root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"]; } }
 
                 /// <summary>Occurs before the user fires the ‘Change’ reaction.</summary>
                 public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal { add { scroll.LineChangeBeforeOriginal += value; } remove { scroll.LineChangeBeforeOriginal -= value; } }
@@ -191,15 +191,15 @@ namespace Microsoft.Dexterity.Applications {
 
                 [Dex.OriginalName("SmartList Name")]
                 public Dex.FieldWithEvents<string> SmartListName {
-                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList Name"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList Name"]); }
                 }
                 [Dex.OriginalName("SmartList ID")]
                 public Dex.FieldWithEvents<string> SmartListId {
-                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList ID"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<string>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList ID"]); }
                 }
                 [Dex.OriginalName("SmartList Enabled")]
                 public Dex.FieldWithEvents<bool> SmartListEnabled {
-                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList Enabled"]); }
+                    get { return (Dexterity.Bridge.FieldWithEvents<bool>) (root.Dictionary.Forms["SV_SmartList_Maintenance"].Windows["SmartConnect List Maintenance"].ScrollingWindows["SmartConnect Lists"].Fields["SmartList Enabled"]); }
                 }
             }
 
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 protected override Dex.Script WrappedScript {
-                    get { return Dex.root.Dictionary.Forms["SV_SmartList_Maintenance"].Procedures["InitializeWindowRibbon"]; }
+                    get { return root.Dictionary.Forms["SV_SmartList_Maintenance"].Procedures["InitializeWindowRibbon"]; }
                 }
 
                 [CLSCompliant(false)]

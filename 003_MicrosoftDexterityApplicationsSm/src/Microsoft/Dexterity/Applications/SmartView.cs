@@ -1208,6 +1208,12 @@ namespace Microsoft.Dexterity.Applications
             {
                 get { return SmartViewDictionary.CloseSmartViewWindowsProcedure._Instance; }
             }
+
+            [OriginalName("LogValue")]
+            public SmartViewDictionary.LogValueProcedure LogValue
+            {
+                get { return SmartViewDictionary.LogValueProcedure._Instance; }
+            }
         }
 
 

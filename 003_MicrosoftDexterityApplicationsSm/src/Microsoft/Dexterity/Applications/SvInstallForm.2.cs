@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             /// <summary>
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             /// <summary>
@@ -382,12 +382,12 @@ namespace Microsoft.Dexterity.Applications
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             private static UpdateMissingSmartListBuilderPhysicalNameProcedure instance;
@@ -499,12 +499,12 @@ namespace Microsoft.Dexterity.Applications
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             private static AddCollectionsManagementNoteFieldsProcedure instance;
@@ -580,12 +580,12 @@ namespace Microsoft.Dexterity.Applications
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             private static AddReceivablesAgedTrialBalanceFieldsProcedure instance;
@@ -660,12 +660,12 @@ namespace Microsoft.Dexterity.Applications
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             private static AddPayablesAgedTrialBalanceFieldsProcedure instance;
@@ -740,12 +740,12 @@ namespace Microsoft.Dexterity.Applications
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
             private static AddCanadianPayrollBankedLeaveFieldsProcedure instance;

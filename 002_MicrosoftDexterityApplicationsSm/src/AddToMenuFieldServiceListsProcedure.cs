@@ -1,0 +1,33 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
+    /// <summary>
+    /// Wraps the AddToMenu_FieldService_Lists procedure.
+    /// </summary>
+    public class AddToMenuFieldServiceListsProcedure : ProcedureBase {
+        static AddToMenuFieldServiceListsProcedure instance;
+
+        private AddToMenuFieldServiceListsProcedure() { }
+
+        protected override Script WrappedScript {
+            // Looked up by name on every access, so this text must match the dictionary procedure
+            // name exactly.
+            get { return root.Dictionary.Procedures["AddToMenu_FieldService_Lists"]; }
+        }
+
+        /// <summary>
+        /// Created on first read and reused afterwards, so attached handlers stay on one object.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static AddToMenuFieldServiceListsProcedure _Instance {
+            get {
+                if (instance == null) {
+                    instance = new AddToMenuFieldServiceListsProcedure();
+                }
+
+                return instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+using Microsoft.Dexterity.Applications;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+	///<summary>
+	///The POP_PO table.
+	///</summary>
+	public class PopPoTable : TableProxy
+	{
+		private String formName;
+
+		/// <summary>
+		/// Used for proxies that belong to a form. A null name here gives the same binding as
+		/// the global proxy.
+		/// </summary>
+		internal PopPoTable (String formName) : base()
+		{
+			this.formName = formName;
+		}
+		/// <summary>
+		/// Private so that outside code gets the global proxy only through _Instance.
+		/// </summary>
+		private PopPoTable () : base()
+		{
+		}
+
+		private static PopPoTable instance;
+		private Table wrappedTable;
+
+		///<summary>
+		///Gets the table represented by this TableProxy
+		///</summary>
+		protected override Table WrappedTable
+		{
+			get
+			{
+				if (wrappedTable is null)
+				{
+					if (formName is null)
+					{
+						wrappedTable = root.Dictionary.Tables["POP_PO"];
+					}
+					else
+					{
+						wrappedTable = root.Dictionary.Forms[formName].Tables["POP_PO"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		///<para>
+		///Gets the global instance of the PopPoTable proxy.
+		///</para>
+		/// </summary>
+		/// <value>
+		///The global instance of the PopPoTable proxy.
+		///</value>
+		[CLSCompliant(false)]
+		public static PopPoTable _Instance
+		{
+			get { return instance ?? (instance = new PopPoTable()); }
+		}
+	}
+}

@@ -1,0 +1,69 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+using Microsoft.Dexterity.Applications;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+	///<summary>
+	///The SY_Record_Notes_MSTR table.
+	///</summary>
+	public class SyRecordNotesMstrTable : TableProxy
+	{
+		private String formName;
+
+		/// <summary>
+		/// Used for proxies that belong to a form. A null name here gives the same binding as
+		/// the global proxy.
+		/// </summary>
+		internal SyRecordNotesMstrTable (String formName) : base()
+		{
+			this.formName = formName;
+		}
+		/// <summary>
+		/// Private so that outside code gets the global proxy only through _Instance.
+		/// </summary>
+		private SyRecordNotesMstrTable () : base()
+		{
+		}
+
+		private static SyRecordNotesMstrTable instance;
+		private Table wrappedTable;
+
+		///<summary>
+		///Gets the table represented by this TableProxy
+		///</summary>
+		protected override Table WrappedTable
+		{
+			get
+			{
+				if (wrappedTable is null)
+				{
+					if (formName is null)
+					{
+						wrappedTable = root.Dictionary.Tables["SY_Record_Notes_MSTR"];
+					}
+					else
+					{
+						wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Record_Notes_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		///<para>
+		///Gets the global instance of the SyRecordNotesMstrTable proxy.
+		///</para>
+		/// </summary>
+		/// <value>
+		///The global instance of the SyRecordNotesMstrTable proxy.
+		///</value>
+		[CLSCompliant(false)]
+		public static SyRecordNotesMstrTable _Instance
+		{
+			get { return instance ?? (instance = new SyRecordNotesMstrTable()); }
+		}
+	}
+}

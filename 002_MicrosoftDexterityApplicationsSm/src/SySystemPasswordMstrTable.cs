@@ -1,0 +1,69 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+using Microsoft.Dexterity.Applications;
+
+namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
+{
+	///<summary>
+	///The SY_System_Password_MSTR table.
+	///</summary>
+	public class SySystemPasswordMstrTable : TableProxy
+	{
+		private String formName;
+
+		/// <summary>
+		/// Used for proxies that belong to a form. A null name here gives the same binding as
+		/// the global proxy.
+		/// </summary>
+		internal SySystemPasswordMstrTable (String formName) : base()
+		{
+			this.formName = formName;
+		}
+		/// <summary>
+		/// Private so that outside code gets the global proxy only through _Instance.
+		/// </summary>
+		private SySystemPasswordMstrTable () : base()
+		{
+		}
+
+		private static SySystemPasswordMstrTable instance;
+		private Table wrappedTable;
+
+		///<summary>
+		///Gets the table represented by this TableProxy
+		///</summary>
+		protected override Table WrappedTable
+		{
+			get
+			{
+				if (wrappedTable is null)
+				{
+					if (formName is null)
+					{
+						wrappedTable = root.Dictionary.Tables["SY_System_Password_MSTR"];
+					}
+					else
+					{
+						wrappedTable = root.Dictionary.Forms[formName].Tables["SY_System_Password_MSTR"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+
+		/// <summary>
+		///<para>
+		///Gets the global instance of the SySystemPasswordMstrTable proxy.
+		///</para>
+		/// </summary>
+		/// <value>
+		///The global instance of the SySystemPasswordMstrTable proxy.
+		///</value>
+		[CLSCompliant(false)]
+		public static SySystemPasswordMstrTable _Instance
+		{
+			get { return instance ?? (instance = new SySystemPasswordMstrTable()); }
+		}
+	}
+}
