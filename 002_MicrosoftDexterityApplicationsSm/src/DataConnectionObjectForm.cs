@@ -3086,7 +3086,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             Argument[] args_ = new Argument[2];
             // Starts as null. If the function never assigns a result, the caller gets null rather
             // than an empty string.
-            Field<string> local_RsSqlView = null;
+            Field<string> local_RsSqlView = (string)null;
             args_[0] = PrimitiveToArgument<string>(local_RsSqlView);
             args_[1] = PrimitiveToArgument<string>(IsDataConnection);
             WrappedScript.Invoke(args_);

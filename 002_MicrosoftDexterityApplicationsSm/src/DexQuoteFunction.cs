@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsString)
     {
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-      Microsoft.Dexterity.Bridge.Field<string> RsQuotedString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+      Microsoft.Dexterity.Bridge.Field<string> RsQuotedString = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
       // Slot 0 is the out result and slot 1 the input, in the order of the script signature.
       args[0] = PrimitiveToArgument(RsQuotedString);
       args[1] = PrimitiveToArgument(IsString);

@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public String Invoke(FieldReadOnly<Int16> IiPivotTableNumber) {
                 Argument[] args = new Argument[2];
                 // Slot 0 is the return value, so the pivot table number goes in slot 1.
-                Field<String> RtXmlField = (Field<String>)null;
+                Field<String> RtXmlField = (Field<String>)(String)null;
                 args[0] = PrimitiveToArgument((FieldReadOnly<String>)RtXmlField);
                 args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IiPivotTableNumber);
                 WrappedScript.Invoke(args);
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public String Invoke(FieldReadOnly<Int16> IiPivotTableNumber, FieldReadOnly<String> IsReportId) {
                 Argument[] args = new Argument[3];
                 // Starts as null, as in the other XML getters.
-                Field<String> RtXmlField = (Field<String>)null;
+                Field<String> RtXmlField = (Field<String>)(String)null;
                 args[0] = PrimitiveToArgument((FieldReadOnly<String>)RtXmlField);
                 args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IiPivotTableNumber);
                 args[2] = PrimitiveToArgument((FieldReadOnly<String>)IsReportId);
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public String Invoke(FieldReadOnly<Int16> IiPublishMethod) {
                 Argument[] args = new Argument[2];
-                Field<String> RsDescriptionField = (Field<String>)null;
+                Field<String> RsDescriptionField = (Field<String>)(String)null;
                 args[0] = PrimitiveToArgument((FieldReadOnly<String>)RsDescriptionField);
                 args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IiPublishMethod);
                 WrappedScript.Invoke(args);
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </summary>
             public String Invoke(FieldReadOnly<Int16> IiTableNumber, FieldReadOnly<String> IsTableName, FieldReadOnly<Int16> IiNumberOfColumns, ErbColumnsTempTable ErbColumnsTemp) {
                 Argument[] args = new Argument[5];
-                Field<String> RtXmlField = (Field<String>)null;
+                Field<String> RtXmlField = (Field<String>)(String)null;
                 args[0] = PrimitiveToArgument((FieldReadOnly<String>)RtXmlField);
                 args[1] = PrimitiveToArgument((FieldReadOnly<Int16>)IiTableNumber);
                 args[2] = PrimitiveToArgument((FieldReadOnly<String>)IsTableName);

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// parameters, because arguments are matched by position, not by name.
 				Argument[] args = new Argument[5];
 
-				Field<string> RsString = null;
+				Field<string> RsString = (string)null;
 				args[0] = PrimitiveToArgument(RsString);
 				args[1] = PrimitiveToArgument(IlListItem);
 				args[2] = PrimitiveToArgument(IsReportId);
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				Argument[] args = new Argument[7];
 
-				Field<string> RtListValues = null;
+				Field<string> RtListValues = (string)null;
 				args[0] = PrimitiveToArgument(RtListValues);
 				args[1] = PrimitiveToArgument(IsReportId);
 				args[2] = PrimitiveToArgument(IiFieldId);
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				// stay in this order because they are matched by position.
 				Argument[] args = new Argument[8];
 
-				Field<string> RsString = null;
+				Field<string> RsString = (string)null;
 				args[0] = PrimitiveToArgument(RsString);
 				args[1] = PrimitiveToArgument(IiDictId);
 				args[2] = PrimitiveToArgument(IlLong);
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 				// The returned SQL is copied back from args[0] after the call unless the field is
 				// anchored.
-				Field<string> RtSql = null;
+				Field<string> RtSql = (string)null;
 				args[0] = PrimitiveToArgument(RtSql);
 				args[1] = PrimitiveToArgument(ItField);
 				args[2] = PrimitiveToArgument(IsReportId);

@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				Argument[] args1 = new Argument[3];
 				// Starts as null and only gains a value from the script's out slot, so an empty or
 				// failed lookup can hand back a null string.
-				Field<string> RtSql = null;
+				Field<string> RtSql = (string)null;
 				args1[0] = PrimitiveToArgument<string>(RtSql);
 				args1[1] = PrimitiveToArgument<short>(IiProductId);
 				args1[2] = PrimitiveToArgument<short>(IiSmartlistNumber);
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// The prompt comes back in slot 0, ahead of the list number and the user-defined
 				// number.
 				Argument[] args1 = new Argument[3];
-				Field<string> RsPrompt = null;
+				Field<string> RsPrompt = (string)null;
 				args1[0] = PrimitiveToArgument<string>(RsPrompt);
 				args1[1] = PrimitiveToArgument<short>(IiSmartlistNumber);
 				args1[2] = PrimitiveToArgument<short>(IiUserDefinedNumber);

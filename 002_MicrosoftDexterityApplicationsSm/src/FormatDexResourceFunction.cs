@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsResource)
     {
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-      Microsoft.Dexterity.Bridge.Field<string> RsResourceName = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+      Microsoft.Dexterity.Bridge.Field<string> RsResourceName = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
       // Slot order is result first, then the resource input, as the script expects.
       args[0] = PrimitiveToArgument(RsResourceName);
       args[1] = PrimitiveToArgument(IsResource);

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsString, Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsFormat)
     {
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-      Microsoft.Dexterity.Bridge.Field<string> RsFormattedString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+      Microsoft.Dexterity.Bridge.Field<string> RsFormattedString = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
       // Arguments follow the script signature: result, then the string, then the format.
       args[0] = PrimitiveToArgument(RsFormattedString);
       args[1] = PrimitiveToArgument(IsString);

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<int> IlAccountIndex)
     {
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-      Microsoft.Dexterity.Bridge.Field<string> RsString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+      Microsoft.Dexterity.Bridge.Field<string> RsString = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
       // Result goes in slot 0 and the index in slot 1, matching the script signature.
       args[0] = PrimitiveToArgument(RsString);
       args[1] = PrimitiveToArgument(IlAccountIndex);

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public string Invoke()
     {
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-      Microsoft.Dexterity.Bridge.Field<string> RtSQL = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+      Microsoft.Dexterity.Bridge.Field<string> RtSQL = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
       // The only argument is the out result, since the function takes no inputs.
       args[0] = PrimitiveToArgument(RtSQL);
       WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

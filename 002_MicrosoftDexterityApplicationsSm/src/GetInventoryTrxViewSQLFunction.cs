@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Slot 0 carries the returned SQL and slot 1 the status input. The order follows
                 // the script's parameter list.
                 Argument[] args = new Argument[2];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 args[1] = base.PrimitiveToArgument(IiStatus);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The single slot is the output parameter that receives the SQL.
                 Argument[] args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // If the field is not anchored to the script, the value is copied from the

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // One argument, the output slot for the SQL.
                 Argument[] args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // A field not anchored to the script gets its value copied from the argument after

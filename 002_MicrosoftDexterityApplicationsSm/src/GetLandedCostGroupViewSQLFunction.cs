@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The only slot is the output that receives the SQL text.
                 Argument[] args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // An unanchored field is filled from the argument after the script returns.

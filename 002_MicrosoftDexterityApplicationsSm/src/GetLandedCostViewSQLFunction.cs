@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // A single output argument carries the SQL back.
                 Argument[] args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // Without an anchor, the result is copied from the argument into the field.

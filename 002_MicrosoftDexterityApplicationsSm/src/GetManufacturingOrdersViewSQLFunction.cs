@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // A single output slot carries the SQL back from the script.
                 var args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // When the field is not anchored, the value is copied from the argument.

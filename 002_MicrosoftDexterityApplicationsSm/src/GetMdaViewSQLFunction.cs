@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The one slot is the output for the SQL.
                 Argument[] args = new Argument[1];
-                Field<string> RtSql = ((Field<string>)(null));
+                Field<string> RtSql = ((Field<string>)((string)null));
                 args[0] = base.PrimitiveToArgument(RtSql);
                 ((Script)(this.WrappedScript)).Invoke(args, InvokeOptions.None);
                 // An unanchored field receives its value from the argument after the call.

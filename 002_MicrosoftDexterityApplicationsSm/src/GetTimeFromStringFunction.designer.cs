@@ -156,9 +156,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         }
         public System.DateTime Invoke(string IsTime, [Optional()] out System.Nullable<short> OiHour, [Optional()] out System.Nullable<short> OiMinute, [Optional()] out System.Nullable<short> OiSecond) {
             FieldReadOnly<string> _IsTime = ((FieldReadOnly<string>)(IsTime));
-            Field<short> _OiHour = null;
-            Field<short> _OiMinute = null;
-            Field<short> _OiSecond = null;
+            Field<short> _OiHour = 0;
+            Field<short> _OiMinute = 0;
+            Field<short> _OiSecond = 0;
             System.DateTime retVal = this.Invoke(_IsTime, ref _OiHour, ref _OiMinute, ref _OiSecond);
             OiHour = new System.Nullable<short>(((short)(_OiHour)));
             OiMinute = new System.Nullable<short>(((short)(_OiMinute)));

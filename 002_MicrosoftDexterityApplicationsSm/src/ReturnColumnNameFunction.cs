@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
             // A null string is the starting value for the out slot, so the script's assignment is
             // the only source of the result.
-            Microsoft.Dexterity.Bridge.Field<string> _SColumnName = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> _SColumnName = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
             args[0] = this.PrimitiveToArgument(_SColumnName);
             args[1] = this.PrimitiveToArgument(LTableOrView);
             args[2] = this.PrimitiveToArgument(SObjectName);

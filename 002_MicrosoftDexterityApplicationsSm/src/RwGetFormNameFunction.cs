@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             Argument[] args = new Argument[3];
             // The return field starts as null, not as an empty string. The caller sees whatever
             // slot 0 holds after the call.
-            Field<string> returnValue = null;
+            Field<string> returnValue = (string)null;
             args[0] = PrimitiveToArgument<string>(returnValue);
             args[1] = PrimitiveToArgument<System.Int16>(IiProductId);
             args[2] = PrimitiveToArgument<string>(IsForm);

@@ -938,7 +938,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // result starts as null, so a script that never sets it returns null.
                 Argument[] args = new Argument[2];
                 // Starts the result as null, so a script that never sets it returns null.
-                Field<string> _result = (Field<string>)null;
+                Field<string> _result = (Field<string>)(string)null;
                 args[0] = this.PrimitiveToArgument(_result);
                 args[1] = this.PrimitiveToArgument(SeriesNumber);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);

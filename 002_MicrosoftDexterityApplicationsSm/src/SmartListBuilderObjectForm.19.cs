@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			public System.String Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> IiSmartlistNumber, global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> IiGotoNumber, global::Microsoft.Dexterity.Bridge.FieldArrayReadOnly<System.String> IsKeyValue, ref global::Microsoft.Dexterity.Bridge.Field<System.Int16> OiGotoProduct)
 			{
 				global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[5];
-				global::Microsoft.Dexterity.Bridge.Field<System.String> Execute = null;
+				global::Microsoft.Dexterity.Bridge.Field<System.String> Execute = (System.String)null;
 				// The script's return value travels in args[0], so every declared parameter is
 				// shifted up by one. Here IiSmartlistNumber is args[1] and OiGotoProduct is
 				// args[4], which is why the array has 5 slots for 4 parameters.
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public System.String Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int32> IlAccountIndex, global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> IsCompanyId)
     {
 		global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
-		global::Microsoft.Dexterity.Bridge.Field<System.String> RsString = null;
+		global::Microsoft.Dexterity.Bridge.Field<System.String> RsString = (System.String)null;
 		// The result field is null until the script runs, so args[0] carries no input. The
 		// script's string is copied in after the call.
 		args[0] = PrimitiveToArgument(RsString);
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public System.String Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> IsSmartlistId, SlbTableTypesTempTable SlbTableTypesTemp, ref global::Microsoft.Dexterity.Bridge.Field<System.Int16> OiNumberOfKeys)
     {
 		global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[4];
-		global::Microsoft.Dexterity.Bridge.Field<System.String> Sql = null;
+		global::Microsoft.Dexterity.Bridge.Field<System.String> Sql = (System.String)null;
 		args[0] = PrimitiveToArgument(Sql);
 		args[1] = PrimitiveToArgument(IsSmartlistId);
 		// The temp table is passed as a table reference, not a primitive, so the script works on
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     public System.String Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> IsSmartlistId, global::Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> IiTableNumber, ref global::Microsoft.Dexterity.Bridge.Field<System.Int16> OiProduct)
     {
 		global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[4];
-		global::Microsoft.Dexterity.Bridge.Field<System.String> RsTableName = null;
+		global::Microsoft.Dexterity.Bridge.Field<System.String> RsTableName = (System.String)null;
 		args[0] = PrimitiveToArgument(RsTableName);
 		args[1] = PrimitiveToArgument(IsSmartlistId);
 		args[2] = PrimitiveToArgument(IiTableNumber);

@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         public string Invoke(ref Field<string> LsKeyTemp)
         {
             Argument[] args = new Argument[2];
-            Field<string> RsFieldValue = null;
+            Field<string> RsFieldValue = (string)null;
             // Slot 0 always holds the return value and the script's own parameters follow it. Keep
             // this order in step with the script's parameter list, or every argument shifts by
             // one.
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke(FieldReadOnly<decimal> IcNoteIndex)
             {
                 Argument[] args = new Argument[2];
-                Field<string> RsNote = null;
+                Field<string> RsNote = (string)null;
                 args[0] = PrimitiveToArgument(RsNote);
                 // The index goes in slot 1, after the return slot, and is passed read-only.
                 args[1] = PrimitiveToArgument(IcNoteIndex);
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // One slot is enough here: the script has only a return value.
                 Argument[] args = new Argument[1];
-                Field<string> RsNolock = null;
+                Field<string> RsNolock = (string)null;
                 args[0] = PrimitiveToArgument(RsNolock);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Seven slots are needed: the return value plus six inputs, placed in the same
                 // order as the script's parameters.
                 Argument[] args = new Argument[7];
-                Field<string> RsObject = null;
+                Field<string> RsObject = (string)null;
                 args[0] = PrimitiveToArgument(RsObject);
                 args[1] = PrimitiveToArgument(IsServer);
                 args[2] = PrimitiveToArgument(IsDatabase);
@@ -1017,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Three slots are used: the return value, the restriction type, and the
                 // restriction table.
                 Argument[] args = new Argument[3];
-                Field<string> RtSql = null;
+                Field<string> RtSql = (string)null;
                 args[0] = PrimitiveToArgument(RtSql);
                 args[1] = PrimitiveToArgument(IiRestrictType);
                 // Tables are not primitives, so they are packed with Table.ToArgument instead of
@@ -1181,7 +1181,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Eight slots are used: the return value, six scalar inputs, and the temp table,
                 // in the script's order.
                 Argument[] args = new Argument[8];
-                Field<string> RtSql = null;
+                Field<string> RtSql = (string)null;
                 args[0] = PrimitiveToArgument(RtSql);
                 args[1] = PrimitiveToArgument(ItField);
                 args[2] = PrimitiveToArgument(IsSmartlistId);

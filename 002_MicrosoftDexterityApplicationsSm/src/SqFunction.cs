@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsString) {
             // The two slots are the return slot at index 0 followed by the input string.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> _RsQuotedString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> _RsQuotedString = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
             args[0] = this.PrimitiveToArgument(_RsQuotedString);
             args[1] = this.PrimitiveToArgument(IsString);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
             // The result starts as null and keeps that value only when the script does not assign
             // it.
-            Microsoft.Dexterity.Bridge.Field<string> _RtSubstring = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> _RtSubstring = ((Microsoft.Dexterity.Bridge.Field<string>)((string)null));
             args[0] = this.PrimitiveToArgument(_RtSubstring);
             args[1] = this.PrimitiveToArgument(ItText);
             args[2] = this.PrimitiveToArgument(IiStartPos);

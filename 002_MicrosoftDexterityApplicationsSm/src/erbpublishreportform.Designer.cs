@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> NColumnNumber) {
 				Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(NColumnNumber);
 				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiWorksheetNumber) {
 				Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(IiWorksheetNumber);
 				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiWorksheetNumber, Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsReportId) {
 				Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[3];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				parameters[1] = this.PrimitiveToArgument(IiWorksheetNumber);
 				parameters[2] = this.PrimitiveToArgument(IsReportId);
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			public string Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
-				Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				Microsoft.Dexterity.Bridge.Field<string> returnValue = (string)null;
 				parameters[0] = this.PrimitiveToArgument(returnValue);
 				this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((returnValue.IsAnchored == false)) {

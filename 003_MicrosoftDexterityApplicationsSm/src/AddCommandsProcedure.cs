@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // AtBeginning runs the handler before the procedure body; AtEnd, below, runs it
+                // Before runs the handler before the procedure body; After, below, runs it
                 // after.
                 this.AddEventHandler(value, AttachType.Before);
             }

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[1] = this.PrimitiveToArgument(InPoType);
             slArgs[2] = this.PrimitiveToArgument(InVendor);
             slArgs[3] = this.PrimitiveToArgument(InGoToType);
-            // CallOnly runs the procedure; before and after handlers run around it.
+            // None runs the procedure; before and after handlers run around it.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

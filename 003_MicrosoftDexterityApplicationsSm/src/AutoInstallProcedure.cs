@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // AtBeginning attaches the handler before the procedure body; AtEnd attaches it
+                // Before attaches the handler before the procedure body; After attaches it
                 // after.
                 this.AddEventHandler(value, AttachType.Before);
             }

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // AtBeginning means the handler runs before the procedure; AtEnd means after.
+                // Before means the handler runs before the procedure; After means after.
                 this.AddEventHandler(value, AttachType.Before);
             }
             remove {

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // AtBeginning means the handler runs before the procedure.
+                // Before means the handler runs before the procedure.
                 this.AddEventHandler(value, AttachType.Before);
             }
             remove {
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         /// </summary>
         public  event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // AtEnd means the handler runs after the procedure.
+                // After means the handler runs after the procedure.
                 this.AddEventHandler(value, AttachType.After);
             }
             remove {

@@ -102,8 +102,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 		}
 
 		/// <summary>
-		/// Builds a one-element argument list in the procedure's parameter order. ReturnNone means
-		/// nothing is read back after the call.
+		/// Builds a one-element argument list in the procedure's parameter order.
+		/// Nothing is read back after the call.
 		/// </summary>
 		public void Invoke(FieldReadOnly<int> IlFieldId) {
 			Microsoft.Dexterity.Bridge.Argument[] fieldNames = new Microsoft.Dexterity.Bridge.Argument[1];

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 		}
 
 		/// <summary>
-		/// The argument count of 1 must equal the procedure's parameter count. ReturnNone means no
+		/// The argument count of 1 must equal the procedure's parameter count. No
 		/// value comes back to the caller.
 		/// </summary>
 		public void Invoke(FieldReadOnly<short> IiSmartlistNumber) {

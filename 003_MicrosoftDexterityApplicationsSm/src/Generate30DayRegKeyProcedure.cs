@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
 
 		public void Invoke() {
 			// A zero-length array rather than null, so the procedure is called with no arguments.
-			// ReturnNone means the call passes nothing back.
+			// The call passes nothing back.
 			Microsoft.Dexterity.Bridge.Argument[] fieldNames = new Microsoft.Dexterity.Bridge.Argument[0];
 			Script invokeTarget = WrappedScript;
 			invokeTarget.Invoke(fieldNames, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             Argument[] othis = new Argument[5];
             // The result field starts as null and is filled from slot 0 after the script returns;
             // it is not passed in with a value.
-            Field<string> rs_fieldName = ((Field<string>)(null));
+            Field<string> rs_fieldName = ((Field<string>)((string)null));
             othis[0] = PrimitiveToArgument(rs_fieldName);
             othis[1] = PrimitiveToArgument(IsWindowId);
             othis[2] = PrimitiveToArgument(IlFieldId);

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // Slot 0 is the returned key field and slots 1 to 3 hold the window id, list number
             // and key number in script order.
             Argument[] othis = new Argument[4];
-            Field<string> rs_keyField = ((Field<string>)(null));
+            Field<string> rs_keyField = ((Field<string>)((string)null));
             othis[0] = PrimitiveToArgument(rs_keyField);
             othis[1] = PrimitiveToArgument(IsWindowId);
             othis[2] = PrimitiveToArgument(IiSmartlistNumber);

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // This takes two slots, with the returned SQL text in slot 0 and the list number in
             // slot 1.
             Argument[] othis = new Argument[2];
-            Field<string> rt_sql = ((Field<string>)(null));
+            Field<string> rt_sql = ((Field<string>)((string)null));
             othis[0] = PrimitiveToArgument(rt_sql);
             othis[1] = PrimitiveToArgument(IiSmartlistNumber);
             this.WrappedScript.Invoke(othis, InvokeOptions.None);

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             // Slot 0 is the physical name returned, and slots 1 to 3 hold the product id, table
             // name and field name.
             Argument[] othis = new Argument[4];
-            Field<string> rs_physicalName = ((Field<string>)(null));
+            Field<string> rs_physicalName = ((Field<string>)((string)null));
             othis[0] = PrimitiveToArgument(rs_physicalName);
             othis[1] = PrimitiveToArgument(IiProductId);
             othis[2] = PrimitiveToArgument(IsTableName);

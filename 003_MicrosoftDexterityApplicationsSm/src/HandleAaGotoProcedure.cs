@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[1] = PrimitiveToArgument(IiGotoNumber);
             invokeArguments[2] = PrimitiveToArgument(IsKey1);
             invokeArguments[3] = PrimitiveToArgument(IsKey2);
-            // Immediate, so the call returns only after the script has run.
+            // None, the plain call, so it returns only after the script has run.
             WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
         }
         

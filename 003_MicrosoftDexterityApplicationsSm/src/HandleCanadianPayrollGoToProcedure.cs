@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             slArgs[2] = this.PrimitiveToArgument(IsKey1);
             slArgs[3] = this.PrimitiveToArgument(IsKey2);
             slArgs[4] = this.PrimitiveToArgument(IsKey3);
-            // CallOnly runs the procedure; before and after handlers run around it.
+            // None runs the procedure; before and after handlers run around it.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
             invokeArguments[2] = PrimitiveToArgument(IsKey1);
             invokeArguments[3] = PrimitiveToArgument(IsKey2);
             invokeArguments[4] = PrimitiveToArgument(IsKey3);
-            // Immediate, so the script has finished when this returns.
+            // None, the plain call, so the script has finished when this returns.
             WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
         }
         

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // The single argument is the favorite number whose statuses are all removed.
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[1];
             slArgs[0] = this.PrimitiveToArgument(IlFavoriteNumber);
-            // CallOnly runs the procedure itself; any before and after handlers run around it.
+            // None runs the procedure itself; any before and after handlers run around it.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         public void Invoke() {
             // The procedure takes no parameters, so an empty array is passed rather than null.
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[0];
-            // CallOnly runs the procedure; before and after handlers run around it.
+            // None runs the procedure; before and after handlers run around it.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>

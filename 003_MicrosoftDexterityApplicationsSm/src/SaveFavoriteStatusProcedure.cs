@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             Microsoft.Dexterity.Bridge.Argument[] slArgs = new Microsoft.Dexterity.Bridge.Argument[2];
             slArgs[0] = this.PrimitiveToArgument(IlFavoriteNumber);
             slArgs[1] = this.PrimitiveToArgument(IiStatus);
-            // CallOnly runs the procedure; handlers attached before or after run around it through
+            // None runs the procedure; handlers attached before or after run around it through
             // FireInvokeEvent.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }

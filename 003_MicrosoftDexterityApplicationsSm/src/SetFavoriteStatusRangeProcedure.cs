@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             // procedure receives a table reference rather than a value.
             slArgs[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(SvFavoriteStatuses);
             slArgs[1] = this.PrimitiveToArgument(IlFavoriteNumber);
-            // CallOnly runs the procedure; before and after handlers run around it.
+            // None runs the procedure; before and after handlers run around it.
             this.WrappedScript.Invoke(slArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

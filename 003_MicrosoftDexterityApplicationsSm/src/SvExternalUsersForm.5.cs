@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 				// The array order must match the script's parameter order. Slot 0 is the output
 				// and slot 1 the input, so swapping them hands the script the wrong values.
 				var args = new Argument[2];
-				Field<string> RsDescription = null;
+				Field<string> RsDescription = (string)null;
 				args[0] = this.PrimitiveToArgument(RsDescription);
 				args[1] = this.PrimitiveToArgument(IiInterfaceType);
 				this.WrappedScript.Invoke(args);
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				var args = new Argument[2];
 				// Starts as null. If the script writes nothing, null is returned.
-				Field<string> EncryptedString = null;
+				Field<string> EncryptedString = (string)null;
 				args[0] = this.PrimitiveToArgument(EncryptedString);
 				args[1] = this.PrimitiveToArgument(UnencryptedString);
 				this.WrappedScript.Invoke(args);
@@ -783,7 +783,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			{
 				var args = new Argument[2];
 				// Starts as null and stays null when the script does not fill slot 0.
-				Field<string> UnencryptedString = null;
+				Field<string> UnencryptedString = (string)null;
 				args[0] = this.PrimitiveToArgument(UnencryptedString);
 				args[1] = this.PrimitiveToArgument(EncryptedString);
 				this.WrappedScript.Invoke(args);

@@ -590,8 +590,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // BeforeOriginal handlers run before the form's own script for this procedure.
-                    // AfterOriginal handlers, registered below, run once it has finished.
+                    // Before handlers run before the form's own script for this procedure.
+                    // After handlers, registered below, run once it has finished.
                     AddEventHandler(value, AttachType.Before);
                 }
                 remove {

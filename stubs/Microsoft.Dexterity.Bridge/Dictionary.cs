@@ -25,11 +25,12 @@ namespace Microsoft.Dexterity.Bridge
 
         private static readonly Dictionary<int, Content> loaded = new Dictionary<int, Content>();
         private readonly Content content;
+        private readonly int id;
 
+        /// <summary>The second flag of the host's constructor plays no part in the stand-in.</summary>
         public DictionaryRoot(int dictionaryId, bool isMain)
         {
-            Id = dictionaryId;
-            IsMain = isMain;
+            id = dictionaryId;
             lock (loaded)
             {
                 if (!loaded.TryGetValue(dictionaryId, out content))
@@ -39,10 +40,6 @@ namespace Microsoft.Dexterity.Bridge
                 }
             }
         }
-
-        public int Id { get; private set; }
-
-        public bool IsMain { get; private set; }
 
         /// <summary>The version of the dictionary the host has loaded; the host's part sets it.</summary>
         public Version Version
@@ -70,9 +67,9 @@ namespace Microsoft.Dexterity.Bridge
             Version built = assembly.GetName().Version;
             Version have = content.Version;
             if (have == null)
-                throw new InvalidOperationException("Dictionary " + Id + " is not loaded.");
+                throw new InvalidOperationException("Dictionary " + id + " is not loaded.");
             if (have.Major != built.Major || have.Minor != built.Minor)
-                throw new InvalidOperationException("Assembly " + assembly.GetName().Name + " " + built + " does not match dictionary " + Id + " version " + have + ".");
+                throw new InvalidOperationException("Assembly " + assembly.GetName().Name + " " + built + " does not match dictionary " + id + " version " + have + ".");
         }
     }
 

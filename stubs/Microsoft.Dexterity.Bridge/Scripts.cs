@@ -187,20 +187,19 @@ namespace Microsoft.Dexterity.Bridge
     {
         protected FormProxy() { }
 
-        protected FormProxy(DictionaryForm form) { Form = form; }
-
-        protected DictionaryForm Form { get; private set; }
+        /// <summary>The form is looked up when the proxy is made, so it must be defined by then.</summary>
+        protected FormProxy(DictionaryForm form) { }
     }
 
     public abstract class WindowProxy
     {
         protected WindowProxy() { }
 
-        protected WindowProxy(Window window) { Window = window; }
+        private readonly Window window;
 
-        protected Window Window { get; private set; }
+        protected WindowProxy(Window window) { this.window = window; }
 
-        protected BaseNamedCollection<FieldBase> Fields { get { return Window.Fields; } }
+        protected BaseNamedCollection<FieldBase> Fields { get { return window.Fields; } }
     }
 
     public static class Localizer

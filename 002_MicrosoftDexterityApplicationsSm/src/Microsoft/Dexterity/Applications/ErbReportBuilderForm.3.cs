@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[2];
 					// Starts as null; if the script leaves the output unset, the caller receives a
 					// null string.
-					Field<string> parm1 = null;  // RsDescription
+					Field<string> parm1 = (string)null;  // RsDescription
 					args[0] = PrimitiveToArgument(parm1);
 					args[1] = PrimitiveToArgument(IiViewNumber);
 					WrappedScript.Invoke(args);
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications {
 					// Build parameter list
 					var args = new Argument[4];
 					// Result slot for the calculated field, null until the script fills it.
-					Field<string> parm1 = null;  // RtCalculatedField
+					Field<string> parm1 = (string)null;  // RtCalculatedField
 					args[0] = PrimitiveToArgument(parm1);
 					args[1] = PrimitiveToArgument(ItCalculation);
 					args[2] = PrimitiveToArgument(IiOption);
@@ -508,7 +508,7 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[3];
 					// Result slot for the column name; inputs are the report id and a 32-bit
 					// column number.
-					Field<string> parm1 = null;  // RsColumnName
+					Field<string> parm1 = (string)null;  // RsColumnName
 					args[0] = PrimitiveToArgument(parm1);
 					args[1] = PrimitiveToArgument(IsReportId);
 					args[2] = PrimitiveToArgument(IlColumn);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[2];
 					// Result slot for the date option text; the only input is the 16-bit option
 					// number.
-					Field<string> parm1 = null;  // RsDateOption
+					Field<string> parm1 = (string)null;  // RsDateOption
 					args[0] = PrimitiveToArgument(parm1);
 					args[1] = PrimitiveToArgument(IiDateOption);
 					WrappedScript.Invoke(args);
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[3];
 					// This function takes two table buffers and no scalar inputs; the display name
 					// comes from whatever records those buffers hold when called.
-					Field<string> parm1 = null;  // RsDisplayName
+					Field<string> parm1 = (string)null;  // RsDisplayName
 					args[0] = PrimitiveToArgument(parm1);
 					args[1] = Table.ToArgument(ErbFields);
 					args[2] = Table.ToArgument(ErbTables);

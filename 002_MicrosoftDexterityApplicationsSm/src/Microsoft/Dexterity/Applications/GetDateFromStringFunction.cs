@@ -201,9 +201,9 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public System.DateTime Invoke(String IsDate, [Optional()] out Nullable<short> OiDay, [Optional()] out Nullable<short> OiMonth, [Optional()] out Nullable<short> OiYear) {
                 FieldReadOnly<String> _tempIsDate = ((FieldReadOnly<String>)(IsDate));
-                Field<short> _tempOiDay = null;
-                Field<short> _tempOiMonth = null;
-                Field<short> _tempOiYear = null;
+                Field<short> _tempOiDay = 0;
+                Field<short> _tempOiMonth = 0;
+                Field<short> _tempOiYear = 0;
                 System.DateTime result = Invoke(_tempIsDate, ref _tempOiDay, ref _tempOiMonth, ref _tempOiYear);
                 // Each part is read from the temporary field that the main overload filled.
                 OiDay = new Nullable<short>(((short)(_tempOiDay)));

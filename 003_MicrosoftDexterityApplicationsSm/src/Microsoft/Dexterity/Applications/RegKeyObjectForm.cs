@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications {
 						throw new ArgumentException( Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.","RsSeeds","5") , "RsSeeds");
 					}
 					args[0] = ArrayOfPrimitivesToArgument(RsSeeds);
-					// SaveArguments keeps the values the script wrote into args, and the copy-back
+					// The script's writes stay in args, and the copy-back
 					// below reads them from there.
 					WrappedScript.Invoke(args, InvokeOptions.None);
 					// An anchored array is already bound to the script's storage and sees the
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications {
 					args[6] = PrimitiveToArgument(OExpireDate);
 					args[7] = PrimitiveToArgument(OGraceDays);
 					args[8] = PrimitiveToArgument(OProduct);
-					// SaveArguments keeps the script's writes in args, which the block below
+					// The script's writes stay in args, which the block below
 					// relies on.
 					WrappedScript.Invoke(args, InvokeOptions.None);
 					// Only the out parameters and the result are copied back. IsProduct and
