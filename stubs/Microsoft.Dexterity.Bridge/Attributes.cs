@@ -7,17 +7,13 @@ namespace Microsoft.Dexterity.Bridge
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ScriptParameterInfoAttribute : Attribute
     {
-        public ScriptParameterInfoAttribute(params object[] info) { Info = info; }
-
-        public object[] Info { get; private set; }
+        public ScriptParameterInfoAttribute(params object[] info) { }
     }
 
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class FieldAttribute : Attribute
     {
-        public FieldAttribute(Type valueType) { ValueType = valueType; }
-
-        public Type ValueType { get; private set; }
+        public FieldAttribute(Type valueType) { }
     }
 
     [AttributeUsage(AttributeTargets.Parameter)]
@@ -28,17 +24,13 @@ namespace Microsoft.Dexterity.Bridge
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class ReferenceTypeAttribute : Attribute
     {
-        public ReferenceTypeAttribute(Type referenceType) { ReferenceType = referenceType; }
-
-        public Type ReferenceType { get; private set; }
+        public ReferenceTypeAttribute(Type referenceType) { }
     }
 
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class TableAttribute : Attribute
     {
-        public TableAttribute(Type tableType) { TableType = tableType; }
-
-        public Type TableType { get; private set; }
+        public TableAttribute(Type tableType) { }
     }
 
     public enum ParameterUsage
@@ -49,9 +41,7 @@ namespace Microsoft.Dexterity.Bridge
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class ParameterAttribute : Attribute
     {
-        public ParameterAttribute(ParameterUsage usage) { Usage = usage; }
-
-        public ParameterUsage Usage { get; private set; }
+        public ParameterAttribute(ParameterUsage usage) { }
     }
 
     /// <summary>A field passed by reference keeps the format of the field it is bound to.</summary>

@@ -46,8 +46,6 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        public bool Contains(string name) { return items.ContainsKey(name); }
-
         public int Count { get { return order.Count; } }
 
         public IEnumerator<T> GetEnumerator() { return order.GetEnumerator(); }

@@ -10,8 +10,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         public AccountNumberCompositeData(params object[] segments) { Segments = segments; }
 
         public object[] Segments { get; private set; }
-
-        public override string ToString() { return Segments == null ? "" : string.Join("-", Segments); }
     }
 
     /// <summary>An account number composite: its own segments, or those of an anchored composite field.</summary>

@@ -214,12 +214,8 @@ namespace Microsoft.Dexterity.Bridge
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class OriginalNameAttribute : Attribute
     {
-        public OriginalNameAttribute(string name) { Name = name; }
+        public OriginalNameAttribute(string name) { }
 
-        public OriginalNameAttribute(string name, string dictionary) { Name = name; Dictionary = dictionary; }
-
-        public string Name { get; private set; }
-
-        public string Dictionary { get; private set; }
+        public OriginalNameAttribute(string name, string dictionary) { }
     }
 }
