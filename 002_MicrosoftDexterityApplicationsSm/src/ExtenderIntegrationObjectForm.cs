@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored array keeps its own elements. Otherwise all five elements are copied
-                // from the nested argument array, which ProcedureCall returns in args[1].
+                // from the nested argument array, which the call returns in args[1].
                 if(! OsKeys.IsAnchored)
                 {
                     for(int temp=4; temp >= 0; temp--)

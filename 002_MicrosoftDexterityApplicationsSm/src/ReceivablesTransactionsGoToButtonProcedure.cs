@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			args[2] = PrimitiveToArgument(InCustomer);
 			args[3] = PrimitiveToArgument(InDocStatus);
 			args[4] = PrimitiveToArgument(InGoToType);
-			// NoFocusChange asks the client to run the script without moving focus. No value is
+			// None is the plain call. No value is
 			// read back from args after this call, because every parameter is in-only.
 			WrappedScript.Invoke(args, InvokeOptions.None);
 		}

@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> IiDateOption) {
           Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
           args[0] = PrimitiveToArgument(IiDateOption);
-          // NoOptions runs the script with default invocation behavior. Any prefix and postfix
+          // None runs the script with default invocation behavior. Any prefix and postfix
           // handlers attached above fire around this call.
           WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       }

@@ -167,8 +167,7 @@ namespace Microsoft.Dexterity.Applications {
                     args[3] = PrimitiveToArgument(IiField2);
                     args[4] = PrimitiveToArgument(IiExtenderType);
                     args[5] = PrimitiveToArgument(IsExtenderId);
-                    // SuppressErrors is the option the summary describes as letting the host
-                    // handle script errors gracefully. Nothing is read back afterwards, because
+                    // None is the plain call. Nothing is read back afterwards, because
                     // every parameter of this procedure is input only.
                     WrappedScript.Invoke(args, InvokeOptions.None);
                 }
