@@ -8,6 +8,8 @@ using Microsoft.Dexterity.Bridge;
 
 static class Program
 {
+    static readonly DictionaryRoot Host = new DictionaryRoot(3830, true);   // the host's dictionary 3830
+
     static void Main(string[] argv)
     {
         string sqlName = argv.Length > 0 ? argv[0] : "[TWO].[dbo].[RM00101]";
@@ -43,13 +45,29 @@ static class Program
         export.Tables.SlbSmartListExportTemp.SmartListId.Value = "VENDORS";
         Console.WriteLine($"form table SLB_SmartList_Export_TEMP: \"{export.Tables.SlbSmartListExportTemp.SmartListId.Value}\", dictionary-level buffer \"{SmartListBuilder.Tables.SlbSmartListExportTemp.SmartListId.Value}\"");
 
+        // A scrolling-window line event, raised by the host, reaches a handler through the proxy's event.
+        var lines = export.Export.LineScroll;
+        lines.LineChangeBeforeOriginal += (s, e) => Console.WriteLine($"  line change: SmartList ID \"{lines.SmartListId.Value}\", marked {lines.MarkedToProcess.Value}");
+        var hostLines = Host.Forms["LB_Export"].Windows["Export"].ScrollingWindows["Line_Scroll"];
+        ((FieldReadWrite<string>)hostLines.Fields["SmartList ID"]).Value = objectName;
+        ((FieldReadWrite<bool>)hostLines.Fields["Marked To Process"]).Value = true;
+        Console.WriteLine("Line_Scroll: host raises Change");
+        hostLines.RaiseLine("Change");
+
+        // Dispose drops the form; the next use binds a new one with empty fields.
+        export.Dispose();
+        export = SmartListBuilder.Forms.LbExport;
+        Console.WriteLine($"LB_Export after Dispose: fileName \"{export.Export.FileName.Value}\"");
+        export.Export.FileName.Value = objectName + ".csv";
+        Console.WriteLine($"LB_Export used again: fileName \"{export.Export.FileName.Value}\"");
+
         // A global value.
         Console.WriteLine($"global SmartList ID: {SmartListBuilder.Globals.SmartListId.Value}");
     }
 
     static void DefineHostDictionary()
     {
-        var dict = new DictionaryRoot(3830, true);
+        var dict = Host;
         dict.Version = typeof(SmartListBuilder).Assembly.GetName().Version;
 
         dict.Globals.Add(new FieldReadWrite<string>("SmartList ID", "SALES"));
@@ -75,6 +93,9 @@ static class Program
             var window = form.Windows.Add(new Window("Export"));
             window.Fields.Add(new FieldWithEvents<string>("fileName"));
             window.Fields.Add(new FieldWithEvents<bool>("(L) Checkbox7"));
+            var lines = window.ScrollingWindows.Add(new ScrollingWindow("Line_Scroll"));
+            lines.Fields.Add(new FieldWithEvents<string>("SmartList ID"));
+            lines.Fields.Add(new FieldWithEvents<bool>("Marked To Process"));
             form.Tables.Add(new Table("SLB_SmartList_Export_TEMP")).Fields.Add(new FieldReadWrite<string>("SmartList ID"));
         });
     }
