@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Argument[] args;
                 args = new Argument[2];
                 Field<string> RsSummaryMethod;
-                RsSummaryMethod = null;
+                RsSummaryMethod = ((Field<string>)((string)null));
                 args[0] = PrimitiveToArgument<string>(RsSummaryMethod);
                 args[1] = PrimitiveToArgument<short>(IiSummaryMethod);
                 this.WrappedScript.Invoke(args);
