@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Argument[] args;
                 args = new Argument[7];
                 Field<string> RtSql;
-                RtSql = null;
+                RtSql = ((Field<string>)((string)null));
                 args[0] = PrimitiveToArgument<string>(RtSql);
                 args[1] = PrimitiveToArgument<string>(IsSmartlistId);
                 args[2] = PrimitiveToArgument<short>(IiSummaryType);
