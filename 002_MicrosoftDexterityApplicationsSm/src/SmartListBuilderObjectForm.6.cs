@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
                 args[6] = ArrayOfPrimitivesToArgument(InSearchTo);
                 // InMatchCase is held to the same 4-entry length as the other per-field arrays.
-                if (InMatchCase.Length != 4)
+                if (InMatchCase != null && InMatchCase.Length != 4)
                 {
                     throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "InMatchCase", "4"), "InMatchCase");
                 }
@@ -552,12 +552,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
                 args[16] = ArrayOfPrimitivesToArgument(InEndCompFieldDict);
                 // The date token arrays are held to 4 entries, like the other per-field arrays.
-                if (InDateTokenFrom.Length != 4)
+                if (InDateTokenFrom != null && InDateTokenFrom.Length != 4)
                 {
                     throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "InDateTokenFrom", "4"), "InDateTokenFrom");
                 }
                 args[17] = ArrayOfPrimitivesToArgument(InDateTokenFrom);
-                if (InDateTokenTo.Length != 4)
+                if (InDateTokenTo != null && InDateTokenTo.Length != 4)
                 {
                     throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "InDateTokenTo", "4"), "InDateTokenTo");
                 }

@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Bridge
 
         internal T[] ToArray() { return Array.ConvertAll(elements, e => e.Value); }
 
-        public static implicit operator FieldArrayReadOnly<T>(T[] values) { return new FieldArrayReadOnly<T>(values); }
+        public static implicit operator FieldArrayReadOnly<T>(T[] values) { return values == null ? null : new FieldArrayReadOnly<T>(values); }
 
         public static implicit operator T[](FieldArrayReadOnly<T> array) { return array.ToArray(); }
     }

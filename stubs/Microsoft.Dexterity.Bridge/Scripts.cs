@@ -121,10 +121,13 @@ namespace Microsoft.Dexterity.Bridge
             return field == null ? new Argument(default(T)) : new Argument(field);
         }
 
-        /// <summary>An array is passed as one argument whose value holds one argument per element.</summary>
+        /// <summary>
+        /// An array is passed as one argument whose value holds one argument per element; a missing optional
+        /// array has none.
+        /// </summary>
         protected Argument ArrayOfPrimitivesToArgument<T>(FieldArrayReadOnly<T> array)
         {
-            var elements = new Argument[array.Length];
+            var elements = new Argument[array == null ? 0 : array.Length];
             for (int i = 0; i < elements.Length; i++) elements[i] = new Argument(array[i]);
             return new Argument(elements);
         }
