@@ -90,6 +90,16 @@ namespace Tests
                 form.Commands.Add(new Command("cmdMarkAll"));
                 form.Commands.Add(new Command("cmdUnmarkAll"));
             });
+            dict.Forms.Add("SmartListBuilderObject", form =>
+            {
+                form.Functions.Add(new Script("GetSummaryMethodSQL", a => a[0].Value = new[] { "SUM", "COUNT" }[(short)a[1].Value - 1]));
+                // SQL over the list's keys; slot 2 gets how many there are.
+                form.Functions.Add(new Script("GetSummaryKeySQL", a =>
+                {
+                    a[0].Value = "KEY1, KEY2 FROM " + a[1].Value;
+                    a[2].Value = (short)2;
+                }));
+            });
             return dict;
         }
     }
@@ -303,6 +313,17 @@ namespace Tests
             }
             Assert.Equal(2, status);
             Assert.Equal("2:ADRSCODE:10", handlerSaw);
+        }
+
+        [Fact]
+        public void SummaryFunctionsOfTheBuilderFormReturnTheScriptsResult()
+        {
+            var functions = SmartListBuilder.Forms.SmartListBuilderObject.Functions;
+            short keys;
+
+            Assert.Equal("COUNT", functions.GetSummaryMethodSql.Invoke(2));
+            Assert.Equal("KEY1, KEY2 FROM SALES", functions.GetSummaryKeySql.Invoke("SALES", out keys));
+            Assert.Equal(2, keys);
         }
 
         [Fact]
