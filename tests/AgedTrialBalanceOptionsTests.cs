@@ -1,5 +1,5 @@
 // Tests of 001's AgedTrialBalanceOptions, hosted in a shown form as a host program joins it
-// (shared/PLAN.md jobs A1-A4). Run under Mono with xvfb-run.
+// (one test for each job). Run under Mono with xvfb-run.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -43,7 +43,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A1_SetDefaults_TodayNow_AllUnchecked_ExclusionsHidden_Height80()
+        public void SetDefaults_TodayNow_AllUnchecked_ExclusionsHidden_Height80()
         {
             using (var host = new Host(true))
             {
@@ -67,7 +67,7 @@ namespace Tests
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
-        public void A2_ShowDetails_ShowsExclusions_Height130(bool displayUnpostedCredits)
+        public void ShowDetails_ShowsExclusions_Height130(bool displayUnpostedCredits)
         {
             using (var host = new Host(displayUnpostedCredits))
             {
@@ -87,7 +87,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A3_LoadFavoriteSettings_RaisesOnlyPanelHeight_KeepsExclusionsWhenDetailsOff()
+        public void LoadFavoriteSettings_RaisesOnlyPanelHeight_KeepsExclusionsWhenDetailsOff()
         {
             using (var host = new Host(true))
             {
@@ -111,7 +111,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A4_UserEdits_RaiseTheirEvents()
+        public void UserEdits_RaiseTheirEvents()
         {
             using (var host = new Host(true))
             {

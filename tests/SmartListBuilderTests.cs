@@ -1,5 +1,5 @@
 // Tests of 002 (SmartList Builder, dictionary 3830) through its entry class SmartListBuilder, with the Bridge
-// stand-in playing the host: one test for each job D1-D7 (PLAN.md), then the rules the jobs rest on.
+// stand-in playing the host: one test for each job, then the rules the jobs rest on.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -115,7 +115,7 @@ namespace Tests
         // ---- the jobs ----
 
         [Fact]
-        public void D1_EntryHandsOutProxiesBoundThroughRootToDictionary3830()
+        public void EntryHandsOutProxiesBoundThroughRootToDictionary3830()
         {
             SmartListBuilder.Tables.SlbOptions.Active.Value = true;
 
@@ -125,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_GlobalProcedureTakesArgumentsInOrderAndReturnsInoutValues()
+        public void GlobalProcedureTakesArgumentsInOrderAndReturnsInoutValues()
         {
             string database, schema, objectName;
             SmartListBuilder.Procedures.ParseSqlObjectsFromFullName.Invoke("[TWO].[dbo].[RM00101]", true, out database, out schema, out objectName);
@@ -134,13 +134,13 @@ namespace Tests
         }
 
         [Fact]
-        public void D3_GlobalFunctionReturnsSlot0()
+        public void GlobalFunctionReturnsSlot0()
         {
             Assert.Equal("'it''s'", SmartListBuilder.Functions.DexQuote.Invoke("it's"));
         }
 
         [Fact]
-        public void D4_HandlersOnGlobalAndFormScriptsGetTypedArgsAndAfterHandlerReplacesResult()
+        public void HandlersOnGlobalAndFormScriptsGetTypedArgsAndAfterHandlerReplacesResult()
         {
             var parse = SmartListBuilder.Procedures.ParseSqlObjectsFromFullName;
             var create = SmartListBuilder.Forms.LbExport.Functions.CreateSlbCustomSeriesImport;
@@ -174,7 +174,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D5_TableFieldsWriteTheBufferAndACloneGoesToTheScriptByReference()
+        public void TableFieldsWriteTheBufferAndACloneGoesToTheScriptByReference()
         {
             var shared = SmartListBuilder.Tables.SlbFields;
             shared.SmartListId.Value = "shared";
@@ -205,7 +205,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D6_WindowFieldsReadAndWriteAndScrollingLineEventsReachHandlers()
+        public void WindowFieldsReadAndWriteAndScrollingLineEventsReachHandlers()
         {
             var window = SmartListBuilder.Forms.LbExport.Export;
             window.FileName.Value = "lists.xml";
@@ -239,7 +239,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D6_FormLevelProceduresFunctionsTablesCommandsAndDisposeBindsAnew()
+        public void FormLevelProceduresFunctionsTablesCommandsAndDisposeBindsAnew()
         {
             var form = SmartListBuilder.Forms.LbExport;
             form.Export.FileName.Value = "out.xml";
@@ -261,7 +261,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D7_GlobalsReadTheHostsValueAndArrayElementsWrite()
+        public void GlobalsReadTheHostsValueAndArrayElementsWrite()
         {
             ((FieldReadWrite<string>)Dict.Globals["SmartList ID"]).Value = "SALES";
             SmartListBuilder.Globals.Tag[2].Value = 7;

@@ -1,5 +1,5 @@
 // Tests of 003 (SmartView, dictionary 4700) through its entry class SmartView, with the Bridge stand-in
-// playing the host: one test for each job D1-D7 (PLAN.md), then the rules the jobs rest on.
+// playing the host: one test for each job, then the rules the jobs rest on.
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Applications;
@@ -85,7 +85,7 @@ namespace Tests
         // ---- the jobs ----
 
         [Fact]
-        public void D1_EntryHandsOutProxiesBoundThroughRootToDictionary4700()
+        public void EntryHandsOutProxiesBoundThroughRootToDictionary4700()
         {
             SmartView.Tables.PmPeriodSetp.Description.Value = "Period 1";
 
@@ -95,7 +95,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_GlobalProcedureTakesArgumentsInOrderAndReturnsOutValues()
+        public void GlobalProcedureTakesArgumentsInOrderAndReturnsOutValues()
         {
             string description;
             short gotoNumber;
@@ -106,13 +106,13 @@ namespace Tests
         }
 
         [Fact]
-        public void D3_GlobalFunctionReturnsSlot0()
+        public void GlobalFunctionReturnsSlot0()
         {
             Assert.Equal("'it''s'", SmartView.Functions.DexQuote.Invoke("it's"));
         }
 
         [Fact]
-        public void D4_BeforeHandlerSeesInputAndAfterHandlerReplacesResult()
+        public void BeforeHandlerSeesInputAndAfterHandlerReplacesResult()
         {
             var dexQuote = SmartView.Functions.DexQuote;
             string seen = null;
@@ -133,7 +133,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D5_TableReferencePassesACloneBufferToTheScriptAndBack()
+        public void TableReferencePassesACloneBufferToTheScriptAndBack()
         {
             var shared = SmartView.Tables.SvFavorites;
             var copy = shared.Clone();
@@ -157,7 +157,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D6_FormWindowFieldsReadAndWriteAndScrollingLineEventsReachHandlers()
+        public void FormWindowFieldsReadAndWriteAndScrollingLineEventsReachHandlers()
         {
             var window = SmartView.Forms.SvExternalUserLookup.ExternalUserLookup;
             window.FindString.Value = "adm";
@@ -184,7 +184,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D7_GlobalValueReadsTheHostsCurrentValue()
+        public void GlobalValueReadsTheHostsCurrentValue()
         {
             var global = (FieldReadWrite<int>)Dict.Globals["SmartView Default Number Of Records"];
             global.Value = 250;
