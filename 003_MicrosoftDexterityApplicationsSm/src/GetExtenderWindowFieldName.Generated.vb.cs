@@ -101,31 +101,31 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Slot 0 carries the return value and the script's parameters follow in declared
             // order, so the array is one longer than the parameter list.
-            Argument[] othis = new Argument[5];
+            Argument[] args = new Argument[5];
             // The result field starts as null and is filled from slot 0 after the script returns;
             // it is not passed in with a value.
             Field<string> rs_fieldName = ((Field<string>)((string)null));
-            othis[0] = PrimitiveToArgument(rs_fieldName);
-            othis[1] = PrimitiveToArgument(IsWindowId);
-            othis[2] = PrimitiveToArgument(IlFieldId);
-            othis[3] = PrimitiveToArgument(OiFieldType);
-            othis[4] = PrimitiveToArgument(OiDecimalPlaces);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(rs_fieldName);
+            args[1] = PrimitiveToArgument(IsWindowId);
+            args[2] = PrimitiveToArgument(IlFieldId);
+            args[3] = PrimitiveToArgument(OiFieldType);
+            args[4] = PrimitiveToArgument(OiDecimalPlaces);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Outputs are copied back from the argument array only when the caller's field is not
             // anchored, so an anchored field keeps its own value.
             if ((OiDecimalPlaces.IsAnchored == false))
             {
                 // The explicit short cast expects the script to hand back a short here; a
                 // different boxed type would throw an invalid cast exception.
-                OiDecimalPlaces.Value = ((short)(othis[4].Value));
+                OiDecimalPlaces.Value = ((short)(args[4].Value));
             }
             if ((OiFieldType.IsAnchored == false))
             {
-                OiFieldType.Value = ((short)(othis[3].Value));
+                OiFieldType.Value = ((short)(args[3].Value));
             }
             if ((rs_fieldName.IsAnchored == false))
             {
-                rs_fieldName.Value = ((string)(othis[0].Value));
+                rs_fieldName.Value = ((string)(args[0].Value));
             }
             return ((string)(rs_fieldName));
         }

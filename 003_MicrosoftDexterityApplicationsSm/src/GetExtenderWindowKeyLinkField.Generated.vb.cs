@@ -101,17 +101,17 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Slot 0 is the returned key field and slots 1 to 3 hold the window id, list number
             // and key number in script order.
-            Argument[] othis = new Argument[4];
+            Argument[] args = new Argument[4];
             Field<string> rs_keyField = ((Field<string>)((string)null));
-            othis[0] = PrimitiveToArgument(rs_keyField);
-            othis[1] = PrimitiveToArgument(IsWindowId);
-            othis[2] = PrimitiveToArgument(IiSmartlistNumber);
-            othis[3] = PrimitiveToArgument(IiKeyNumber);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(rs_keyField);
+            args[1] = PrimitiveToArgument(IsWindowId);
+            args[2] = PrimitiveToArgument(IiSmartlistNumber);
+            args[3] = PrimitiveToArgument(IiKeyNumber);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The returned string is copied back only when the local result field is not anchored.
             if ((rs_keyField.IsAnchored == false))
             {
-                rs_keyField.Value = ((string)(othis[0].Value));
+                rs_keyField.Value = ((string)(args[0].Value));
             }
             return ((string)(rs_keyField));
         }

@@ -101,16 +101,16 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // This takes two slots, with the returned SQL text in slot 0 and the list number in
             // slot 1.
-            Argument[] othis = new Argument[2];
+            Argument[] args = new Argument[2];
             Field<string> rt_sql = ((Field<string>)((string)null));
-            othis[0] = PrimitiveToArgument(rt_sql);
-            othis[1] = PrimitiveToArgument(IiSmartlistNumber);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(rt_sql);
+            args[1] = PrimitiveToArgument(IiSmartlistNumber);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The SQL text is copied back only when the result field is not anchored; otherwise
             // that field's value is returned unchanged.
             if ((rt_sql.IsAnchored == false))
             {
-                rt_sql.Value = ((string)(othis[0].Value));
+                rt_sql.Value = ((string)(args[0].Value));
             }
             return ((string)(rt_sql));
         }

@@ -99,19 +99,19 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         /// </summary>
         public short Invoke(FieldReadOnly<short> IiProductId, FieldReadOnly<short> IiSmartlistNumber)
         {
-            Argument[] othis = new Argument[3];
+            Argument[] args = new Argument[3];
             // The count starts at zero, and that is only overwritten after the script fills slot
             // 0.
             Field<short> ri_fieldCount = ((Field<short>)(((short)(0))));
-            othis[0] = PrimitiveToArgument(ri_fieldCount);
-            othis[1] = PrimitiveToArgument(IiProductId);
-            othis[2] = PrimitiveToArgument(IiSmartlistNumber);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(ri_fieldCount);
+            args[1] = PrimitiveToArgument(IiProductId);
+            args[2] = PrimitiveToArgument(IiSmartlistNumber);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             if ((ri_fieldCount.IsAnchored == false))
             {
                 // The short cast expects the script to return a short, and any other boxed type
                 // throws.
-                ri_fieldCount.Value = ((short)(othis[0].Value));
+                ri_fieldCount.Value = ((short)(args[0].Value));
             }
             return ((short)(ri_fieldCount));
         }

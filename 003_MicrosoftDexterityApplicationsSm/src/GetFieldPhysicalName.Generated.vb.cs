@@ -100,17 +100,17 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Slot 0 is the physical name returned, and slots 1 to 3 hold the product id, table
             // name and field name.
-            Argument[] othis = new Argument[4];
+            Argument[] args = new Argument[4];
             Field<string> rs_physicalName = ((Field<string>)((string)null));
-            othis[0] = PrimitiveToArgument(rs_physicalName);
-            othis[1] = PrimitiveToArgument(IiProductId);
-            othis[2] = PrimitiveToArgument(IsTableName);
-            othis[3] = PrimitiveToArgument(IsFieldName);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(rs_physicalName);
+            args[1] = PrimitiveToArgument(IiProductId);
+            args[2] = PrimitiveToArgument(IsTableName);
+            args[3] = PrimitiveToArgument(IsFieldName);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The name is written back only when the result field is not anchored.
             if ((rs_physicalName.IsAnchored == false))
             {
-                rs_physicalName.Value = ((string)(othis[0].Value));
+                rs_physicalName.Value = ((string)(args[0].Value));
             }
             return ((string)(rs_physicalName));
         }

@@ -99,20 +99,20 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
         {
             // Slot 0 is the returned type code, and the product id, table name and field name
             // follow in slots 1 to 3.
-            Argument[] othis = new Argument[4];
+            Argument[] args = new Argument[4];
             // The type code starts at zero, so zero is returned if the write-back is skipped
             // because the field is anchored.
             Field<short> ri_fieldType = ((Field<short>)(((short)(0))));
-            othis[0] = PrimitiveToArgument(ri_fieldType);
-            othis[1] = PrimitiveToArgument(IiProductId);
-            othis[2] = PrimitiveToArgument(IsTableName);
-            othis[3] = PrimitiveToArgument(IsFieldName);
-            this.WrappedScript.Invoke(othis, InvokeOptions.None);
+            args[0] = PrimitiveToArgument(ri_fieldType);
+            args[1] = PrimitiveToArgument(IiProductId);
+            args[2] = PrimitiveToArgument(IsTableName);
+            args[3] = PrimitiveToArgument(IsFieldName);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             if ((ri_fieldType.IsAnchored == false))
             {
                 // The short cast expects the script to return a short, and a different boxed type
                 // throws.
-                ri_fieldType.Value = ((short)(othis[0].Value));
+                ri_fieldType.Value = ((short)(args[0].Value));
             }
             return ((short)(ri_fieldType));
         }
