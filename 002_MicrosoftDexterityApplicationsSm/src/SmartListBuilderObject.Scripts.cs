@@ -154,9 +154,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			}
 
 			/// <summary>
-			/// Script signature: <code>bool ModifiedSmartListExists(short ilSmartlistId)</code>
+			/// Script signature: <code>bool ModifiedSmartListExists(int ilSmartlistId)</code>
 			/// </summary>
-			/// <param name="IlSmartlistId">In, <b>short</b></param>
+			/// <param name="IlSmartlistId">In, <b>int</b></param>
 			public bool Invoke(FieldReadOnly<int> IlSmartlistId) {
 				// Slot 0 is the return value and slot 1 is the list id.
 				Argument[] args = new Argument[2];
