@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 // The string field is wrapped as the script's only argument, and the script writes
                 // its output into args[0].
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)null;
+                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
 
                 args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
 
