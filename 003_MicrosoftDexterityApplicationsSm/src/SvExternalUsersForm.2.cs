@@ -136,8 +136,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = PrimitiveToArgument(IsFromUserId);
                 args[1] = PrimitiveToArgument(IsToUserId);
-                // The arguments were already converted by PrimitiveToArgument, so the bridge is
-                // told to skip its own conversion.
+                // The arguments were already converted by PrimitiveToArgument; InvokeOptions.None
+                // makes the plain default call.
                 WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
@@ -321,8 +321,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         /// <summary>
         /// Creates a new user in MSSQL
-        ///
-        /// Returns True if successful or false if not  
         /// </summary>
         public partial class CreateSqlUserProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase {
             
@@ -405,8 +403,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             /// <summary>
             /// Creates a new user in MSSQL
-            ///
-            /// Returns True if successful or false if not  
             /// </summary>
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsUserId, global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsPassword) {
                 // Slot 0 is the user ID and slot 1 is the password, matching the procedure's
@@ -695,8 +691,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         /// <summary>
         /// Deletes a SQL login
-        /// 
-        /// Returns: True if user deleted, false if not
         /// </summary>
         public partial class DeleteSqlLoginProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase {
             
@@ -774,8 +768,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             /// <summary>
             /// Deletes a SQL login
-            /// 
-            /// Returns: True if user deleted, false if not
             /// </summary>
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsUserId) {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
@@ -925,8 +917,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
         
         /// <summary>
         /// Deletes a user id
-        /// 
-        /// Returns: True if user deleted, false if not
         /// </summary>
         public partial class DeleteUserProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase {
             
@@ -1004,8 +994,6 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             /// <summary>
             /// Deletes a user id
-            /// 
-            /// Returns: True if user deleted, false if not
             /// </summary>
             public void Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> IsUserId) {
                 // This procedure takes a single argument, the user ID.

@@ -106,8 +106,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The dictionary is created empty on first read. Callers never get null, and
                     // entries they add stay on the shared instance.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = value;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -437,8 +437,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = value;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -613,8 +613,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = value;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -736,8 +736,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = value;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -859,8 +859,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = value;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }

@@ -26,8 +26,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			/// </summary>
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// Returns the description that the script writes into its first parameter. The
@@ -175,8 +175,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// The script has no inputs. Its only parameter, slot 0, receives the user count.
@@ -287,8 +287,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// Slot 0 receives the login-exists flag, and slot 1 carries the user id. The flag is
@@ -406,8 +406,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// Takes three arguments: the result flag in slot 0, then the user id, then the
@@ -535,8 +535,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// Slot 0 receives the exists flag, and slot 1 carries the user id. A caller that
@@ -652,8 +652,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// The encrypted text comes back through slot 0, and the plain text goes in through
@@ -772,8 +772,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			}
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
 			{
-				InvokeEventHandler x = (InvokeEventHandler) handler;
-				x(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+				typedHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 			/// <summary>
 			/// This mirrors Encrypt: the output in slot 0 is the plain text, and the input in slot

@@ -111,9 +111,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The dictionary is created on first read and the same one is returned
                     // afterwards, so entries a caller adds stay with this single instance.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp7;
-                        _tmp7 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp7;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -130,14 +130,14 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopLineFields2Procedure.InvokeEventHandler _tmp8;
+                AddSopLineFields2Procedure.InvokeEventHandler typedHandler;
                 // The cast only holds because handlers can reach the base class solely through the
-                // typed InvokeBeforeOriginal and InvokeAfterOriginal events below; a handler of
+                // typed InvokeBeforeOriginal and InvokeAfterOriginal events above; a handler of
                 // any other delegate type would throw InvalidCastException here.
-                _tmp8 =  ((AddSopLineFields2Procedure.InvokeEventHandler)(handler));
+                typedHandler =  ((AddSopLineFields2Procedure.InvokeEventHandler)(handler));
                 // The sender is always this single instance, and each handler call gets its own
                 // InvokeEventArgs wrapping the same args array.
-                _tmp8((this as AddSopLineFields2Procedure), new AddSopLineFields2Procedure.InvokeEventArgs(args));
+                typedHandler((this as AddSopLineFields2Procedure), new AddSopLineFields2Procedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -222,9 +222,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // Created on first read; the same dictionary is returned afterwards, so added
                     // entries persist.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp9;
-                        _tmp9 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp9;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -241,10 +241,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopLineFields3Procedure.InvokeEventHandler _tmp10;
+                AddSopLineFields3Procedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp10 =  ((AddSopLineFields3Procedure.InvokeEventHandler)(handler));
-                _tmp10((this as AddSopLineFields3Procedure), new AddSopLineFields3Procedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSopLineFields3Procedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSopLineFields3Procedure), new AddSopLineFields3Procedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -327,9 +327,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp11;
-                        _tmp11 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp11;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -346,10 +346,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopLineFields4Procedure.InvokeEventHandler _tmp12;
+                AddSopLineFields4Procedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp12 =  ((AddSopLineFields4Procedure.InvokeEventHandler)(handler));
-                _tmp12((this as AddSopLineFields4Procedure), new AddSopLineFields4Procedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSopLineFields4Procedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSopLineFields4Procedure), new AddSopLineFields4Procedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -432,9 +432,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp13;
-                        _tmp13 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp13;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -451,10 +451,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopTrxFieldsProcedure.InvokeEventHandler _tmp14;
+                AddSopTrxFieldsProcedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp14 =  ((AddSopTrxFieldsProcedure.InvokeEventHandler)(handler));
-                _tmp14((this as AddSopTrxFieldsProcedure), new AddSopTrxFieldsProcedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSopTrxFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSopTrxFieldsProcedure), new AddSopTrxFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -537,9 +537,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp15;
-                        _tmp15 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp15;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -556,10 +556,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopTrxFields2Procedure.InvokeEventHandler _tmp16;
+                AddSopTrxFields2Procedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp16 =  ((AddSopTrxFields2Procedure.InvokeEventHandler)(handler));
-                _tmp16((this as AddSopTrxFields2Procedure), new AddSopTrxFields2Procedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSopTrxFields2Procedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSopTrxFields2Procedure), new AddSopTrxFields2Procedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -642,9 +642,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp17;
-                        _tmp17 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp17;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -661,10 +661,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSopTrxFields3Procedure.InvokeEventHandler _tmp18;
+                AddSopTrxFields3Procedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp18 =  ((AddSopTrxFields3Procedure.InvokeEventHandler)(handler));
-                _tmp18((this as AddSopTrxFields3Procedure), new AddSopTrxFields3Procedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSopTrxFields3Procedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSopTrxFields3Procedure), new AddSopTrxFields3Procedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -749,9 +749,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp19;
-                        _tmp19 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp19;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -768,10 +768,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventHandler _tmp20;
+                AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp20 =  ((AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventHandler)(handler));
-                _tmp20((this as AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure), new AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure), new AddSalesDocumentsNotLinkedtoManufacturingFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -855,9 +855,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp21;
-                        _tmp21 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp21;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -874,10 +874,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSmartListBuilderSmartListsProcedure.InvokeEventHandler _tmp22;
+                AddSmartListBuilderSmartListsProcedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp22 =  ((AddSmartListBuilderSmartListsProcedure.InvokeEventHandler)(handler));
-                _tmp22((this as AddSmartListBuilderSmartListsProcedure), new AddSmartListBuilderSmartListsProcedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSmartListBuilderSmartListsProcedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSmartListBuilderSmartListsProcedure), new AddSmartListBuilderSmartListsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -960,9 +960,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 get {
                     // Created on first read; the same dictionary is returned afterwards.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp23;
-                        _tmp23 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp23;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }
@@ -979,10 +979,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             }
             
             protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-                AddSmartListsProcedure.InvokeEventHandler _tmp24;
+                AddSmartListsProcedure.InvokeEventHandler typedHandler;
                 // Holds only because handlers arrive through this class's typed events.
-                _tmp24 =  ((AddSmartListsProcedure.InvokeEventHandler)(handler));
-                _tmp24((this as AddSmartListsProcedure), new AddSmartListsProcedure.InvokeEventArgs(args));
+                typedHandler =  ((AddSmartListsProcedure.InvokeEventHandler)(handler));
+                typedHandler((this as AddSmartListsProcedure), new AddSmartListsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -1056,9 +1056,9 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // Created on first read; the same dictionary is returned afterwards, so added
                     // entries persist.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _tmp25;
-                        _tmp25 =  new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties =  _tmp25;
+                        System.Collections.Generic.Dictionary<string, string> properties;
+                        properties =  new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties =  properties;
                     }
                     return this.userProperties;
                 }

@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
                 {
                     _IiListId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
                     _IiStartNumber = ((short)(System.Convert.ChangeType(args[1].Value, typeof(short))));
-                    // Event argument index n+1 holds IsListItem(n-1); for example args[2] is item
+                    // Event argument index n holds IsListItem(n-1); for example args[2] is item
                     // 1 and args[17] is item 16, matching the order in which Invoke filled them.
                     _IsListItem1 = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
                     _IsListItem2 = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));

@@ -94,8 +94,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                     // The dictionary is created on first read, so callers never get null. It
                     // starts empty and lives as long as the singleton does.
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -115,10 +115,10 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 // The cast holds because both events only accept this class's own
                 // InvokeEventHandler type. Registering any other delegate type with the base class
                 // would throw InvalidCastException here.
-                AddFixedAssetFieldsProcedure.InvokeEventHandler temp = ((AddFixedAssetFieldsProcedure.InvokeEventHandler)(handler));
+                AddFixedAssetFieldsProcedure.InvokeEventHandler typedHandler = ((AddFixedAssetFieldsProcedure.InvokeEventHandler)(handler));
                 // Each handler gets a new args object wrapping the same argument array. The
                 // procedure takes no parameters, so that array is empty.
-                temp(this, new AddFixedAssetFieldsProcedure.InvokeEventArgs(args));
+                typedHandler(this, new AddFixedAssetFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -205,8 +205,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -223,8 +223,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // Valid only because the events accept nothing but this class's handler type.
-                AddFixedAssetsBookFieldsProcedure.InvokeEventHandler temp = ((AddFixedAssetsBookFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddFixedAssetsBookFieldsProcedure.InvokeEventArgs(args));
+                AddFixedAssetsBookFieldsProcedure.InvokeEventHandler typedHandler = ((AddFixedAssetsBookFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddFixedAssetsBookFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -296,8 +296,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -314,8 +314,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddFixedAssetsPurchaseFieldsProcedure.InvokeEventHandler temp = ((AddFixedAssetsPurchaseFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddFixedAssetsPurchaseFieldsProcedure.InvokeEventArgs(args));
+                AddFixedAssetsPurchaseFieldsProcedure.InvokeEventHandler typedHandler = ((AddFixedAssetsPurchaseFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddFixedAssetsPurchaseFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -387,8 +387,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -405,8 +405,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddGlTrxFieldsProcedure.InvokeEventHandler temp = ((AddGlTrxFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddGlTrxFieldsProcedure.InvokeEventArgs(args));
+                AddGlTrxFieldsProcedure.InvokeEventHandler typedHandler = ((AddGlTrxFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddGlTrxFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -476,8 +476,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -494,8 +494,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddHistContractFieldsProcedure.InvokeEventHandler temp = ((AddHistContractFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddHistContractFieldsProcedure.InvokeEventArgs(args));
+                AddHistContractFieldsProcedure.InvokeEventHandler typedHandler = ((AddHistContractFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddHistContractFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -565,8 +565,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -583,8 +583,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddHistContractLineFieldsProcedure.InvokeEventHandler temp = ((AddHistContractLineFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddHistContractLineFieldsProcedure.InvokeEventArgs(args));
+                AddHistContractLineFieldsProcedure.InvokeEventHandler typedHandler = ((AddHistContractLineFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddHistContractLineFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -654,8 +654,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -672,8 +672,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddHistFieldServiceCallFieldsProcedure.InvokeEventHandler temp = ((AddHistFieldServiceCallFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddHistFieldServiceCallFieldsProcedure.InvokeEventArgs(args));
+                AddHistFieldServiceCallFieldsProcedure.InvokeEventHandler typedHandler = ((AddHistFieldServiceCallFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddHistFieldServiceCallFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -744,8 +744,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -762,8 +762,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddHistRmaFieldsProcedure.InvokeEventHandler temp = ((AddHistRmaFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddHistRmaFieldsProcedure.InvokeEventArgs(args));
+                AddHistRmaFieldsProcedure.InvokeEventHandler typedHandler = ((AddHistRmaFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddHistRmaFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {
@@ -834,8 +834,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -852,8 +852,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
                 // The cast relies on the events only accepting this handler type.
-                AddHistRmaLineFieldsProcedure.InvokeEventHandler temp = ((AddHistRmaLineFieldsProcedure.InvokeEventHandler)(handler));
-                temp(this, new AddHistRmaLineFieldsProcedure.InvokeEventArgs(args));
+                AddHistRmaLineFieldsProcedure.InvokeEventHandler typedHandler = ((AddHistRmaLineFieldsProcedure.InvokeEventHandler)(handler));
+                typedHandler(this, new AddHistRmaLineFieldsProcedure.InvokeEventArgs(args));
             }
             
             public void Invoke() {

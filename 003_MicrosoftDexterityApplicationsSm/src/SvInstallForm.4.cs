@@ -63,8 +63,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 			/// </summary>
 		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
 		{
-			// The double cast goes through object so the compiler accepts a cast from the general
-			// delegate to this procedure's own handler type. The base class is expected to pass
+			// The double cast goes through object. The base class is expected to pass
 			// only handlers that were added through this wrapper's events. Any other delegate type
 			// makes the cast throw InvalidCastException before the handler runs.
 			var h = (InvokeEventHandler) (object) handler;

@@ -35,8 +35,8 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary {
                 // instance lets the next Instance read build a new proxy instead of returning this
                 // disposed one.
                 root.Dictionary.Forms.Remove(root.Dictionary.Forms["SV_Multicompany_Install"]);
-                // Marking the object disposed first makes a second Dispose call a no-op, so the
-                // form is removed only once.
+                // Marking the object disposed after the removal makes a second Dispose call a
+                // no-op, so the form is removed only once.
                 this.Disposed_ = true;
                 instance = null;
             }

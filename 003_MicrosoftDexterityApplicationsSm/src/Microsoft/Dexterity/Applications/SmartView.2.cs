@@ -453,6 +453,10 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
         }
+        /// <summary>
+        /// Single wrapper for the SmartList function that builds the SQL for a list from a
+        /// field name and a list id, with hooks that run before and after the function.
+        /// </summary>
         public class GetDynamicsListSqlFunction : FunctionBase {
             private static GetDynamicsListSqlFunction instance = default(GetDynamicsListSqlFunction);
             private Dictionary<String, String> userProperties = default(Dictionary<String, String>);
@@ -473,8 +477,6 @@ namespace Microsoft.Dexterity.Applications {
                 add {
                     AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
-                // Single wrapper for the SmartList function that builds the SQL for a list from a
-                // field name and a list id, with hooks that run before and after the function.
                 remove {
                     RemoveEventHandler(value);
                 }

@@ -276,8 +276,8 @@ namespace Microsoft.Dexterity.Applications
                   if (userProperties == null)
                   {
                      // The local variable shadows the field. The assignment through this is what
-                     // stores the dictionary; without it every read would return a fresh, empty
-                     // dictionary.
+                     // stores the dictionary; without it each read would build a new dictionary,
+                     // drop it and return null.
                      Dictionary<string, string> userProperties = new Dictionary<string, string>();
                      this.userProperties = userProperties;
                   }
