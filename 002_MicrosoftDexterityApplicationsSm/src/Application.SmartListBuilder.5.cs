@@ -73,26 +73,26 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             /// <summary>
-            /// Calls the wrapped script and returns the SQL it produces. The script takes a single
-            /// string parameter, so the argument array has exactly one slot.
+            /// Calls the wrapped script and returns the SQL it produces. The script takes no
+            /// parameters; the argument array's one slot holds the return value.
             /// </summary>
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
                 // The string field is wrapped as the script's only argument, and the script writes
                 // its output into args[0].
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored field is already bound to the script's storage, so the result is
                 // copied back from args[0] only when the field is not anchored.
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -246,16 +246,16 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -394,17 +394,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 // After this call, args[0] holds the script's SQL output.
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -543,18 +543,18 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // The value is copied back from the argument only when the field is not bound to
                 // script storage.
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -689,17 +689,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // args[0] carries the output written by the script.
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -834,17 +834,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 // The script fills args[0] with its SQL.
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
@@ -982,17 +982,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> ptrRtSql = (Field<global::System.String>)(string)null;
+                Field<string> RtSql = (Field<global::System.String>)(string)null;
 
-                args[0] = PrimitiveToArgument<global::System.String>(ptrRtSql);
+                args[0] = PrimitiveToArgument<global::System.String>(RtSql);
 
                 // The SQL output lands in args[0].
                 WrappedScript.Invoke(args, InvokeOptions.None);
 
-                if (!ptrRtSql.IsAnchored)
-                    ptrRtSql.Value = (global::System.String)args[0].Value;
+                if (!RtSql.IsAnchored)
+                    RtSql.Value = (global::System.String)args[0].Value;
 
-                return (string)ptrRtSql;
+                return (string)RtSql;
             }
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 

@@ -34,8 +34,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if (userProperties == null) {
-                        System.Collections.Generic.Dictionary<string, string> var = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = var;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }

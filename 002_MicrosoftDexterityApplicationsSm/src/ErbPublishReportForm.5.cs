@@ -39,8 +39,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             /// <summary>
-            /// Handlers added here run after the original script. This class offers no before
-            /// event.
+            /// Handlers added here run after the original script.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
@@ -385,8 +384,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             /// <summary>
-            /// Before handlers can change the temp tables or the report id before the original
-            /// script builds its rows.
+            /// Before handlers can change the temp tables before the original script builds its
+            /// rows.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
@@ -837,8 +836,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The summary page flag is converted to bool the same way. A value that cannot
                     // convert throws before any handler is called.
                     this._IbCreateSummaryPage = ((bool)(System.Convert.ChangeType(args[5].Value, typeof(bool))));
-                    // Wraps the two temp tables the script is working on. The shared strings table
-                    // is stored here, but this class exposes only the worksheets table.
+                    // Wraps the two temp tables the script is working on.
                     this._ErbWorksheetsTemp = ErbWorksheetsTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[6].Value)));
                     this._ErbSharedStringsTemp = ErbSharedStringsTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[7].Value)));
                 }
@@ -892,8 +890,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 }
 
                 /// <summary>
-                /// inoutParam7 exposes the worksheets table. The shared strings table stored
-                /// alongside it has no accessor here.
+                /// inoutParam7 exposes the worksheets table.
                 /// </summary>
                 public virtual ErbWorksheetsTempTable inoutParam7 {
                     get {

@@ -150,8 +150,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-		        // Handlers added here run before the procedure's own code, while it is still
-		        // running.
+		        // Handlers added here run before the procedure's own code.
 		        add     { base.AddEventHandler(value, AttachType.Before); } 
 		        // Removal passes no attach type, so the same method detaches a handler whichever
 		        // event it was added through.
@@ -191,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) 
             {
                 // This cast succeeds only for handlers of this nested InvokeEventHandler type.
-                // Those are the only handlers the two events below can register, so handlers of
+                // Those are the only handlers the two events above can register, so handlers of
                 // other procedures' types never reach here.
                 InvokeEventHandler del = (InvokeEventHandler)handler;
                 // A fresh InvokeEventArgs is built for every handler call. A value one handler

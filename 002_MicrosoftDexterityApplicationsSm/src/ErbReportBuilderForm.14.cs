@@ -52,8 +52,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			#region Events
 			
 			/// <summary>
-			/// Only an after-original hook is exposed for this function, so handlers here can
-			/// inspect or override the result but cannot run before the script.
+			/// Handlers here run after the script and can inspect or override the result.
 			/// </summary>
 			new public event InvokeEventHandler InvokeAfterOriginal
 			{

@@ -11,9 +11,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 /// </summary>
                 internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue) : base(args, returnValue) {
                     // The return value is read before the handler runs, so a handler sees whatever
-                    // the slot held at that moment, not a computed answer. A null value converts
-                    // to false, because Convert.ChangeType returns null for a null input and the
-                    // cast then unboxes that into a Boolean.
+                    // the slot held at that moment, not a computed answer. A null value throws.
                     this._DoesExist = ((global::System.Boolean)(global::System.Convert.ChangeType(returnValue.Value, typeof(global::System.Boolean))));
                     // The arguments are read by position, so this relies on the view name being in
                     // slot 0. A null value stays null after conversion to String. An args array

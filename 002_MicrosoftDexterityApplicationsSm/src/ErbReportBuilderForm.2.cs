@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 
             /// <summary>
             /// Add Table is a selection list rather than a button, so reacting to it means handling
-            /// a selection change, while Remove Table below is a push button.
+            /// a selection change, while Remove Table above is a push button.
             /// </summary>
             [OriginalName("(L) Add Table")]
             public SingleSelectList<short> LocalAddTable => 

@@ -21,9 +21,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("Add Symbol Button")]
             public PushButton AddSymbolButton {
                 get {
-                    // The lookup key keeps its spaces ("Add Symbol Button") while the attribute
-                    // and summary spell it differently. The string passed to Fields is the one
-                    // that has to match the dictionary.
+                    // The lookup key keeps its spaces ("Add Symbol Button") while the summary
+                    // spells it differently. The string passed to Fields is the one that has to
+                    // match the dictionary.
                     return ((PushButton)(root.Dictionary.Forms["ERB_Report_Builder"].Windows["Restrictions"].Fields["Add Symbol Button"]));
                 }
             }

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // ToBase attaches the handler so that it runs before the wrapped script.
+                    // Attaches the handler so that it runs before the wrapped script.
                     AddEventHandler(value, AttachType.Before);
                 }
                 remove {
@@ -117,8 +117,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // ToDerived attaches the handler so that it runs after the wrapped script has
-                    // produced its result.
+                    // Attaches the handler so that it runs after the wrapped script has produced
+                    // its result.
                     AddEventHandler(value, AttachType.After);
                 }
                 remove {

@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
-                Argument[] cscArguments = new Argument[2];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiTableNumber);
-                WrappedScript.Invoke(cscArguments);
+                Argument[] args = new Argument[2];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiTableNumber);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -196,10 +196,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
-                Argument[] cscArguments = new Argument[2];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiTableNumber);
-                WrappedScript.Invoke(cscArguments);
+                Argument[] args = new Argument[2];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiTableNumber);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -344,10 +344,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber)
             {
-                Argument[] cscArguments = new Argument[2];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiTableNumber);
-                WrappedScript.Invoke(cscArguments);
+                Argument[] args = new Argument[2];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiTableNumber);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -495,22 +495,22 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The array size must equal the procedure's parameter count. Here it is 12,
                 // indexed 0 through 11.
-                Argument[] cscArguments = new Argument[12];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiTableNumber);
-                cscArguments[2] = PrimitiveToArgument(IiFieldNumber);
-                cscArguments[3] = PrimitiveToArgument(IiGpFieldNumber);
-                cscArguments[4] = PrimitiveToArgument(IsFieldName);
-                cscArguments[5] = PrimitiveToArgument(IsPhysicalName);
-                cscArguments[6] = PrimitiveToArgument(IiFieldType);
-                cscArguments[7] = PrimitiveToArgument(IiListId);
-                cscArguments[8] = PrimitiveToArgument(IbDefault);
-                cscArguments[9] = PrimitiveToArgument(IbEnabled);
+                Argument[] args = new Argument[12];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiTableNumber);
+                args[2] = PrimitiveToArgument(IiFieldNumber);
+                args[3] = PrimitiveToArgument(IiGpFieldNumber);
+                args[4] = PrimitiveToArgument(IsFieldName);
+                args[5] = PrimitiveToArgument(IsPhysicalName);
+                args[6] = PrimitiveToArgument(IiFieldType);
+                args[7] = PrimitiveToArgument(IiListId);
+                args[8] = PrimitiveToArgument(IbDefault);
+                args[9] = PrimitiveToArgument(IbEnabled);
                 // The display name and decimal places are written last. This matches their place
                 // at the end of the procedure's parameter list.
-                cscArguments[10] = PrimitiveToArgument(IsDisplayName);
-                cscArguments[11] = PrimitiveToArgument(IiDecimalPlaces);
-                WrappedScript.Invoke(cscArguments);
+                args[10] = PrimitiveToArgument(IsDisplayName);
+                args[11] = PrimitiveToArgument(IiDecimalPlaces);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -696,12 +696,12 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiGotoNumber, FieldReadOnly<string> IsFieldName, FieldReadOnly<short> IiFieldNumber)
             {
-                Argument[] cscArguments = new Argument[4];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiGotoNumber);
-                cscArguments[2] = PrimitiveToArgument(IsFieldName);
-                cscArguments[3] = PrimitiveToArgument(IiFieldNumber);
-                WrappedScript.Invoke(cscArguments);
+                Argument[] args = new Argument[4];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiGotoNumber);
+                args[2] = PrimitiveToArgument(IsFieldName);
+                args[3] = PrimitiveToArgument(IiFieldNumber);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -852,10 +852,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<string> IsFieldName)
             {
-                Argument[] cscArguments = new Argument[2];
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IsFieldName);
-                WrappedScript.Invoke(cscArguments);
+                Argument[] args = new Argument[2];
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IsFieldName);
+                WrappedScript.Invoke(args);
             }
 
             #endregion
@@ -1008,15 +1008,15 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiTableNumber, FieldReadOnly<short> IiFieldNumber, FieldReadOnly<string> IsListValue, FieldReadOnly<int> IlListNumber)
             {
-                Argument[] cscArguments = new Argument[5];
+                Argument[] args = new Argument[5];
                 // The order is list id, table number, field number, list value, list number. The
                 // constructor below reads the slots at 0 through 4 in that same order.
-                cscArguments[0] = PrimitiveToArgument(IsSmartlistId);
-                cscArguments[1] = PrimitiveToArgument(IiTableNumber);
-                cscArguments[2] = PrimitiveToArgument(IiFieldNumber);
-                cscArguments[3] = PrimitiveToArgument(IsListValue);
-                cscArguments[4] = PrimitiveToArgument(IlListNumber);
-                WrappedScript.Invoke(cscArguments);
+                args[0] = PrimitiveToArgument(IsSmartlistId);
+                args[1] = PrimitiveToArgument(IiTableNumber);
+                args[2] = PrimitiveToArgument(IiFieldNumber);
+                args[3] = PrimitiveToArgument(IsListValue);
+                args[4] = PrimitiveToArgument(IlListNumber);
+                WrappedScript.Invoke(args);
             }
 
             #endregion

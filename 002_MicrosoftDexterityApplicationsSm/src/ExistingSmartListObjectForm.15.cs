@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[17] = base.PrimitiveToArgument<string>(@IsListItem14);
                 args[18] = base.PrimitiveToArgument<string>(@IsListItem15);
                 args[19] = base.PrimitiveToArgument<string>(@IsListItem16);
-                // The second argument is passed as 0 for every call this wrapper makes.
+                // Invoked with the default options (InvokeOptions.None).
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
@@ -975,8 +975,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 args[33] = base.PrimitiveToArgument<string>(@IsListItem30);
                 args[34] = base.PrimitiveToArgument<string>(@IsListItem31);
                 args[35] = base.PrimitiveToArgument<string>(@IsListItem32);
-                // This passes 0 as the second argument, the same as the SaveListItems wrapper
-                // does.
+                // Invoked with the default options (InvokeOptions.None).
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }

@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			
 			/// <summary>
 			/// Argument positions must match the script's parameter order: id, product, list
-			/// number, then link number.
+			/// number, then go-to number.
 			/// </summary>
 			public void Invoke(FieldReadOnly<string> IsSmartlistId, FieldReadOnly<short> IiProductId, FieldReadOnly<short> IiSmartlistNumber, FieldReadOnly<short> IiGotoNumber) {
 				// The array length must equal the script's parameter count; the event args below
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					}
 				}
 				/// <summary>
-				/// Returns the fourth argument, the link number.
+				/// Returns the fourth argument, the go-to number.
 				/// </summary>
 				public virtual short inParam4 {
 					get {

@@ -209,8 +209,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalName("AddSmartListBuilderGoTos")]
             public AddSmartListBuilderGoTosProcedure AddSmartListBuilderGoTos { get { return AddSmartListBuilderGoTosProcedure._Instance; } }
             /// <summary>
-            /// Only the numbered form AddDefaultGoToParameters2 is exposed here, so this name must
-            /// match that dictionary entry exactly.
+            /// This name must match the AddDefaultGoToParameters2 dictionary entry exactly.
             /// </summary>
             [OriginalName("AddDefaultGoToParameters2")]
             public AddDefaultGoToParameters2Procedure AddDefaultGoToParameters2 { get { return AddDefaultGoToParameters2Procedure._Instance; } }

@@ -116,8 +116,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -137,8 +137,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // The cast assumes only InvokeEventHandler delegates were registered, which the
                 // typed add accessors ensure. Each handler gets a fresh InvokeEventArgs built from
                 // the current arguments.
-                GetAgingPeriodDescriptionFunction.InvokeEventHandler _tmp = ((GetAgingPeriodDescriptionFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetAgingPeriodDescriptionFunction.InvokeEventArgs(args, returnValue));
+                GetAgingPeriodDescriptionFunction.InvokeEventHandler typedHandler = ((GetAgingPeriodDescriptionFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetAgingPeriodDescriptionFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -147,17 +147,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// one input gives 2 slots.
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiPeriodNumber) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[2];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 // The return field starts as null, so null is what the script sees in slot 0
                 // before it assigns a description.
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
-                _tmp[0] = this.PrimitiveToArgument<string>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiPeriodNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<string>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiPeriodNumber);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script's result is copied back into the return field only when that field is
                 // not anchored. An anchored field is returned without this copy.
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(args[0].Value));
                 }
                 return _return;
             }
@@ -255,8 +255,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -272,8 +272,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, global::System.Delegate handler) {
-                GetDefaultSeriesFunction.InvokeEventHandler _tmp = ((GetDefaultSeriesFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetDefaultSeriesFunction.InvokeEventArgs(args, returnValue));
+                GetDefaultSeriesFunction.InvokeEventHandler typedHandler = ((GetDefaultSeriesFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetDefaultSeriesFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -281,16 +281,16 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// number.
             /// </summary>
             public short Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiSmartlistNumber) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[2];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 // The return field starts at 0, and that value reaches the script in slot 0.
                 global::Microsoft.Dexterity.Bridge.Field<short> _return = ((global::Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
-                _tmp[0] = this.PrimitiveToArgument<short>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<short>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // As with the string wrappers, the script's short result is copied back only into
                 // an unanchored return field.
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(_return)).Value = ((short)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(_return)).Value = ((short)(args[0].Value));
                 }
                 return _return;
             }
@@ -385,8 +385,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -402,8 +402,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, global::System.Delegate handler) {
-                GetDefaultSmartListNameFunction.InvokeEventHandler _tmp = ((GetDefaultSmartListNameFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetDefaultSmartListNameFunction.InvokeEventArgs(args, returnValue));
+                GetDefaultSmartListNameFunction.InvokeEventHandler typedHandler = ((GetDefaultSmartListNameFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetDefaultSmartListNameFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -411,14 +411,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// must match the script's parameter order, because arguments are matched by position.
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiProductId, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiSmartlistNumber) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[3];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
-                _tmp[0] = this.PrimitiveToArgument<string>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiProductId);
-                _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<string>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiProductId);
+                args[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(args[0].Value));
                 }
                 return _return;
             }
@@ -522,8 +522,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -539,8 +539,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, global::System.Delegate handler) {
-                GetExtraAaLinkFieldFunction.InvokeEventHandler _tmp = ((GetExtraAaLinkFieldFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetExtraAaLinkFieldFunction.InvokeEventArgs(args, returnValue));
+                GetExtraAaLinkFieldFunction.InvokeEventHandler typedHandler = ((GetExtraAaLinkFieldFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetExtraAaLinkFieldFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -549,16 +549,16 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// all four share a type.
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiProductId, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiSmartlistNumber, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiTableType, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiFieldType) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[5];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[5];
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
-                _tmp[0] = this.PrimitiveToArgument<string>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiProductId);
-                _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                _tmp[3] = this.PrimitiveToArgument<short>(IiTableType);
-                _tmp[4] = this.PrimitiveToArgument<short>(IiFieldType);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<string>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiProductId);
+                args[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
+                args[3] = this.PrimitiveToArgument<short>(IiTableType);
+                args[4] = this.PrimitiveToArgument<short>(IiFieldType);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(args[0].Value));
                 }
                 return _return;
             }
@@ -680,8 +680,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -697,8 +697,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, global::System.Delegate handler) {
-                GetExtraAaTableSqlFunction.InvokeEventHandler _tmp = ((GetExtraAaTableSqlFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetExtraAaTableSqlFunction.InvokeEventArgs(args, returnValue));
+                GetExtraAaTableSqlFunction.InvokeEventHandler typedHandler = ((GetExtraAaTableSqlFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetExtraAaTableSqlFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -706,15 +706,15 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// return starts as null.
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiProductId, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiSmartlistNumber, global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiTableType) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[4];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[4];
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
-                _tmp[0] = this.PrimitiveToArgument<string>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiProductId);
-                _tmp[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
-                _tmp[3] = this.PrimitiveToArgument<short>(IiTableType);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<string>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiProductId);
+                args[2] = this.PrimitiveToArgument<short>(IiSmartlistNumber);
+                args[3] = this.PrimitiveToArgument<short>(IiTableType);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(args[0].Value));
                 }
                 return _return;
             }
@@ -824,8 +824,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public global::System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        global::System.Collections.Generic.Dictionary<string, string> _tmp = new global::System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = _tmp;
+                        global::System.Collections.Generic.Dictionary<string, string> properties = new global::System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -841,21 +841,21 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
 
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, global::System.Delegate handler) {
-                GetSegmentNameFunction.InvokeEventHandler _tmp = ((GetSegmentNameFunction.InvokeEventHandler)(handler));
-                _tmp(this, new GetSegmentNameFunction.InvokeEventArgs(args, returnValue));
+                GetSegmentNameFunction.InvokeEventHandler typedHandler = ((GetSegmentNameFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new GetSegmentNameFunction.InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
             /// Two slots: the return segment name, then the segment number.
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> IiSegmentNumber) {
-                global::Microsoft.Dexterity.Bridge.Argument[] _tmp = new global::Microsoft.Dexterity.Bridge.Argument[2];
+                global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 global::Microsoft.Dexterity.Bridge.Field<string> _return = ((global::Microsoft.Dexterity.Bridge.Field<string>)(((string)(null))));
-                _tmp[0] = this.PrimitiveToArgument<string>(_return);
-                _tmp[1] = this.PrimitiveToArgument<short>(IiSegmentNumber);
-                this.WrappedScript.Invoke(_tmp, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = this.PrimitiveToArgument<string>(_return);
+                args[1] = this.PrimitiveToArgument<short>(IiSegmentNumber);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((_return.IsAnchored == false)) {
-                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(_tmp[0].Value));
+                    ((global::Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(_return)).Value = ((string)(args[0].Value));
                 }
                 return _return;
             }

@@ -94,8 +94,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// The script's return value travels as slot 0 and the six inputs follow in slots 1
 				// to 6, so the array holds one more entry than there are parameters.
 				Argument[] args1 = new Argument[7];
-				Field<bool> dummy = false;
-				args1[0] = PrimitiveToArgument<bool>(dummy);
+				Field<bool> rbSaved = false;
+				args1[0] = PrimitiveToArgument<bool>(rbSaved);
 				args1[1] = PrimitiveToArgument<string>(IsSmartlistId);
 				args1[2] = PrimitiveToArgument<short>(IiProductId);
 				args1[3] = PrimitiveToArgument<short>(IiSmartlistNumber);
@@ -106,8 +106,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 				// When the field is anchored to a live Dexterity field, the bridge has already
 				// written the result into it; otherwise the value is copied back from slot 0 by
 				// hand.
-				if (!dummy.IsAnchored) { dummy.Value = (bool)args1[0].Value; }
-				return dummy;
+				if (!rbSaved.IsAnchored) { rbSaved.Value = (bool)args1[0].Value; }
+				return rbSaved;
 			}
 		}
 		public class GetTableSqlFunction : FunctionBase { // function

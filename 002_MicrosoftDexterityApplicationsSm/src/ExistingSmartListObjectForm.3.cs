@@ -265,9 +265,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				get
 				{
-					// The procedure name must match the dictionary entry exactly. Only the C# type
-					// name changes its casing, and "YTD" shows that the script name is the one
-					// that counts.
+					// The procedure name must match the dictionary entry exactly.
 					return ((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ExistingSmartListObject"].Procedures["AddCanadianPayrollGoTos"];
 				}
 			}

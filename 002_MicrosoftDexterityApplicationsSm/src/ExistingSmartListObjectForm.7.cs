@@ -18,9 +18,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             /// <summary>
-            /// This wrapper exposes only the after-original hook. Handlers run once the procedure
-            /// has finished, so they see its arguments as they were passed and cannot stop the
-            /// procedure from running.
+            /// Handlers run once the procedure has finished, so they see its arguments as they
+            /// were passed and cannot stop the procedure from running.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {

@@ -140,18 +140,18 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[3];
                 // Starts at 0 so the return slot has a defined value if the script does not set
                 // it.
-                Field<short> _RiDecimalPlaces = ((short)(0));
-                args[0] = PrimitiveToArgument(_RiDecimalPlaces);
+                Field<short> riDecimalPlaces = ((short)(0));
+                args[0] = PrimitiveToArgument(riDecimalPlaces);
                 args[1] = PrimitiveToArgument(IsFormId);
                 args[2] = PrimitiveToArgument(IiFieldId);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result is copied out of the return slot only for a non-anchored field. An
                 // anchored field keeps whatever value it holds after the call.
-                if ((_RiDecimalPlaces.IsAnchored == false))
+                if ((riDecimalPlaces.IsAnchored == false))
                 {
-                    _RiDecimalPlaces.Value = ((short)(args[0].Value));
+                    riDecimalPlaces.Value = ((short)(args[0].Value));
                 }
-                return _RiDecimalPlaces;
+                return riDecimalPlaces;
             }
 
             /// <summary>
@@ -366,8 +366,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 Argument[] args = new Argument[4];
                 // Starts as null. If the script leaves the return slot unset, null can come back
                 // to the caller.
-                Field<string> _RsFieldName = ((string)(null));
-                args[0] = PrimitiveToArgument(_RsFieldName);
+                Field<string> rsFieldName = ((string)(null));
+                args[0] = PrimitiveToArgument(rsFieldName);
                 args[1] = PrimitiveToArgument(IsFormId);
                 args[2] = PrimitiveToArgument(IlFieldId);
                 args[3] = PrimitiveToArgument(OiFieldType);
@@ -381,11 +381,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
                 // As with the output above, only a non-anchored field is refreshed from the return
                 // slot.
-                if ((_RsFieldName.IsAnchored == false))
+                if ((rsFieldName.IsAnchored == false))
                 {
-                    _RsFieldName.Value = ((string)(args[0].Value));
+                    rsFieldName.Value = ((string)(args[0].Value));
                 }
-                return _RsFieldName;
+                return rsFieldName;
             }
             
             /// <summary>
@@ -399,15 +399,15 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Convenience overload for plain values. It wraps them in fields and forwards to
                 // the field-based Invoke.
-                FieldReadOnly<string> _IsFormId = ((FieldReadOnly<string>)(IsFormId));
-                FieldReadOnly<int> _IlFieldId = ((FieldReadOnly<int>)(IlFieldId));
+                FieldReadOnly<string> isFormId = ((FieldReadOnly<string>)(IsFormId));
+                FieldReadOnly<int> ilFieldId = ((FieldReadOnly<int>)(IlFieldId));
                 // The output starts at 0, so the caller sees 0 if the script never assigns the
                 // type.
-                Field<short> _OiFieldType = ((short)(0));
-                string rtn = this.Invoke(_IsFormId, _IlFieldId, ref _OiFieldType);
+                Field<short> oiFieldType = ((short)(0));
+                string rtn = this.Invoke(isFormId, ilFieldId, ref oiFieldType);
                 // The out parameter is assigned from the field after the call, so it reflects what
                 // the field-based Invoke copied back.
-                OiFieldType = _OiFieldType;
+                OiFieldType = oiFieldType;
                 return rtn;
             }
 
@@ -636,8 +636,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Slot 3 carries the table rather than a primitive, so it is built with
                 // Table.ToArgument.
                 Argument[] args = new Argument[4];
-                Field<string> _RtSql = ((string)(null));
-                args[0] = PrimitiveToArgument(_RtSql);
+                Field<string> rtSql = ((string)(null));
+                args[0] = PrimitiveToArgument(rtSql);
                 args[1] = PrimitiveToArgument(IsFormId);
                 args[2] = PrimitiveToArgument(IsDatabase);
                 // The table is passed as an input-output parameter. Rows the script adds or
@@ -646,11 +646,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only the SQL text is copied back. The table needs no copy step here because the
                 // table object itself was passed.
-                if ((_RtSql.IsAnchored == false))
+                if ((rtSql.IsAnchored == false))
                 {
-                    _RtSql.Value = ((string)(args[0].Value));
+                    rtSql.Value = ((string)(args[0].Value));
                 }
-                return _RtSql;
+                return rtSql;
             }
 
             /// <summary>
@@ -867,17 +867,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // Three inputs follow the return slot: the extender type, the extender id and the
                 // prompt number.
                 Argument[] args = new Argument[4];
-                Field<string> _RsPrompt = ((string)(null));
-                args[0] = PrimitiveToArgument(_RsPrompt);
+                Field<string> rsPrompt = ((string)(null));
+                args[0] = PrimitiveToArgument(rsPrompt);
                 args[1] = PrimitiveToArgument(IiExtenderType);
                 args[2] = PrimitiveToArgument(IsExtenderId);
                 args[3] = PrimitiveToArgument(IiPromptNumber);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if ((_RsPrompt.IsAnchored == false))
+                if ((rsPrompt.IsAnchored == false))
                 {
-                    _RsPrompt.Value = ((string)(args[0].Value));
+                    rsPrompt.Value = ((string)(args[0].Value));
                 }
-                return _RsPrompt;
+                return rsPrompt;
             }
 
             /// <summary>
@@ -1087,15 +1087,15 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // Only one input follows the return slot, so two slots are needed.
                 Argument[] args = new Argument[2];
-                Field<string> _RtSql = ((string)(null));
-                args[0] = PrimitiveToArgument(_RtSql);
+                Field<string> rtSql = ((string)(null));
+                args[0] = PrimitiveToArgument(rtSql);
                 args[1] = PrimitiveToArgument(IiLookupNumber);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if ((_RtSql.IsAnchored == false))
+                if ((rtSql.IsAnchored == false))
                 {
-                    _RtSql.Value = ((string)(args[0].Value));
+                    rtSql.Value = ((string)(args[0].Value));
                 }
-                return _RtSql;
+                return rtSql;
             }
 
             /// <summary>
@@ -1278,19 +1278,19 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 Argument[] args = new Argument[4];
                 // Starts at 0, so 0 is returned when the script leaves the lookup type unset.
-                Field<short> _RiLookupType = ((short)(0));
-                args[0] = PrimitiveToArgument(_RiLookupType);
+                Field<short> riLookupType = ((short)(0));
+                args[0] = PrimitiveToArgument(riLookupType);
                 args[1] = PrimitiveToArgument(IiExtenderType);
                 args[2] = PrimitiveToArgument(IsExtenderId);
                 args[3] = PrimitiveToArgument(IiFieldId);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 // As in the other wrappers, the result is copied back only for a non-anchored
                 // field.
-                if ((_RiLookupType.IsAnchored == false))
+                if ((riLookupType.IsAnchored == false))
                 {
-                    _RiLookupType.Value = ((short)(args[0].Value));
+                    riLookupType.Value = ((short)(args[0].Value));
                 }
-                return _RiLookupType;
+                return riLookupType;
             }
             
             /// <summary>

@@ -121,19 +121,19 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			{
 				// The slot count is the number of inputs plus one. Slot 0 carries the function's
 				// return value, so the inputs start at slot 1.
-				Argument[] array = new Argument[2];
+				Argument[] args = new Argument[2];
 				// The return slot starts from a null string. The script fills it in.
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiFieldType);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				Field<string> rsFieldName = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rsFieldName);
+				args[1] = base.PrimitiveToArgument<short>(IiFieldType);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// When the field is not anchored, the routine's result is read back from slot 0
 				// after the call. Without this copy the method would return the initial null.
-				if (!field.IsAnchored)
+				if (!rsFieldName.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rsFieldName).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rsFieldName;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{
@@ -259,19 +259,19 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public string Invoke(FieldReadOnly<short> IiExtenderType, FieldReadOnly<string> IsExtenderId)
 			{
-				Argument[] array = new Argument[3];
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiExtenderType);
-				array[2] = base.PrimitiveToArgument<string>(IsExtenderId);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				Argument[] args = new Argument[3];
+				Field<string> rsNextString = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rsNextString);
+				args[1] = base.PrimitiveToArgument<short>(IiExtenderType);
+				args[2] = base.PrimitiveToArgument<string>(IsExtenderId);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The result is read back from slot 0 only when the field is not anchored, as in
 				// the other wrappers.
-				if (!field.IsAnchored)
+				if (!rsNextString.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rsNextString).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rsNextString;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{
@@ -469,17 +469,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public string Invoke(FieldReadOnly<short> IiExtenderType, FieldReadOnly<string> IsExtenderId)
 			{
-				Argument[] array = new Argument[3];
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiExtenderType);
-				array[2] = base.PrimitiveToArgument<string>(IsExtenderId);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-				if (!field.IsAnchored)
+				Argument[] args = new Argument[3];
+				Field<string> rsResourceName = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rsResourceName);
+				args[1] = base.PrimitiveToArgument<short>(IiExtenderType);
+				args[2] = base.PrimitiveToArgument<string>(IsExtenderId);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				if (!rsResourceName.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rsResourceName).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rsResourceName;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{
@@ -610,21 +610,21 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public string Invoke(FieldReadOnly<short> IiExtenderType, FieldReadOnly<string> IsExtenderId, FieldReadOnly<string> IsDatabase, LbFieldsTempTable LbFieldsTemp)
 			{
-				Argument[] array = new Argument[5];
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiExtenderType);
-				array[2] = base.PrimitiveToArgument<string>(IsExtenderId);
-				array[3] = base.PrimitiveToArgument<string>(IsDatabase);
+				Argument[] args = new Argument[5];
+				Field<string> rtSql = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rtSql);
+				args[1] = base.PrimitiveToArgument<short>(IiExtenderType);
+				args[2] = base.PrimitiveToArgument<string>(IsExtenderId);
+				args[3] = base.PrimitiveToArgument<string>(IsDatabase);
 				// The table goes through Table.ToArgument, not PrimitiveToArgument, because it is
 				// a table buffer rather than a single value.
-				array[4] = Table.ToArgument(LbFieldsTemp);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-				if (!field.IsAnchored)
+				args[4] = Table.ToArgument(LbFieldsTemp);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				if (!rtSql.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rtSql).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rtSql;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{
@@ -776,16 +776,16 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public string Invoke(FieldReadOnly<short> IiFieldType)
 			{
-				Argument[] array = new Argument[2];
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiFieldType);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-				if (!field.IsAnchored)
+				Argument[] args = new Argument[2];
+				Field<string> rsNullSql = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rsNullSql);
+				args[1] = base.PrimitiveToArgument<short>(IiFieldType);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				if (!rsNullSql.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rsNullSql).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rsNullSql;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{
@@ -906,17 +906,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			public string Invoke(FieldReadOnly<short> IiResourceType, FieldReadOnly<bool> IbPlural)
 			{
-				Argument[] array = new Argument[3];
-				Field<string> field = (Field<string>)(string)null;
-				array[0] = base.PrimitiveToArgument<string>(field);
-				array[1] = base.PrimitiveToArgument<short>(IiResourceType);
-				array[2] = base.PrimitiveToArgument<bool>(IbPlural);
-				WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-				if (!field.IsAnchored)
+				Argument[] args = new Argument[3];
+				Field<string> rsDescription = (Field<string>)(string)null;
+				args[0] = base.PrimitiveToArgument<string>(rsDescription);
+				args[1] = base.PrimitiveToArgument<short>(IiResourceType);
+				args[2] = base.PrimitiveToArgument<bool>(IbPlural);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+				if (!rsDescription.IsAnchored)
 				{
-					((FieldReadWrite<string>)field).Value = (string)array[0].Value;
+					((FieldReadWrite<string>)rsDescription).Value = (string)args[0].Value;
 				}
-				return (string)field;
+				return (string)rsDescription;
 			}
 			public class InvokeEventArgs : FunctionEventArgs
 			{

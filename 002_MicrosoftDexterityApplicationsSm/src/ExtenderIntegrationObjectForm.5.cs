@@ -142,8 +142,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The base class stores handlers as a plain Delegate. The cast holds because the
                 // add accessors only accept this handler type.
-                InvokeEventHandler __ = (InvokeEventHandler)handler;
-                __(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// The args array has one more slot than the method has parameters, because slot 0

@@ -129,8 +129,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new global::Microsoft.Dexterity.Bridge.Argument[4];
                 // Starts false so that, if the script never assigns its result, the caller sees
                 // false rather than an undefined value.
-                global::Microsoft.Dexterity.Bridge.Field<bool> modifiedReturnValue = false;
-                invokeArgs[0] = PrimitiveToArgument(modifiedReturnValue);
+                global::Microsoft.Dexterity.Bridge.Field<bool> rbRecordExists = false;
+                invokeArgs[0] = PrimitiveToArgument(rbRecordExists);
                 invokeArgs[1] = PrimitiveToArgument(IiExtenderType);
                 invokeArgs[2] = PrimitiveToArgument(IsExtenderId);
                 invokeArgs[3] = PrimitiveToArgument(IsFieldId);
@@ -142,10 +142,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // result there; the value is copied back only when the field is not anchored,
                 // since an anchored field is already bound to the script's storage and overwriting
                 // it would clobber that link.
-                if ((modifiedReturnValue.IsAnchored != true)) {
-                    modifiedReturnValue.Value = ((bool)(invokeArgs[0].Value));
+                if ((rbRecordExists.IsAnchored != true)) {
+                    rbRecordExists.Value = ((bool)(invokeArgs[0].Value));
                 }
-                return modifiedReturnValue;
+                return rbRecordExists;
             }
             
             /// <summary>
@@ -287,17 +287,17 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 // Three slots: result at index 0, then the extender type and id at 1 and 2,
                 // matching the script's parameter order.
                 global::Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new global::Microsoft.Dexterity.Bridge.Argument[3];
-                global::Microsoft.Dexterity.Bridge.Field<bool> modifiedReturnValue = false;
-                invokeArgs[0] = PrimitiveToArgument(modifiedReturnValue);
+                global::Microsoft.Dexterity.Bridge.Field<bool> rbAccess = false;
+                invokeArgs[0] = PrimitiveToArgument(rbAccess);
                 invokeArgs[1] = PrimitiveToArgument(IiExtenderType);
                 invokeArgs[2] = PrimitiveToArgument(IsExtenderId);
                 WrappedScript.Invoke(invokeArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Same rule as RecordExists: the boolean result is read back from slot 0 only when
                 // the return field is not anchored.
-                if ((modifiedReturnValue.IsAnchored != true)) {
-                    modifiedReturnValue.Value = ((bool)(invokeArgs[0].Value));
+                if ((rbAccess.IsAnchored != true)) {
+                    rbAccess.Value = ((bool)(invokeArgs[0].Value));
                 }
-                return modifiedReturnValue;
+                return rbAccess;
             }
             
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.FunctionEventArgs {

@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 get
                 {
-                    // The message ID fields form a four-element array that starts at 1, like the
+                    // The message ID fields form an eleven-element array that starts at 1, like the
                     // enable-document array. Each element is reached through its own name string,
                     // so no index is checked against any bound.
                     return ((FieldWithEvents<string>)(((BaseNamedCollection<FieldBase>)((BaseNamedCollection<Window>)((BaseNamedCollection<DictionaryForm>)root.Dictionary.Forms)["ListObject_DefinedActionDropDialogs"].Windows)["CustomerEmailSettings"].Fields)["(L) Email Message ID[1]"]));

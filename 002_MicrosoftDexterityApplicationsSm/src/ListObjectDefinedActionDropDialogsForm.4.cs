@@ -290,8 +290,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The dictionary is created on first read, so callers never see null. Contents
                     // are per instance, and with the singleton that means process-wide.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 arguments[0] = this.PrimitiveToArgument(Moduleid);
                 arguments[1] = this.PrimitiveToArgument(DocumentId);
                 arguments[2] = this.PrimitiveToArgument(Arrayindex);
-                // An options value of 0 is cast to InvokeOptions, meaning no option flags are set.
+                // InvokeOptions.None is passed, so no option flags are set.
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             

@@ -52,8 +52,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -196,8 +196,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -314,8 +314,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -425,8 +425,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -545,8 +545,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -653,8 +653,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -761,8 +761,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -885,8 +885,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        System.Collections.Generic.Dictionary<string, string> system_collections_generic_dictionary_2 = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = system_collections_generic_dictionary_2;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }

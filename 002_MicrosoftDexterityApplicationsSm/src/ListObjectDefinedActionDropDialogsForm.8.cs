@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             /// <summary>
-            /// There are nine parameters, passed in the dictionary's declared order. The three
+            /// There are nine parameters, passed in the dictionary's declared order. The four
             /// short values and the int must keep their own types, because PrimitiveToArgument is
             /// instantiated with the type of each one.
             /// </summary>

@@ -11,7 +11,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         #region GetFieldTypeFromDatatypeFunction
 
         /// <summary>
-        /// This wraps the GetFormattedDate... sibling that maps a datatype number to a field type.
+        /// Wraps GetFieldTypeFromDatatype, which maps a datatype number to a field type.
         /// It follows the same call pattern as the other functions.
         /// </summary>
         public class GetFieldTypeFromDatatypeFunction : FunctionBase

@@ -183,10 +183,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // The cast requires every attached delegate to be of this class's own handler
                 // type, which the typed add accessors ensure.
-                localFunction(this, new InvokeEventArgs(args));
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -366,8 +366,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -547,8 +547,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(NlbActionsTable NlbActions, FieldReadOnly<System.String> IsKey, NlbKeyListTempTable NlbKeyListTemp)
@@ -722,8 +722,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             public void Invoke(NlbActionsTable NlbActions, FieldReadOnly<System.String> IsKey, NlbKeyListTempTable NlbKeyListTemp)
@@ -952,8 +952,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -1179,8 +1179,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>
@@ -1325,8 +1325,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler localFunction = (InvokeEventHandler)handler;
-                localFunction(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args));
             }
         }
 

@@ -134,8 +134,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // Handler arguments exclude the return slot. Here the date is args[0], the
                     // option is args[1] and the blank flag is args[2].
                     this._RsFormattedDate = (System.String)Convert.ChangeType(returnValue.Value, typeof(System.String));
-                    // Convert.ChangeType throws if the argument value cannot become a DateTime. A
-                    // null value turns into DateTime.MinValue.
+                    // Convert.ChangeType throws if the argument value cannot become a DateTime.
                     this._IdDate = (System.DateTime)Convert.ChangeType(args[0].Value, typeof(System.DateTime));
                     this._IiDisplayOption = (System.Int16)Convert.ChangeType(args[1].Value, typeof(System.Int16));
                     this._IbDisplayBlank = (System.Boolean)Convert.ChangeType(args[2].Value, typeof(System.Boolean));

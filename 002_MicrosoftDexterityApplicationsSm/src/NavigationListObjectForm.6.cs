@@ -133,8 +133,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -260,8 +260,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -381,8 +381,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -505,8 +505,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -629,8 +629,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -792,8 +792,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 {
                     if (userProperties == null)
                     {
-                        Dictionary<string, string> __value = new Dictionary<string, string>();
-                        this.userProperties = __value;
+                        Dictionary<string, string> properties = new Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }

@@ -8,8 +8,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             
             /// <summary>
-            /// This wrapper exposes only an after-original hook; handlers run once the script has
-            /// produced its formatted string.
+            /// Handlers attached here run once the script has produced its formatted string.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add { AddEventHandler(value, AttachType.After);  }

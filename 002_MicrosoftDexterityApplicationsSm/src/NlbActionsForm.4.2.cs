@@ -105,8 +105,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 						base(args)
 				{
 					// Convert.ChangeType throws if a value cannot become the target type, for
-					// example a short value outside -32768..32767; a null value becomes null for
-					// string and 0 for short.
+					// example a short value outside -32768..32767 or null; a null string stays
+					// null.
 					_IsListId = ((string)(Convert.ChangeType(args[0].Value, typeof(string))));
 					_IiGroupNumber = ((short)(Convert.ChangeType(args[1].Value, typeof(short))));
 					_IiCommandNumber = ((short)(Convert.ChangeType(args[2].Value, typeof(short))));

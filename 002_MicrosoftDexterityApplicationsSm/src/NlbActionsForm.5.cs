@@ -233,8 +233,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
             
             /// <summary>
-            /// Product ID is read as a short from this window only; the Add Parameter and Open File
-            /// windows shown here expose no such field.
+            /// Product ID is read as a short.
             /// </summary>
             [OriginalNameAttribute("Product ID")]
             public FieldWithEvents<short> ProductId
@@ -367,8 +366,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             
             /// <summary>
             /// Table DDL and Field DDL are drop-down lists typed by short, so the Open File window
-            /// picks table and field from lists, where Add Parameter takes them as plain short
-            /// numbers.
+            /// picks table and field from lists.
             /// </summary>
             [OriginalNameAttribute("Table DDL")]
             public SingleSelectList<short> TableDdl

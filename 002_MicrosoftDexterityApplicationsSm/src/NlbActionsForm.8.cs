@@ -17,8 +17,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             InvokeEventArgs : ProcedureEventArgs {
                 /// <summary>
                 /// This procedure is wrapped with no parameters. Its event args therefore read
-                /// nothing from the argument array, and the matching Invoke shown for the form is
-                /// absent.
+                /// nothing from the argument array.
                 /// </summary>
                 internal
                 InvokeEventArgs(Argument[] args) : base(args) {

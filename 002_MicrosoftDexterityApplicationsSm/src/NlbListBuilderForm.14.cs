@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 get
                 {
                     // The dictionary spells this function "HasSQLScript", with no underscores,
-                    // unlike the class name. The string must stay as written.
+                    // unlike names such as Get_Table_Name. The string must stay as written.
                     return ((DictionaryForm)root.Dictionary.Forms["NLB_List_Builder"]).Functions["HasSQLScript"];
                 }
             }

@@ -133,11 +133,11 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 // The cast throws InvalidCastException unless the stored handler is this class's
                 // own InvokeEventHandler. Each nested function class declares its own delegate, so
                 // handlers cannot be shared across functions.
-                InvokeEventHandler headEvent = (InvokeEventHandler)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // A fresh InvokeEventArgs is built on every firing, so a value a handler writes to
                 // result travels only through _returnValue, not through a shared args object.
                 InvokeEventArgs invokeArgs = new InvokeEventArgs(args, returnValue);
-                headEvent(this, invokeArgs);
+                typedHandler(this, invokeArgs);
             }
 
             public bool Invoke(FieldReadOnly<string> IsNlbListId, FieldReadOnly<int> IlRestrictionNumber, FieldReadOnly<string> IsUserId)
@@ -265,9 +265,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             {
                 // The cast fails unless the handler was attached through this class's
                 // InvokeBeforeOriginal or InvokeAfterOriginal events.
-                InvokeEventHandler headEvent = (InvokeEventHandler)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 InvokeEventArgs invokeArgs = new InvokeEventArgs(args, returnValue);
-                headEvent(this, invokeArgs);
+                typedHandler(this, invokeArgs);
             }
 
             public bool Invoke(FieldReadOnly<string> IsNlbListId, FieldReadOnly<int> IlRestrictionNumber)
@@ -444,9 +444,9 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // The handler must be this class's own delegate type, or the cast throws.
-                InvokeEventHandler headEvent = (InvokeEventHandler)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 InvokeEventArgs invokeArgs = new InvokeEventArgs(args, returnValue);
-                headEvent(this, invokeArgs);
+                typedHandler(this, invokeArgs);
             }
 
             public short Invoke(FieldReadOnly<short> Prodid, FieldReadOnly<string> TableName)

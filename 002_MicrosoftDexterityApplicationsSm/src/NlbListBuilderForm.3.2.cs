@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         /// Data Table linked to the list
         /// </param>
         /// <param name="IiFieldNumber">
-        /// Field Name on the table to update
+        /// Field Number on the table to update
         /// </param>
         /// <param name="IlListItem">
         /// Which item is being saved
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// Data Table linked to the list
             /// </param>
             /// <param name="IiFieldNumber">
-            /// Field Name on the table to update
+            /// Field Number on the table to update
             /// </param>
             /// <param name="IlListItem">
             /// Which item is being saved
@@ -242,13 +242,13 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				    }
 			    }
 			    /// <summary>
-			    /// Field Name on the table to update
+			    /// Field Number on the table to update
 			    /// </summary>
 			    public virtual short inParam3
 			    {
 				    get
 				    {
-					    // This is the field number, a short; the summary comment calls it a name.
+					    // This is the field number, a short.
 					    return _IiFieldNumber;
 				    }
 			    }

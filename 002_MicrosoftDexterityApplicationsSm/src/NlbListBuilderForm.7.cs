@@ -39,8 +39,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			/// </summary>
 			protected override Script WrappedScript
 			{
-				// Procedure name as it appears in the dictionary; it differs in spelling and case
-				// from the class name.
+				// Procedure name as it appears in the dictionary.
 				get { return root.Dictionary.Forms["NLB_List_Builder"].Procedures["InitializeWindowRibbon"]; }
 			}
 
@@ -234,8 +233,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			#region User properties and documentation
 
 			/// <summary>
-			/// Declared for the user properties and documentation, but this class exposes no
-			/// property that reads them.
+			/// Backing fields for the UserProperties and Documentation properties.
 			/// </summary>
 			private Dictionary<string, string> userProperties;
 			private string documentation;

@@ -340,8 +340,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             /// <summary>
-            /// This member and the next few do not build view SQL, even though they share the same
-            /// accessor pattern and the same shared-instance rule.
+            /// This member does not build view SQL, even though it shares the same accessor
+            /// pattern and the same shared-instance rule.
             /// </summary>
             [OriginalName("GetTablePhysicalName")]
             public GetTablePhysicalNameFunction GetTablePhysicalName
@@ -402,8 +402,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             /// <summary>
-            /// From here on, the dictionary names use underscores, such as "Get_Form_Series"; the
-            /// C# names drop them, so the attribute is the only place the exact name is kept.
+            /// Dictionary names with underscores, such as "Get_Form_Series", lose them in C#, so
+            /// the attribute is the only place the exact name is kept.
             /// </summary>
             [OriginalName("Get_Form_Series")]
             public GetFormSeriesFunction GetFormSeries

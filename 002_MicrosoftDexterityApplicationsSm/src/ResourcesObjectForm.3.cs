@@ -95,8 +95,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -194,8 +194,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // Only handlers of this class's delegate type are expected here.
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -283,8 +283,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -365,8 +365,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -446,8 +446,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -527,8 +527,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
     
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>
@@ -611,8 +611,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                var e = handler as InvokeEventHandler;
-                e(this, new InvokeEventArgs(args, returnValue));
+                var typedHandler = handler as InvokeEventHandler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
     
             /// <summary>

@@ -140,8 +140,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // The dictionary is created lazily and never replaced. Entries added by one
                     // caller are seen by all others, because the owning instance is shared.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -278,8 +278,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Created on first read and then reused. Removing the instance would discard
                     // all stored properties.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -407,8 +407,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Shared and lazily created, so properties persist for the life of the
                     // instance.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -531,8 +531,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Lazily created and shared by every user of _Instance.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -654,8 +654,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // One dictionary per instance, created on demand.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -778,8 +778,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Created lazily; the same dictionary is returned every time.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -902,8 +902,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 get {
                     // Shared property bag created on first read.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<System.String, System.String> v1_new = new System.Collections.Generic.Dictionary<System.String, System.String>();
-                        userProperties = v1_new;
+                        System.Collections.Generic.Dictionary<System.String, System.String> properties = new System.Collections.Generic.Dictionary<System.String, System.String>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }

@@ -864,8 +864,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
 			protected override Script WrappedScript
 			{
-				// This name uses underscores, unlike the other functions on the form, and it must
-				// match the dictionary entry as written.
+				// The name must match the dictionary entry as written, underscores included.
 				get { return root.Dictionary.Forms["ResourcesObject"].Functions["Get_Form_Series"]; }
 			}
 		}

@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 		}
 		
 		/// <summary>
-		/// Removes every drill-down for one smartlist ID, where RemoveGoTo, RemoveTask and
+		/// Removes every go-to for one smartlist ID, where RemoveGoTo, RemoveTask and
 		/// RemoveParameter each take one entry.
 		/// </summary>
 		public class RemoveSmartListGoTosProcedure : ProcedureBase {
@@ -387,8 +387,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			}
 			
 			/// <summary>
-			/// Tasks are addressed by drill-down number together with task number, so the same task
-			/// number can appear under different drill-downs.
+			/// Tasks are addressed by go-to number together with task number, so the same task
+			/// number can appear under different go-tos.
 			/// </summary>
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<String> IsSmartlistId, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiGotoNumber, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiTaskNumber) {
 				Argument[] argList = new Argument[3];
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			}
 			
 			/// <summary>
-			/// From and To are both drill-down numbers within the same smartlist; the script
+			/// From and To are both go-to numbers within the same smartlist; the script
 			/// decides what happens if they are equal or either one does not exist.
 			/// </summary>
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<String> IsSmartlistId, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiFromGotoNumber, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiToGotoNumber) {
@@ -611,8 +611,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 			}
 			
 			/// <summary>
-			/// Both tasks are named under the single drill-down given, so this cannot move a task
-			/// from one drill-down to another.
+			/// Both tasks are named under the single go-to given, so this cannot move a task
+			/// from one go-to to another.
 			/// </summary>
 			public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<String> IsSmartlistId, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiGotoNumber, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiTask1, Microsoft.Dexterity.Bridge.FieldReadOnly<Int16> IiTask2) {
 				Argument[] argList = new Argument[4];

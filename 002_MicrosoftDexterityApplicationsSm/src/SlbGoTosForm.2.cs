@@ -132,8 +132,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             [OriginalNameAttribute("SmartList Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> SmartListNumber { get {return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add GoTo - Open SmartList"].Fields["SmartList Number"]));}}
             /// <summary>
-            /// Only the from-side fields of criterion 4 are shown in this window proxy. Its "To"
-            /// twins do not appear as members here.
+            /// The from-side fields of criterion 4. Its "To" twins are declared in another part
+            /// of this partial class.
             /// </summary>
             [OriginalNameAttribute("Comparison Types[4]")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ComparisonTypes4 { get {return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["SLB_GoTos"].Windows["Add GoTo - Open SmartList"].Fields["Comparison Types[4]"]));}}

@@ -972,8 +972,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
          }
          
          /// <summary>
-         /// This proxy has no Invoke method here, so it can be hooked but not called directly from
-         /// this code.
+         /// Invoke is declared in another part of this partial class.
          /// </summary>
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript
          {

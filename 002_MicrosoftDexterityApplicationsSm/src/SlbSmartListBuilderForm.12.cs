@@ -26,8 +26,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
 					// order that Invoke fills them.
 					this._IsSmartlistId = (string)Convert.ChangeType(args[0].Value, typeof(string));
 					// Convert.ChangeType to short throws OverflowException for a value outside
-					// -32768 to 32767. For example, 40000 fails rather than wrapping around. A
-					// null value becomes 0.
+					// -32768 to 32767. For example, 40000 fails rather than wrapping around.
 					this._IiTableNumber = (short)Convert.ChangeType(args[1].Value, typeof(short));
 					this._IiAdditionalTable = (short)Convert.ChangeType(args[2].Value, typeof(short));
 				}

@@ -156,8 +156,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 					// singleton shares and mutates the same map.
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}
@@ -297,8 +297,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}
@@ -426,8 +426,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}
@@ -585,8 +585,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}
@@ -712,8 +712,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}
@@ -860,8 +860,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				{
 					if (userProperties == null)
 					{
-						System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
-						this.userProperties = userProperties;
+						System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+						this.userProperties = properties;
 					}
 					return userProperties;
 				}

@@ -78,8 +78,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             }
 
             /// <summary>
-            /// Only an after-handler can be attached through this wrapper; it runs once the wrapped
-            /// function has finished and can replace its result.
+            /// The handler runs once the wrapped function has finished and can replace its result.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {

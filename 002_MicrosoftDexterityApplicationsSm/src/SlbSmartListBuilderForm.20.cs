@@ -157,8 +157,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 {
                     // The dictionary is created lazily, so this property never returns null.
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -342,8 +342,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -519,8 +519,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -695,8 +695,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -872,8 +872,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -1047,8 +1047,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -1239,8 +1239,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
                 get
                 {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> _ = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = _;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        userProperties = properties;
                     }
                     return userProperties;
                 }

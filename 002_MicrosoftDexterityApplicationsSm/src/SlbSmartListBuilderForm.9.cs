@@ -361,8 +361,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       public Dictionary<String, String> UserProperties {
           get {
               if (userProperties == null) {
-                  Dictionary<String, String> mergedInstance = new Dictionary<String, String>();
-                  userProperties = mergedInstance;
+                  Dictionary<String, String> properties = new Dictionary<String, String>();
+                  userProperties = properties;
               }
               return userProperties;
           }
@@ -484,8 +484,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
       public Dictionary<String, String> UserProperties {
           get {
               if (userProperties == null) {
-                  Dictionary<String, String> mergedInstance = new Dictionary<String, String>();
-                  userProperties = mergedInstance;
+                  Dictionary<String, String> properties = new Dictionary<String, String>();
+                  userProperties = properties;
               }
               return userProperties;
           }

@@ -186,8 +186,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                     // reads it on this instance.
                     if (this.userProperties == null)
                     {
-                        var userProperties = new Dictionary<string,string>();
-                        this.userProperties = userProperties;
+                        var properties = new Dictionary<string,string>();
+                        this.userProperties = properties;
                     }
                     return userProperties;
                 }
@@ -910,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
         }
 
         ///<summary>
-        ///This function returns the SQL required to том the display restriction selected for a smart list.
+        ///This function returns the SQL required to select the display restriction selected for a smart list.
         ///<para>Parameters</para>
         ///<list type="">
         ///<item><description></description></item>
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 
             private string documentation;
             /// 
-            ///This function returns the SQL required to том the display restriction selected for a smart list.
+            ///This function returns the SQL required to select the display restriction selected for a smart list.
             ///<para>Parameters</para>
             ///<list type="">
             ///<item><description></description></item>
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 private string _RtSql;
 
                 /// 
-                /// This function returns the SQL required to том the display restriction selected for a smart list.
+                /// This function returns the SQL required to select the display restriction selected for a smart list.
                 /// <para>Parameters</para>
                 /// <list type="">
                 /// <item><description></description></item>

@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 		args[1] = PrimitiveToArgument(IsSmartlistId);
 		args[2] = PrimitiveToArgument(IiTableNumber);
 		// OiProduct is passed in even though the script uses it as an output, so its incoming
-		// value reaches the script. Both overloads of this wrapper start it at 0.
+		// value reaches the script. The plain-value overload starts it at 0.
 		args[3] = PrimitiveToArgument(OiProduct);
 		
 		WrappedScript.Invoke(args);

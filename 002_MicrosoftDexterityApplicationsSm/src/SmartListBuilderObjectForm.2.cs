@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 			}
 			/// <summary>
 			/// The handler is cast to this class's own InvokeEventHandler. Only delegates added
-			/// through the events below reach here, so the cast matches the subscription type.
+			/// through the events above reach here, so the cast matches the subscription type.
 			/// </summary>
 			protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 			{

@@ -295,14 +295,14 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// Executes the original function with syntax that matches the original, but with native C# types where appropriate.
             /// </summary>
             public string Invoke(short IiSmartlistNumber, short IiGotoNumber, string[] IsKeyValues, ref short OiGotoProduct) {
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> In1 = IiSmartlistNumber;
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> In2 = IiGotoNumber;
-                Microsoft.Dexterity.Bridge.FieldArrayReadOnly<string> Invar3 = IsKeyValues;
-                Microsoft.Dexterity.Bridge.Field<short> Outvar4 = OiGotoProduct;
-                string ret = this.Invoke(In1, In2, Invar3, ref Outvar4);
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> iiSmartlistNumber = IiSmartlistNumber;
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> iiGotoNumber = IiGotoNumber;
+                Microsoft.Dexterity.Bridge.FieldArrayReadOnly<string> isKeyValues = IsKeyValues;
+                Microsoft.Dexterity.Bridge.Field<short> oiGotoProduct = OiGotoProduct;
+                string ret = this.Invoke(iiSmartlistNumber, iiGotoNumber, isKeyValues, ref oiGotoProduct);
                 // Without this assignment the caller's ref variable would keep its original value,
-                // because Outvar4 is a separate field object.
-                OiGotoProduct = Outvar4;
+                // because oiGotoProduct is a separate field object.
+                OiGotoProduct = oiGotoProduct;
                 return ret;
             }
             

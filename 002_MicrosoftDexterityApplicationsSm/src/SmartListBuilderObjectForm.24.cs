@@ -13,8 +13,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public new delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             
             /// <summary>
-            /// Typed view over the raw arguments and return value of the field-type lookup. It is
-            /// created once per invocation and shared by every handler attached to that invocation.
+            /// Typed view over the raw arguments and return value of the field-type lookup. A new
+            /// one is created for each handler.
             /// </summary>
             public class InvokeEventArgs : FunctionEventArgs {
                 

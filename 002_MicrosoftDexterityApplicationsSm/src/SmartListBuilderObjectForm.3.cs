@@ -52,10 +52,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// fail here with an invalid cast.
             /// </summary>
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
                 // A fresh argument object is built for each handler call, so one handler cannot
                 // pass state to the next through the event args.
-                baseEventHandler(this, new InvokeEventArgs(args));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -151,8 +151,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                     // Created on first read, so callers never receive null and all readers share
                     // the same dictionary.
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -190,8 +190,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -264,8 +264,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -320,8 +320,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -396,8 +396,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -453,8 +453,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -531,8 +531,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -595,8 +595,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -673,8 +673,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -726,8 +726,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -803,8 +803,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -856,8 +856,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             }
             
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -934,8 +934,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        this.userProperties = UserProperties;
+                        System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = properties;
                     }
                     return this.userProperties;
                 }
@@ -968,8 +968,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
             /// partial class.
             /// </summary>
             protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler) {
-                InvokeEventHandler baseEventHandler = ((InvokeEventHandler)(handler));
-                baseEventHandler(this, new InvokeEventArgs(args));
+                InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+                typedHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>

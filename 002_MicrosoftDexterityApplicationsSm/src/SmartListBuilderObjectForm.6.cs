@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 {

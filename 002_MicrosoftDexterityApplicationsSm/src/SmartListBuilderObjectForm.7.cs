@@ -61,8 +61,8 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             }
 
             /// <summary>
-            /// Event data for GetRecords handlers. Values are captured once from the argument array
-            /// when the object is constructed.
+            /// Event data for GetRecordsExtender handlers. Values are captured once from the
+            /// argument array when the object is constructed.
             /// </summary>
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs{
 
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
             }
 
             /// <summary>
-            /// Handler signature for GetRecords events; the sender is the procedure object.
+            /// Handler signature for GetRecordsExtender events; the sender is the procedure object.
             /// </summary>
             public delegate void InvokeEventHandler(object sender, SmartListBuilderObjectForm.GetRecordsExtenderProcedure.InvokeEventArgs e);
         }

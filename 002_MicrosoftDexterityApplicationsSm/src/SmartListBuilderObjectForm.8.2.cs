@@ -9,8 +9,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             private static SplitKeyValuesProcedure instance;
 #if DUPLICATE_COPY // built copy: InvokeEventArgs and InvokeEventHandler in Application.Forms.SmartListBuilder.cs
             /// <summary>
-            /// This procedure has no parameters, so handlers get no typed values beyond the base
-            /// arguments.
+            /// This copy exposes no typed parameters, so handlers get only the base arguments.
             /// </summary>
             public class InvokeEventArgs : ProcedureEventArgs
             {

@@ -248,10 +248,10 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Delegate handler)
             {
-                InvokeEventHandler temp = (InvokeEventHandler) handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
                 // A new event-args object is built from the live argument array for each handler
                 // call.
-                temp(this, new InvokeEventArgs(args));
+                typedHandler(this, new InvokeEventArgs(args));
             }
 
             /// <summary>

@@ -31,8 +31,8 @@ namespace Microsoft.Dexterity.Applications {
 					// The result slot starts as false and goes first in the argument list, so the
 					// script's output lands in args[0]; inputs follow in the order the script
 					// declares them.
-					Field<bool> parm1 = false;  // RbFieldExists
-					args[0] = PrimitiveToArgument(parm1);
+					Field<bool> RbFieldExists = false;
+					args[0] = PrimitiveToArgument(RbFieldExists);
 					args[1] = PrimitiveToArgument(IsReportId);
 					args[2] = PrimitiveToArgument(IiTableNumber);
 					args[3] = PrimitiveToArgument(IsFieldName);
@@ -40,14 +40,14 @@ namespace Microsoft.Dexterity.Applications {
 					// An anchored field is bound to live data that the call has already updated,
 					// so it is left alone; only an unanchored local copy needs the value read back
 					// from args[0].
-					if (!((FieldReadOnly<bool>)parm1).IsAnchored)
+					if (!((FieldReadOnly<bool>)RbFieldExists).IsAnchored)
 					{
-						((FieldReadWrite<bool>)parm1).Value = (bool)args[0].Value;
+						((FieldReadWrite<bool>)RbFieldExists).Value = (bool)args[0].Value;
 					}
 
 					// The field converts implicitly to bool, so the caller gets the script's
 					// result, or false if the script never set it.
-					return parm1;
+					return RbFieldExists;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
@@ -172,18 +172,18 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[2];
 					// Starts as null; if the script leaves the output unset, the caller receives a
 					// null string.
-					Field<string> parm1 = (string)null;  // RsDescription
-					args[0] = PrimitiveToArgument(parm1);
+					Field<string> RsDescription = (string)null;
+					args[0] = PrimitiveToArgument(RsDescription);
 					args[1] = PrimitiveToArgument(IiViewNumber);
 					WrappedScript.Invoke(args);
 					// Same anchoring rule as above: only an unanchored result needs copying back
 					// from the argument array.
-					if (!((FieldReadOnly<string>)parm1).IsAnchored)
+					if (!((FieldReadOnly<string>)RsDescription).IsAnchored)
 					{
-						((FieldReadWrite<string>)parm1).Value = (string)args[0].Value;
+						((FieldReadWrite<string>)RsDescription).Value = (string)args[0].Value;
 					}
 
-					return parm1;
+					return RsDescription;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
@@ -339,20 +339,20 @@ namespace Microsoft.Dexterity.Applications {
 					// Build parameter list
 					var args = new Argument[4];
 					// Result slot for the calculated field, null until the script fills it.
-					Field<string> parm1 = (string)null;  // RtCalculatedField
-					args[0] = PrimitiveToArgument(parm1);
+					Field<string> RtCalculatedField = (string)null;
+					args[0] = PrimitiveToArgument(RtCalculatedField);
 					args[1] = PrimitiveToArgument(ItCalculation);
 					args[2] = PrimitiveToArgument(IiOption);
 					// A table buffer is passed by reference, so the script can read and change the
 					// caller's rows and position.
 					args[3] = Table.ToArgument(LbCalculatedAliasFieldsTemp);
 					WrappedScript.Invoke(args);
-					if (!((FieldReadOnly<string>)parm1).IsAnchored)
+					if (!((FieldReadOnly<string>)RtCalculatedField).IsAnchored)
 					{
-						((FieldReadWrite<string>)parm1).Value = (string)args[0].Value;
+						((FieldReadWrite<string>)RtCalculatedField).Value = (string)args[0].Value;
 					}
 
-					return parm1;
+					return RtCalculatedField;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
@@ -508,17 +508,17 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[3];
 					// Result slot for the column name; inputs are the report id and a 32-bit
 					// column number.
-					Field<string> parm1 = (string)null;  // RsColumnName
-					args[0] = PrimitiveToArgument(parm1);
+					Field<string> RsColumnName = (string)null;
+					args[0] = PrimitiveToArgument(RsColumnName);
 					args[1] = PrimitiveToArgument(IsReportId);
 					args[2] = PrimitiveToArgument(IlColumn);
 					WrappedScript.Invoke(args);
-					if (!((FieldReadOnly<string>)parm1).IsAnchored)
+					if (!((FieldReadOnly<string>)RsColumnName).IsAnchored)
 					{
-						((FieldReadWrite<string>)parm1).Value = (string)args[0].Value;
+						((FieldReadWrite<string>)RsColumnName).Value = (string)args[0].Value;
 					}
 
-					return parm1;
+					return RsColumnName;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
@@ -666,16 +666,16 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[2];
 					// Result slot for the date option text; the only input is the 16-bit option
 					// number.
-					Field<string> parm1 = (string)null;  // RsDateOption
-					args[0] = PrimitiveToArgument(parm1);
+					Field<string> RsDateOption = (string)null;
+					args[0] = PrimitiveToArgument(RsDateOption);
 					args[1] = PrimitiveToArgument(IiDateOption);
 					WrappedScript.Invoke(args);
-					if (!((FieldReadOnly<string>)parm1).IsAnchored)
+					if (!((FieldReadOnly<string>)RsDateOption).IsAnchored)
 					{
-						((FieldReadWrite<string>)parm1).Value = (string)args[0].Value;
+						((FieldReadWrite<string>)RsDateOption).Value = (string)args[0].Value;
 					}
 
-					return parm1;
+					return RsDateOption;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
@@ -818,17 +818,17 @@ namespace Microsoft.Dexterity.Applications {
 					var args = new Argument[3];
 					// This function takes two table buffers and no scalar inputs; the display name
 					// comes from whatever records those buffers hold when called.
-					Field<string> parm1 = (string)null;  // RsDisplayName
-					args[0] = PrimitiveToArgument(parm1);
+					Field<string> RsDisplayName = (string)null;
+					args[0] = PrimitiveToArgument(RsDisplayName);
 					args[1] = Table.ToArgument(ErbFields);
 					args[2] = Table.ToArgument(ErbTables);
 					WrappedScript.Invoke(args);
-					if (!((FieldReadOnly<string>)parm1).IsAnchored)
+					if (!((FieldReadOnly<string>)RsDisplayName).IsAnchored)
 					{
-						((FieldReadWrite<string>)parm1).Value = (string)args[0].Value;
+						((FieldReadWrite<string>)RsDisplayName).Value = (string)args[0].Value;
 					}
 
-					return parm1;
+					return RsDisplayName;
 				}
 				/// <summary>
 				/// EventArgs to pass to event subscribers.  Provides access to the input, output, and inout parameters.
