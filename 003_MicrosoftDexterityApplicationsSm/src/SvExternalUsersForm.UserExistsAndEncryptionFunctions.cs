@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.SmartViewDictionary
 		#region Functions
 		public partial class GetInterfaceTypeDescriptionFunction : FunctionBase
 		{
-#if DUPLICATE_COPY // the copy built is in SvExternalUsersForm.4.cs (GetInterfaceTypeDescriptionFunction.WrappedScript)
+#if DUPLICATE_COPY // the copy built is in SvExternalUsersForm.FormProceduresAndCompanySelectionFunctions.cs (GetInterfaceTypeDescriptionFunction.WrappedScript)
 			protected override Script WrappedScript
 			{
 				get
