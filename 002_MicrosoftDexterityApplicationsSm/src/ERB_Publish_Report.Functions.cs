@@ -956,7 +956,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary{
         
         public partial class CreateFolderNetFunction : FunctionBase {
             
-#if DUPLICATE_COPY // built copy: ErbPublishReportForm.10.cs
+#if DUPLICATE_COPY // built copy: ErbPublishReportForm.CreateFolderNetAndFormCollections.cs
             /// <summary>
             /// Held statically, so one wrapper and one set of handlers serve the whole add-in.
             /// </summary>

@@ -1016,7 +1016,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
                 }
             }
 
-#if DUPLICATE_COPY // built copy: NavigationListObjectForm.2.cs (GetTableInfoProcedure)
+#if DUPLICATE_COPY // built copy: NavigationListObjectForm.SearchFieldsAndTableInfoProcedures.cs (GetTableInfoProcedure)
             /// <summary>
             /// Gets table information.
             /// </summary>

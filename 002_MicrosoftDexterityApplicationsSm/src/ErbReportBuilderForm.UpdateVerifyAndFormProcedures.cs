@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
         ///</summary>
         public partial class SwapSummaryFieldsProcedure : global::Microsoft.Dexterity.Bridge.ProcedureBase {
             
-#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.11.cs
+#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.RemoveTableSaveAndSwapProcedures.cs
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     return root.Dictionary.Forms["ERB_Report_Builder"].Procedures["Swap_Summary_Fields"];

@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary
 				remove { RemoveEventHandler(value); }
 			}
 			
-#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.15.cs
+#if DUPLICATE_COPY // built copy: ErbReportBuilderForm.FormFunctionsTablesAndCommands.cs
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 #endif
 			
