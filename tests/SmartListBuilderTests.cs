@@ -99,6 +99,10 @@ namespace Tests
                     a[0].Value = "KEY1, KEY2 FROM " + a[1].Value;
                     a[2].Value = (short)2;
                 }));
+                foreach (string table in new[] { "SLB_SmartLists", "SLB_Fields_TEMP", "SLB_List_Items_TEMP", "SLB_Table_Types_TEMP", "SLB_Decimal_Exceptions_TEMP", "SLB_Default_Decimals_TEMP" })
+                    form.Tables.Add(new Table(table));
+                // Display SQL: the list id, then the search SQL.
+                form.Functions.Add(new Script("GetSummaryDisplaySQLExtender", a => a[0].Value = "SELECT " + a[1].Value + " WHERE " + a[6].Value));
             });
             return dict;
         }
@@ -324,6 +328,9 @@ namespace Tests
             Assert.Equal("COUNT", functions.GetSummaryMethodSql.Invoke(2));
             Assert.Equal("KEY1, KEY2 FROM SALES", functions.GetSummaryKeySql.Invoke("SALES", out keys));
             Assert.Equal(2, keys);
+            var tables = SmartListBuilder.Forms.SmartListBuilderObject.Tables;
+            Assert.Equal("SELECT L1 WHERE X = 1", functions.GetSummaryDisplaySqlExtender.Invoke("L1", 1, 0, new short[256], new short[256], "X = 1", false,
+                tables.SlbSmartLists, tables.SlbFieldsTemp, tables.SlbListItemsTemp, tables.SlbTableTypesTemp, tables.SlbDecimalExceptionsTemp, tables.SlbDefaultDecimalsTemp));
         }
 
         [Fact]

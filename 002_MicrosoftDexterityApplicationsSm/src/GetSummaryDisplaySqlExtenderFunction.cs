@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.SmartListBuilderDictionary {
                 Argument[] args;
                 args = new Argument[14];
                 Field<string> RtSql;
-                // RtSql is still null when slot 0 is built and when IsAnchored is read after the
-                // call, so this method as shown cannot complete normally.
-                RtSql = null;
+                RtSql = ((Field<string>)((string)null));
                 args[0] = PrimitiveToArgument<string>(RtSql);
                 args[1] = PrimitiveToArgument<string>(IsSmartlistId);
                 args[2] = PrimitiveToArgument<short>(IiSmartlistNumber);
