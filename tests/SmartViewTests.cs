@@ -49,6 +49,8 @@ namespace Tests
             favoritesTable.Fields.Add(new FieldReadWrite<int>("Favorite Number"));
             favoritesTable.Fields.Add(new FieldReadWrite<string>("SmartList ID"));
             dict.Tables.Add(new Table("SV_External_Users")).Fields.Add(new FieldReadWrite<string>("User ID"));
+            // Field Type is an INTEGER, a 16-bit field.
+            dict.Tables.Add(new Table("SV_Fields")).Fields.Add(new FieldReadWrite<short>("Field Type"));
 
             dict.Forms.Add("SV_External_User_Lookup", form =>
             {
@@ -90,6 +92,8 @@ namespace Tests
             SmartView.Tables.PmPeriodSetp.Description.Value = "Period 1";
 
             Assert.Equal("Period 1", ((FieldReadWrite<string>)Dict.Tables["PM_Period_SETP"].Fields["Description"]).Value);
+            SmartView.Tables.SvFields.FieldType.Value = 3;
+            Assert.Equal((short)3, ((FieldReadWrite<short>)Dict.Tables["SV_Fields"].Fields["Field Type"]).Value);
             var root = (DictionaryRoot)typeof(SmartView).Assembly.GetType("Microsoft.Dexterity.Applications.root").GetField("Dictionary").GetValue(null);
             Assert.Same(Dict.Forms, root.Forms);
         }

@@ -102,8 +102,8 @@ private Microsoft.Dexterity.Bridge.Table wrappedTable;
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Field Number")]
         public FieldReadWrite<short> FieldNumber {
             get {
-                // Field Number and List ID are read as short while Field Type is read as int. A
-                // wrong generic type makes this cast throw.
+                // Field Number, Field Type and List ID are read as short. A wrong generic type
+                // makes this cast throw.
                 return ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["Field Number"]));
             }
         }
@@ -112,9 +112,9 @@ private Microsoft.Dexterity.Bridge.Table wrappedTable;
         ///Field Type - "Field Type" (INTEGER)
         /// </summary>
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Field Type")]
-        public FieldReadWrite<int> FieldType {
+        public FieldReadWrite<short> FieldType {
             get {
-                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(this.WrappedTable.Fields["Field Type"]));
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["Field Type"]));
             }
         }
         
